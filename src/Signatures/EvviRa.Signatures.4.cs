@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace EvviRa.Signatures
+{
+	public sealed partial class DigitalSignatureValidationResult
+	{
+	}
+}
