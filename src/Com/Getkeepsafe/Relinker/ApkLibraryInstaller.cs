@@ -48,7 +48,7 @@ namespace Com.Getkeepsafe.Relinker
         }
 
         [Register(".ctor", "()V", "")]
-        public ApkLibraryInstaller()
+        public unsafe ApkLibraryInstaller()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";

@@ -66,7 +66,7 @@ namespace Com.Getkeepsafe.Relinker
         }
 
 		[Register(".ctor", "()V", "")]
-		public BuildConfig()
+		public unsafe BuildConfig()
 			: base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";

@@ -473,7 +473,7 @@ namespace Com.Getkeepsafe.Relinker {
 				if (id_failure_Ljava_lang_Throwable_ == IntPtr.Zero)
 					id_failure_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "failure", "(Ljava/lang/Throwable;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [0] = new JValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) t).Handle);
 				JNIEnv.CallVoidMethod (Handle, id_failure_Ljava_lang_Throwable_, __args);
 			}
 
@@ -529,7 +529,7 @@ namespace Com.Getkeepsafe.Relinker {
 			
 			object sender;
 			
-			public ILoadListenerImplementor (object sender) : 
+			public unsafe ILoadListenerImplementor (object sender) : 
 					base (
 						global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{

@@ -1,0 +1,11 @@
+// Stand-in for the .NET for Android host: Java.Interop.IJavaPeerable, a managed peer of a Java object.
+using System;
+
+namespace Java.Interop
+{
+	public interface IJavaPeerable : IDisposable
+	{
+		JniObjectReference PeerReference { get; }
+		JniPeerMembers JniPeerMembers { get; }
+	}
+}
