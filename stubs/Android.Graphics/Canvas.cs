@@ -1,0 +1,28 @@
+// Stand-in for the .NET for Android host: Android.Graphics.Canvas. Its members go to the stand-in
+// VM like any call into Java.
+using System;
+using Android.Runtime;
+using Java.Interop;
+using StandIn;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
+	public partial class Canvas : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Canvas", typeof (Canvas));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public Canvas () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle == IntPtr.Zero)
+				SetHandle (HostCall.New (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+		}
+	}
+}

@@ -1,0 +1,48 @@
+// Stand-in for the .NET for Android host: Android.Widget.LinearLayout.
+// Its members go to the stand-in VM like any call into Java.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Java.Interop;
+using StandIn;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/LinearLayout", DoNotGenerateAcw = true)]
+	public partial class LinearLayout : Android.Views.ViewGroup
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/LinearLayout", typeof (LinearLayout));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public LinearLayout (Context? context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle == IntPtr.Zero)
+				SetHandle (HostCall.New (GetType (), "(Landroid/content/Context;)V", context), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public LinearLayout (Context? context, IAttributeSet? attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle == IntPtr.Zero)
+				SetHandle (HostCall.New (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", context, attrs), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public LinearLayout (Context? context, IAttributeSet? attrs, int defStyleAttr) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle == IntPtr.Zero)
+				SetHandle (HostCall.New (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", context, attrs, defStyleAttr), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
+			=> _members.Void ("onLayout.(ZIIII)V", this, changed, left, top, right, bottom);
+	}
+}
