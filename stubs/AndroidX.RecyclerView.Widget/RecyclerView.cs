@@ -10,7 +10,13 @@ namespace AndroidX.RecyclerView.Widget
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public partial class RecyclerView : Android.Views.ViewGroup
 	{
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("androidx/recyclerview/widget/RecyclerView", typeof (RecyclerView));
+
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
+			=> _members.Void ("onLayout.(ZIIII)V", this, changed, left, top, right, bottom);
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
 		public abstract partial class Adapter : Java.Lang.Object

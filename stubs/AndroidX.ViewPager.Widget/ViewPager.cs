@@ -13,6 +13,10 @@ namespace AndroidX.ViewPager.Widget
 
 		protected ViewPager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
+			=> _members.Void ("onLayout.(ZIIII)V", this, changed, left, top, right, bottom);
+
 		[Register ("androidx/viewpager/widget/ViewPager$OnPageChangeListener", "", "AndroidX.ViewPager.Widget.ViewPager/IOnPageChangeListenerInvoker")]
 		public partial interface IOnPageChangeListener : IJavaObject, Java.Interop.IJavaPeerable
 		{

@@ -21,5 +21,6 @@ namespace Java.Interop
 		public JniArgumentValue (double value) : this () { Double = value; }
 		public JniArgumentValue (IntPtr value) : this () { Raw = value.ToInt64 (); }
 		public JniArgumentValue (JniObjectReference value) : this () { Raw = value.Handle.ToInt64 (); }
+		public JniArgumentValue (IJavaPeerable? value) : this () { Raw = value == null ? 0 : value.PeerReference.Handle.ToInt64 (); }
 	}
 }
