@@ -74,9 +74,17 @@ delegate IntPtr _JniMarshal_PPLII_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3, in
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate void _JniMarshal_PPLIJ_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, long p4);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
+delegate IntPtr _JniMarshal_PPLILLIL_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5, int p6, IntPtr p7);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
+delegate IntPtr _JniMarshal_PPLILLL_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5, IntPtr p6);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate bool _JniMarshal_PPLILLL_Z (IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5, IntPtr p6);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
+delegate IntPtr _JniMarshal_PPLILL_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate void _JniMarshal_PPLILL_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4, IntPtr p5);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
+delegate void _JniMarshal_PPLIL_V (IntPtr p0, IntPtr p1, IntPtr p2, int p3, IntPtr p4);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate IntPtr _JniMarshal_PPLI_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
@@ -103,6 +111,8 @@ delegate void _JniMarshal_PPLLI_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, i
 delegate void _JniMarshal_PPLLLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, IntPtr p6);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate IntPtr _JniMarshal_PPLLLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
+delegate void _JniMarshal_PPLLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 delegate bool _JniMarshal_PPLLLL_Z (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]

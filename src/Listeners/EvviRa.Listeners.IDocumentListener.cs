@@ -6,7 +6,7 @@ using Java.Interop;
 namespace EvviRa.Listeners {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.listeners']/interface[@name='DocumentListener']"
 	[Register ("com/evvira/listeners/DocumentListener", "", "EvviRa.Listeners.IDocumentListenerInvoker")]
-	public interface IDocumentListener : IJavaObject {
+	public interface IDocumentListener : IJavaObject, IJavaPeerable {
 
 		/// <summary>
 		/// Peer members for the Java interface type; the final true argument marks it as an

@@ -132,7 +132,7 @@ namespace EvviRa.Utils
 				__args [0] = new JniArgumentValue (priority);
 				__args [1] = new JniArgumentValue (native_tag);
 				__args [2] = new JniArgumentValue (native_message);
-				__args [3] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [3] = new JniArgumentValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_tag);

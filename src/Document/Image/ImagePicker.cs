@@ -352,7 +352,7 @@ namespace EvviRa.Document.Image {
 
 			object sender;
 
-			public IOnImagePickedListenerImplementor (object sender)
+			public unsafe IOnImagePickedListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

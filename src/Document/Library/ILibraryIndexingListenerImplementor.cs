@@ -19,7 +19,7 @@ namespace EvviRa.Document.Library {
 		/// Starts with no handle so the Java peer is created here; if a handle is already set, the
 		/// peer exists and creation is skipped.
 		/// </summary>
-		public ILibraryIndexingListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ILibraryIndexingListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

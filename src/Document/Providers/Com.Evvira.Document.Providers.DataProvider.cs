@@ -6,7 +6,7 @@ namespace EvviRa.Document.Providers
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.document.providers']/interface[@name='DataProvider']"
 	[Register ("com/evvira/document/providers/DataProvider", "", "EvviRa.Document.Providers.IDataProviderInvoker")]
-	public interface IDataProvider : global::Android.Runtime.IJavaObject
+	public partial interface IDataProvider : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
 		/// Shared JNI lookup for the interface's static members; it backs the NoDataAvailable

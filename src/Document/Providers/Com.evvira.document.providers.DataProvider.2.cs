@@ -5,30 +5,8 @@ using Java.Interop;
 
 namespace EvviRa.Document.Providers {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.document.providers']/interface[@abstract='true'][@name='DataProvider']"
-	[Register ("com/evvira/document/providers/DataProvider", "", "EvviRa.Document.Providers.IDataProviderInvoker")]
-	public interface IDataProvider : global::Android.Runtime.IJavaObject, global::System.IDisposable, IJavaPeerable
+	public partial interface IDataProvider : global::Android.Runtime.IJavaObject, global::System.IDisposable, IJavaPeerable
 	{
-		/// <summary>
-		/// The third Register argument names the static handler below by method and type name;
-		/// renaming GetGetTitleHandler or the invoker type breaks the Java-to-managed hookup for
-		/// implementers.
-		/// </summary>
-		[Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:EvviRa.Document.Providers.IDataProviderInvoker, EvviRa.dotnet.Android")]
-		string? Title { get; }
-		[Register ("getUid", "()Ljava/lang/String;", "GetGetUidHandler:EvviRa.Document.Providers.IDataProviderInvoker, EvviRa.dotnet.Android")]
-		string? Uid { get; }
-		[Register ("getSize", "()J", "GetGetSizeHandler:EvviRa.Document.Providers.IDataProviderInvoker, EvviRa.dotnet.Android")]
-		long Size { get; }
-		/// <summary>
-		/// The JNI signature takes two Java longs and returns a byte array; p0 and p1 are passed
-		/// through in that order.
-		/// </summary>
-		[Register ("read", "(JJ)[B", "GetRead_JJHandler:EvviRa.Document.Providers.IDataProviderInvoker, EvviRa.dotnet.Android")]
-		byte[]? Read (long p0, long p1);
-
-		[Register ("release", "()V", "GetReleaseHandler:EvviRa.Document.Providers.IDataProviderInvoker, EvviRa.dotnet.Android")]
-		void Release ();
-
 	}
 
 	/// <summary>
