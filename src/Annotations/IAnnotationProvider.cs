@@ -581,7 +581,7 @@ namespace EvviRa.Annotations {
 			/// </summary>
 			object sender;
 
-			public IOnAnnotationUpdatedListenerImplementor (object sender) 
+			public unsafe IOnAnnotationUpdatedListenerImplementor (object sender) 
 				: base (
 					IntPtr.Zero,
 					JniHandleOwnership.DoNotTransfer)

@@ -88,7 +88,7 @@ namespace EvviRa.Annotations.Actions {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evvira.annotations.actions']/class[@name='SubmitFormAction']/constructor[@name='SubmitFormAction' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List'] and parameter[3][@type='java.util.EnumSet'] and parameter[4][@type='java.util.List']]"
 		[Register (".ctor", "(Ljava/lang/String;Ljava/util/List;Ljava/util/EnumSet;Ljava/util/List;)V", "")]
-		public unsafe SubmitFormAction (string? uri, global::System.Collections.Generic.IList<string?>? fieldNames, global::Java.Util.EnumSet? flags, global::System.Collections.Generic.IList<global::EvviRa.Annotations.Action?>? subActions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SubmitFormAction (string? uri, global::System.Collections.Generic.IList<string?>? fieldNames, global::Java.Util.EnumSet? flags, global::System.Collections.Generic.IList<global::EvviRa.Annotations.Actions.Action?>? subActions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -109,7 +109,7 @@ namespace EvviRa.Annotations.Measurements {
 			}
 		}
 
-		public virtual global::EvviRa.Annotations.Measurements.MeasurementPrecision? Precision {
+		public virtual unsafe global::EvviRa.Annotations.Measurements.MeasurementPrecision? Precision {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.measurements']/class[@name='SecondaryMeasurementUnit']/method[@name='getPrecision' and count(parameter)=0]"
 			[Register ("getPrecision", "()Lcom/evvira/annotations/measurements/MeasurementPrecision;", "GetGetPrecisionHandler")]
 			get {

@@ -1,0 +1,31 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Annotations.Actions;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.annotations.actions']/class[@name='ActionSender']"
+[global::Android.Runtime.Register ("com/evvira/annotations/actions/ActionSender", DoNotGenerateAcw=true)]
+public class ActionSender : global::Java.Lang.Object {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/annotations/actions/ActionSender", typeof (ActionSender));
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected ActionSender (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+}

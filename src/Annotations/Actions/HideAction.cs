@@ -1,0 +1,57 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Annotations.Actions;
+
+// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.annotations.actions']/class[@name='HideAction']"
+[global::Android.Runtime.Register ("com/evvira/annotations/actions/HideAction", DoNotGenerateAcw=true)]
+public class HideAction : global::EvviRa.Annotations.Actions.Action {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/annotations/actions/HideAction", typeof (HideAction));
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected HideAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static Delegate? cb_getType;
+#pragma warning disable 0169
+	static Delegate GetGetTypeHandler ()
+	{
+		if (cb_getType == null)
+			cb_getType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetType);
+		return cb_getType;
+	}
+
+	static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<EvviRa.Annotations.Actions.HideAction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.Type);
+	}
+#pragma warning restore 0169
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.actions']/class[@name='HideAction']/method[@name='getType' and count(parameter)=0]"
+	public override unsafe global::EvviRa.Annotations.Actions.ActionType Type {
+		[Register ("getType", "()Lcom/evvira/annotations/actions/ActionType;", "GetGetTypeHandler")]
+		get {
+			const string __id = "getType.()Lcom/evvira/annotations/actions/ActionType;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Actions.ActionType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Annotations;
+
+[global::Android.Runtime.Register ("com/evvira/annotations/BaseLineAnnotation", DoNotGenerateAcw=true)]
+internal class BaseLineAnnotationInvoker : BaseLineAnnotation {
+
+	public BaseLineAnnotationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/annotations/BaseLineAnnotation", typeof (BaseLineAnnotationInvoker));
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	public override unsafe global::EvviRa.Annotations.AnnotationType Type {
+		[Register ("getType", "()Lcom/evvira/annotations/AnnotationType;", "GetGetTypeHandler")]
+		get {
+			const string __id = "getType.()Lcom/evvira/annotations/AnnotationType;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.AnnotationType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+}
