@@ -99,7 +99,7 @@ namespace EvviRa.Annotations.Actions {
 			IntPtr native_fieldNames = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (fieldNames);
 			// Sub-actions go in as their Java peers; their order in the list is kept in the Java
 			// list.
-			IntPtr native_subActions = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Action>.ToLocalJniHandle (subActions);
+			IntPtr native_subActions = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Actions.Action>.ToLocalJniHandle (subActions);
 			const string __id = "(Ljava/lang/String;Ljava/util/List;Ljava/util/EnumSet;Ljava/util/List;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [4];
