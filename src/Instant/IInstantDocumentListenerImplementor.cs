@@ -14,7 +14,7 @@ namespace EvviRa.Instant {
 		/// Passes a null handle with DoNotTransfer so the base constructor creates no Java peer;
 		/// the Java object is built below unless a handle already exists.
 		/// </summary>
-		public IInstantDocumentListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IInstantDocumentListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the peer was already set up, for example when Java created
 			// the object, so a second Java instance must not be made.

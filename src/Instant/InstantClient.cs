@@ -51,7 +51,7 @@ namespace EvviRa.Instant
         }
 
         
-        public string DataPath {
+        public unsafe string DataPath {
             [Register ("getDataPath", "()Ljava/lang/String;", "")]
             get {
                 // TransferLocalRef hands the returned local reference to GetString, which frees it
@@ -60,7 +60,7 @@ namespace EvviRa.Instant
             }
         }
         
-        public global::System.Collections.Generic.IList<global::EvviRa.Instant.InstantDocumentDescriptor>? LocalDocumentDescriptors {
+        public unsafe global::System.Collections.Generic.IList<global::EvviRa.Instant.InstantDocumentDescriptor>? LocalDocumentDescriptors {
             [Register ("getLocalDocumentDescriptors", "()Ljava/util/List;", "")]
             get {
                 // Wraps the Java list without copying it, so later reads go to the Java side.
@@ -68,7 +68,7 @@ namespace EvviRa.Instant
             }
         }
         
-        public string ServerUrl {
+        public unsafe string ServerUrl {
             [Register ("getServerUrl", "()Ljava/lang/String;", "")]
             get {
                 return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("getServerUrl.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

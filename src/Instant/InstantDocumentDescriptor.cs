@@ -48,14 +48,14 @@ namespace EvviRa.Instant
         /// Each read makes a fresh JNI call and a new string copy, so cache the value if it is read
         /// often.
         /// </summary>
-        public string? CreatorName {
+        public unsafe string? CreatorName {
             [Register ("getCreatorName", "()Ljava/lang/String;", "")]
             get {
                 return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("getCreatorName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
-        public string? DocumentId {
+        public unsafe string? DocumentId {
             [Register ("getDocumentId", "()Ljava/lang/String;", "")]
             get {
                 return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("getDocumentId.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -65,14 +65,14 @@ namespace EvviRa.Instant
         /// <summary>
         /// Primitive boolean result; it needs no handle release.
         /// </summary>
-        public bool IsDownloaded {
+        public unsafe bool IsDownloaded {
             [Register ("isDownloaded", "()Z", "")]
             get {
                 return _members.InstanceMethods.InvokeAbstractBooleanMethod ("isDownloaded.()Z", this, null);
             }
         }
 
-        public string? Jwt {
+        public unsafe string? Jwt {
             [Register ("getJwt", "()Ljava/lang/String;", "")]
             get {
                 // Value read from the Java object each time, not stored on the C# side.
@@ -80,14 +80,14 @@ namespace EvviRa.Instant
             }
         }
 
-        public string? LayerName {
+        public unsafe string? LayerName {
             [Register ("getLayerName", "()Ljava/lang/String;", "")]
             get {
                 return global::Android.Runtime.JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("getLayerName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
-        public string UserId {
+        public unsafe string UserId {
             [Register ("getUserId", "()Ljava/lang/String;", "")]
             get {
                 // Marked non-null, though GetString returns null for a null Java reference.

@@ -1,0 +1,39 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.Forms
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.forms']/class[@name='EditableButtonFormElement']"
+	[global::Android.Runtime.Register ("com/evvira/forms/EditableButtonFormElement", DoNotGenerateAcw=true)]
+	public class EditableButtonFormElement : global::EvviRa.Forms.FormElement
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/forms/EditableButtonFormElement", typeof (EditableButtonFormElement));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected EditableButtonFormElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
