@@ -74,6 +74,26 @@ namespace EvviRa.Configuration {
 			[Register ("getBackgroundColor", "()I", "GetGetBackgroundColorHandler")] get;
 		}
 
+		static Delegate? cb_getEditableAnnotationTypes;
+		#pragma warning disable 0169
+		static Delegate GetGetEditableAnnotationTypesHandler ()
+		{
+			if (cb_getEditableAnnotationTypes == null)
+				cb_getEditableAnnotationTypes = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetEditableAnnotationTypes));
+			return cb_getEditableAnnotationTypes;
+		}
+
+		static IntPtr n_GetEditableAnnotationTypes (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<PdfConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<global::EvviRa.Annotations.AnnotationType>.ToLocalJniHandle (__this.EditableAnnotationTypes);
+		}
+		#pragma warning restore 0169
+
+		public abstract unsafe global::System.Collections.Generic.IList<global::EvviRa.Annotations.AnnotationType>? EditableAnnotationTypes {
+			[Register ("getEditableAnnotationTypes", "()Ljava/util/List;", "GetGetEditableAnnotationTypesHandler")] get;
+		}
+
 		static Delegate? cb_getEnabledCopyPasteFeatures;
 		#pragma warning disable 0169
 		static Delegate GetGetEnabledCopyPasteFeaturesHandler ()
@@ -112,6 +132,26 @@ namespace EvviRa.Configuration {
 
 		public abstract unsafe global::Java.Util.EnumSet? EnabledShareFeatures {
 			[Register ("getEnabledShareFeatures", "()Ljava/util/EnumSet;", "GetGetEnabledShareFeaturesHandler")] get;
+		}
+
+		static Delegate? cb_getExcludedAnnotationTypes;
+		#pragma warning disable 0169
+		static Delegate GetGetExcludedAnnotationTypesHandler ()
+		{
+			if (cb_getExcludedAnnotationTypes == null)
+				cb_getExcludedAnnotationTypes = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetExcludedAnnotationTypes));
+			return cb_getExcludedAnnotationTypes;
+		}
+
+		static IntPtr n_GetExcludedAnnotationTypes (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<PdfConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<global::EvviRa.Annotations.AnnotationType>.ToLocalJniHandle (__this.ExcludedAnnotationTypes);
+		}
+		#pragma warning restore 0169
+
+		public abstract unsafe global::System.Collections.Generic.IList<global::EvviRa.Annotations.AnnotationType>? ExcludedAnnotationTypes {
+			[Register ("getExcludedAnnotationTypes", "()Ljava/util/ArrayList;", "GetGetExcludedAnnotationTypesHandler")] get;
 		}
 
 		static Delegate? cb_getFitMode;
