@@ -4,6 +4,7 @@
 using System;
 using Com.Facebook.Device.Yearclass;
 using Com.Getkeepsafe.Relinker;
+using EvviRa.Document;
 using StandIn;
 
 namespace EvviRa.Example
@@ -21,15 +22,21 @@ namespace EvviRa.Example
 			// The host's part: start the runtime for the binding and say what the Java side answers.
 			JavaHost.Start (typeof (ReLinker).Assembly);
 			JavaHost.Answer ("com/facebook/device/yearclass/YearClass", "get", "(Landroid/content/Context;)I", call => 2016);
+			var document = JavaHost.NewJavaObject ("com/evvira/document/PdfDocument");
+			JavaHost.Answer ("com/evvira/document/PdfDocumentLoader", "openDocument", "(Landroid/content/Context;Landroid/net/Uri;)Lcom/evvira/document/PdfDocument;", call => document);
 			var context = JavaHost.Peer<Android.Content.Context> (JavaHost.NewJavaObject ("android/content/Context"))!;
 
-			// The app's part.
+			// The app's part: load the native library, then open a document and see what came back.
 			var listener = new LoadListener ();
 			ReLinker.LoadLibrary (context, "evvira", listener);
+			JavaHost.CallFromJava (listener, "success", "()V");
 			Console.WriteLine ($"app: this device is of the year class {YearClass.Get (context)}");
 
-			// The Java side reports back on the listener it was handed.
-			JavaHost.CallFromJava (listener, "success", "()V");
+			var uri = Android.Net.Uri.Parse ("file:///sdcard/Download/report.pdf");
+			var opened = PdfDocumentLoader.OpenDocument (context, uri);
+			Console.WriteLine (opened == null
+				? $"app: nothing could be read from {uri}"
+				: $"app: opened {uri}: the loader read it into the document {opened.Handle} ({opened.GetType ().Name})");
 
 			Console.WriteLine ("what reached the Java side:");
 			foreach (var call in JavaHost.Calls)

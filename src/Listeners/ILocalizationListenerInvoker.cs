@@ -140,14 +140,14 @@ namespace EvviRa.Listeners {
 
 		static Delegate? cb_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_;
 		#pragma warning disable 0169
-		static Delegate GetGetLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_Handler ()
+		static Delegate GetGetLocalizedStr_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_Handler ()
 		{
 			if (cb_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ == null)
-				cb_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLILLL_L (n_GetLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_));
+				cb_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLILLL_L (n_GetLocalizedStr_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_));
 			return cb_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_;
 		}
 
-		static IntPtr n_GetLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+		static IntPtr n_GetLocalizedStr_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Listeners.ILocalizationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
