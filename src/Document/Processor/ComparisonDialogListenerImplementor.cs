@@ -162,13 +162,13 @@ namespace EvviRa.Document.Processor {
 	/// </summary>
 	public class ComparisonSuccessfulEventArgs : global::System.EventArgs {
 
-		public ComparisonSuccessfulEventArgs (global::EvviRa.Document.Processor.DocumentSource p0)
+		public ComparisonSuccessfulEventArgs (global::EvviRa.Document.DocumentSource p0)
 		{
 			this.p0 = p0;
 		}
 
-		global::EvviRa.Document.Processor.DocumentSource p0;
-		public global::EvviRa.Document.Processor.DocumentSource P0 {
+		global::EvviRa.Document.DocumentSource p0;
+		public global::EvviRa.Document.DocumentSource P0 {
 			get { return p0; }
 		}
 	}
@@ -223,7 +223,7 @@ namespace EvviRa.Document.Processor {
 			this.sender = sender;
 		}
 
-		public void OnComparisonSuccessful (global::EvviRa.Document.Processor.DocumentSource? p0)
+		public void OnComparisonSuccessful (global::EvviRa.Document.DocumentSource? p0)
 		{
 			// Copies the delegate into a local first, so a handler removed on another thread
 			// between the null check and the call cannot cause a null dereference.
