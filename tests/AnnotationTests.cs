@@ -125,6 +125,18 @@ namespace EvviRa.Tests
 		}
 
 		[Fact]
+		public void WidgetAnnotationReadsItsFormElementAndActions ()
+		{
+			var widget = JavaObject<WidgetAnnotation> ("com/evvira/annotations/WidgetAnnotation");
+			var trigger = JavaObject<AnnotationTriggerEvent> ("com/evvira/annotations/actions/AnnotationTriggerEvent");
+			JavaHost.Answer (null, "getAdditionalAction", "(Lcom/evvira/annotations/actions/AnnotationTriggerEvent;)Lcom/evvira/annotations/actions/Action;", c => Java ("com/evvira/annotations/actions/NamedAction"));
+			Assert.IsType<NamedAction> (widget.GetAdditionalAction (trigger));
+			Assert.Same (trigger, Single ("getAdditionalAction").Args [0]);
+			JavaHost.Answer (null, "getFormElement", "()Lcom/evvira/forms/FormElement;", c => Java ("com/evvira/forms/TextFormElement"));
+			Assert.IsType<EvviRa.Forms.TextFormElement> (widget.FormElement);
+		}
+
+		[Fact]
 		public void MeasuredShapesPassScaleAndPrecisionInOrder ()
 		{
 			var scale = JavaObject<Scale> ("com/evvira/annotations/measurements/Scale");
