@@ -15,7 +15,7 @@ namespace EvviRa.Annotations.Configuration
 		/// GetGetAvailableLineEndsHandler on the invoker type by name. The binding is resolved by
 		/// string at run time, so renaming either side compiles but breaks dispatch.
 		/// </summary>
-		global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType> AvailableLineEnds {
+		global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType> AvailableLineEnds {
 			[global::Android.Runtime.Register ("getAvailableLineEnds", "()Ljava/util/List;", "GetGetAvailableLineEndsHandler:EvviRa.Annotations.Configuration.IAnnotationLineEndsConfigurationInvoker, EvviRa.dotnet.Android")]
 			get;
 		}
@@ -130,7 +130,7 @@ namespace EvviRa.Annotations.Configuration
 				// The argument's reference stays owned by the Java caller, so the wrapper must not
 				// free it. A null argument reaches SetAvailableLineEnds as null; the
 				// null-forgiving operator performs no check.
-				global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+				global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 				return JNIEnv.ToLocalJniHandle (__this.SetAvailableLineEnds (p0));
 			}
 
@@ -139,7 +139,7 @@ namespace EvviRa.Annotations.Configuration
 			/// erase to Object. Callers cast the result to keep chaining.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2065:UnrecognizedReflectionPattern", Justification = "Runtime Types are the same as the declared ones. (Delegate betterTypes)")]
-			public unsafe global::Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? p0)
+			public unsafe global::Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? p0)
 			{
 				const string __id = "setAvailableLineEnds.(Ljava/util/List;)Ljava/lang/Object;";
 				if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero) {
@@ -148,7 +148,7 @@ namespace EvviRa.Annotations.Configuration
 
 				// Creates a new local reference for the list, which is deleted once the call
 				// returns. If Java keeps the list, it holds its own reference to it.
-				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
 				// Holds one JValue per argument. Stack memory is enough because the Java call
 				// completes before this method returns.
 				JValue* __args = stackalloc JValue [1];
@@ -370,7 +370,7 @@ namespace EvviRa.Annotations.Configuration
 		{
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.configuration']/interface[@name='AnnotationLineEndsConfiguration']/interface[@name='Builder']/method[@name='setAvailableLineEnds' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.evvira.annotations.configuration.LineEndType&gt;']]"
 			[global::Android.Runtime.Register ("setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;", "GetSetAvailableLineEnds_Ljava_util_List_Handler:EvviRa.Annotations.Configuration.IAnnotationLineEndsConfiguration/IBuilderInvoker, EvviRa.dotnet.Android")]
-			global::Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? p0);
+			global::Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? p0);
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.configuration']/interface[@name='AnnotationLineEndsConfiguration']/interface[@name='Builder']/method[@name='setDefaultLineEnds' and count(parameter)=1 and parameter[1][@type='androidx.core.util.Pair&lt;com.evvira.annotations.configuration.LineEndType, com.evvira.annotations.configuration.LineEndType&gt;']]"
 			[global::Android.Runtime.Register ("setDefaultLineEnds", "(Landroidx/core/util/Pair;)Ljava/lang/Object;", "GetSetDefaultLineEnds_Landroidx_core_util_Pair_Handler:EvviRa.Annotations.Configuration.IAnnotationLineEndsConfiguration/IBuilderInvoker, EvviRa.dotnet.Android")]

@@ -104,10 +104,10 @@ namespace EvviRa.Annotations.Configuration
 		static IntPtr n_GetAvailableLineEnds (IntPtr jnienv, IntPtr native__this)
 		{
 			global::EvviRa.Annotations.Configuration.IAnnotationLineEndsConfiguration __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IAnnotationLineEndsConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.ToLocalJniHandle (__this.AvailableLineEnds);
+			return global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (__this.AvailableLineEnds);
 		}
 
-		public IList<global::EvviRa.Annotations.Configuration.LineEndType> AvailableLineEnds {
+		public IList<global::EvviRa.Annotations.LineEndType> AvailableLineEnds {
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2065:UnrecognizedReflectionPattern", Justification = "Runtime Types are the same as the declared ones. (Delegate betterTypes)")]
 			get {
 				const string __id = "getAvailableLineEnds.()Ljava/util/List;";
@@ -121,7 +121,7 @@ namespace EvviRa.Annotations.Configuration
 					// TransferLocalRef hands the returned local reference to the wrapper, which
 					// frees it. The null-forgiving operator performs no check, so a null list from
 					// Java reaches the caller as null.
-					global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? __retval = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAvailableLineEnds), JniHandleOwnership.TransferLocalRef);
+					global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? __retval = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAvailableLineEnds), JniHandleOwnership.TransferLocalRef);
 					return __retval!;
 				} finally {
 				}

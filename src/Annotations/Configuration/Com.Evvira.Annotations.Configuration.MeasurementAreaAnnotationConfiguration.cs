@@ -241,11 +241,11 @@ namespace EvviRa.Annotations.Configuration {
 
 		IntPtr id_getAvailableLineEnds;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.configuration']/interface[@name='MeasurementAreaAnnotationConfiguration']/method[@name='getAvailableLineEnds' and count(parameter)=0]"
-		public unsafe global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? AvailableLineEnds {
+		public unsafe global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? AvailableLineEnds {
 			get {
 				if (id_getAvailableLineEnds == IntPtr.Zero)
 					id_getAvailableLineEnds = JNIEnv.GetMethodID (class_ref, "getAvailableLineEnds", "()Ljava/util/List;");
-				return global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAvailableLineEnds), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getAvailableLineEnds), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -536,7 +536,7 @@ namespace EvviRa.Annotations.Configuration {
 		static IntPtr n_GetAvailableLineEnds (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<EvviRa.Annotations.Configuration.IMeasurementAreaAnnotationConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<EvviRa.Annotations.Configuration.LineEndType>.ToLocalJniHandle (__this.AvailableLineEnds);
+			return global::Android.Runtime.JavaList<EvviRa.Annotations.LineEndType>.ToLocalJniHandle (__this.AvailableLineEnds);
 		}
 
 		static Delegate? cb_getDefaultLineEnds;

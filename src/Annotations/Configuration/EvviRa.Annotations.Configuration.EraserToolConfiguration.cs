@@ -35,7 +35,7 @@ namespace EvviRa.Annotations.Configuration {
 		/// <java-name>builder</java-name>
 		[global::System.Obsolete ("Use 'EvviRa.Annotations.Configuration.IEraserToolConfiguration.Builder'. This class will be removed in a future release.")]
 		[global::Android.Runtime.Register ("builder", "()Lcom/evvira/annotations/configuration/EraserToolConfiguration$Builder;", "")]
-		public static global::EvviRa.Annotations.Configuration.IEraserToolConfiguration.IBuilder Builder ()
+		public static unsafe global::EvviRa.Annotations.Configuration.IEraserToolConfiguration.IBuilder Builder ()
 		{
 			// The key is the JNI name followed by the signature, and it must match the Java method
 			// exactly or the lookup fails at runtime.

@@ -657,17 +657,17 @@ namespace EvviRa.Annotations.Configuration {
 				global::EvviRa.Annotations.Configuration.IAnnotationLineEndsConfiguration.IBuilder __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IFreeTextAnnotationConfiguration.IBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Line-end values are wrapped in a Java-backed list, so no element is copied into
 				// managed memory.
-				global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+				global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 				return JNIEnv.ToLocalJniHandle (__this.SetAvailableLineEnds (p0));
 			}
 #pragma warning restore 0169
 
 			IntPtr id_setAvailableLineEnds_Ljava_util_List_;
-			public unsafe global::Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? p0)
+			public unsafe global::Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? p0)
 			{
 				if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableLineEnds_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;");
-				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);

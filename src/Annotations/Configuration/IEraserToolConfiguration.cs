@@ -20,7 +20,7 @@ namespace EvviRa.Annotations.Configuration {
         }
 
         [global::Android.Runtime.Register ("builder", "()Lcom/evvira/annotations/configuration/EraserToolConfiguration$Builder;", "")]
-        public static global::EvviRa.Annotations.Configuration.IEraserToolConfiguration.IBuilder Builder()
+        public static unsafe global::EvviRa.Annotations.Configuration.IEraserToolConfiguration.IBuilder Builder()
         {
             // The static builder call returns a fresh local reference, and TransferLocalRef hands
             // its ownership to the returned wrapper, which deletes it, so the caller must not free

@@ -60,7 +60,7 @@ namespace EvviRa.Annotations.Configuration {
 			// Checks against the interface class held in java_class_ref, not against class_ref,
 			// which is only set after this check passes.
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.evvira.annotations.configuration.MeasurementDistanceAnnotationConfiguration'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.evvira.annotations.configuration.MeasurementDistanceAnnotationConfiguration'.");
 			return handle;
 		}
 
@@ -456,16 +456,16 @@ namespace EvviRa.Annotations.Configuration {
 
 		static IntPtr n_GetAvailableLineEnds (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IMeasurementDistanceAnnotationConfiguration>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AvailableLineEnds);
+			return global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IMeasurementDistanceAnnotationConfiguration>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AvailableLineEnds);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getAvailableLineEnds;
-		public unsafe global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType>? AvailableLineEnds {
+		public unsafe global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType>? AvailableLineEnds {
 			get {
 				if (id_getAvailableLineEnds == IntPtr.Zero)
 					id_getAvailableLineEnds = JNIEnv.GetMethodID (class_ref, "getAvailableLineEnds", "()Ljava/util/List;");
-				return global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getAvailableLineEnds), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getAvailableLineEnds), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -632,7 +632,7 @@ namespace EvviRa.Annotations.Configuration
 			static IntPtr n_SetAvailableLineEnds_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 			{
 				global::EvviRa.Annotations.Configuration.IMeasurementPerimeterAnnotationConfiguration.IBuilder __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IMeasurementPerimeterAnnotationConfiguration.IBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType?>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+				global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType?>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.SetAvailableLineEnds (p0));
 			}
 
@@ -642,11 +642,11 @@ namespace EvviRa.Annotations.Configuration
 			/// </summary>
 			IntPtr id_setAvailableLineEnds_Ljava_util_List_;
             // Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.configuration']/interface[@name='AnnotationLineEndsConfiguration.Builder']/method[@name='setAvailableLineEnds' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
-			public unsafe Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.Configuration.LineEndType?>? p0)
+			public unsafe Java.Lang.Object? SetAvailableLineEnds (global::System.Collections.Generic.IList<global::EvviRa.Annotations.LineEndType?>? p0)
 			{
 				if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableLineEnds_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;");
-				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Configuration.LineEndType>.ToLocalJniHandle (p0);
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 				var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
