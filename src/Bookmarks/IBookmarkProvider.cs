@@ -2,7 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 
 using System;
-using System.Collections.Generic;
 
 namespace EvviRa.Bookmarks
 {

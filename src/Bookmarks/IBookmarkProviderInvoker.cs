@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 
 namespace EvviRa.Bookmarks;

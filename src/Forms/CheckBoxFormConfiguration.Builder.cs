@@ -1,7 +1,5 @@
 using Android.Runtime;
-using Android.Graphics;
 using System;
-using System.Linq;
 using Java.Interop;
 
 namespace EvviRa.Forms

@@ -1,10 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Interop;
-using ReactiveX.RxJava3.Core;
-using EvviRa.Annotations;
 
 namespace EvviRa.Forms {
     /// <summary>

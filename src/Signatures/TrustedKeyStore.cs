@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using Java.IO;
-using Java.Security.Cert;
 namespace EvviRa.Signatures {
     /// <summary>
     /// DoNotGenerateAcw means no Java wrapper is generated for this type, so this Java class must

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.IO;
 namespace EvviRa.Signatures {
     /// <summary>
     /// No Java wrapper is generated for this type, so this Java class must exist in the native

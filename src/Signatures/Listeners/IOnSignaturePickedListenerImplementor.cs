@@ -1,9 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
-using Java.Lang;
-using EvviRa.UI.Signatures;
 using SystemObject = System.Object;
 
 namespace EvviRa.Signatures.Listeners

@@ -1,6 +1,3 @@
-using Android.Runtime;
-using Java.Interop;
-using Java.Lang;
 using EvviRa.UI.Signatures;
 
 namespace EvviRa.Signatures.Listeners

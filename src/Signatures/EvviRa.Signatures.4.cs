@@ -1,8 +1,0 @@
-using Android.Runtime;
-
-namespace EvviRa.Signatures
-{
-	public sealed partial class DigitalSignatureValidationResult
-	{
-	}
-}
