@@ -157,7 +157,7 @@ namespace StandIn
 		internal static string JavaClassNameOf (Type type)
 		{
 			var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-			if (reg != null && !type.IsInterface)
+			if (reg != null)
 				return reg.Name;
 			// A managed subclass with no [Register] of its own gets a generated Java class, as the
 			// build's Java callable wrappers do.
