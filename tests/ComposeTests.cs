@@ -46,6 +46,32 @@ namespace EvviRa.Tests
 			public string Text => "Share";
 		}
 
+		sealed class ManagedState : DocumentState
+		{
+			public ManagedState (IntPtr handle) : base (handle, Android.Runtime.JniHandleOwnership.DoNotTransfer) { }
+			public override string Title => "Report";
+		}
+
+		sealed class Connection : Java.Lang.Object, IDocumentConnection
+		{
+			public int Page = -1;
+			public EvviRa.Annotations.Annotation? Added;
+			public EvviRa.Annotations.Configuration.IAnnotationConfigurationRegistry AnnotationConfigurationRegistry => null!;
+			public void AddAnnotationToPage (EvviRa.Annotations.Annotation annotation, bool selectImmediately) => Added = selectImmediately ? annotation : null;
+			public void SetPageIndex (int pageIndex) => Page = pageIndex;
+		}
+
+		sealed class Provider : Java.Lang.Object, IDocumentDataProvider
+		{
+			public IFunction1? Callback;
+			public int Index = -1;
+			public int PageCount => 12;
+			public string Title => "Report";
+			public string Uid => "uid-1";
+			public void GetBitmap (int index, IFunction1 bitmapCallback) => (Index, Callback) = (index, bitmapCallback);
+			public EvviRa.Utils.Size GetPageSize (int index) => null!;
+		}
+
 		static T Fn<T> (string javaClass) where T : class, Android.Runtime.IJavaObject => JavaObject<T> (javaClass);
 
 		// --- J22 ---
@@ -209,6 +235,69 @@ namespace EvviRa.Tests
 			JavaHost.Answer (null, "getText", "()Ljava/lang/String;", c => "Print");
 			Assert.Equal ("Print", java.Text);
 			Assert.Throws<InvalidCastException> (() => JavaObject<IPopupMenuItem> ("com/evvira/compose/state/TextSelector"));
+		}
+		[Fact]
+		public void DocumentStateReachesItsConnectionAndJavaReachesBoth ()
+		{
+			var state = JavaObject<DocumentState> ("com/evvira/jetpack/compose/interactors/DocumentState");
+			JavaHost.Answer (null, "getTitle", "()Ljava/lang/String;", c => "Doc");
+			Assert.Equal ("Doc", state.Title);
+			var connection = JavaHost.NewJavaObject ("com/evvira/jetpack/compose/interactors/DocumentConnection");
+			JavaHost.Answer (null, "getDocumentConnection", "()Lcom/evvira/jetpack/compose/interactors/DocumentConnection;", c => connection);
+			state.DocumentConnection.SetPageIndex (3);
+			var call = Single ("setPageIndex");
+			Assert.Equal (("com/evvira/jetpack/compose/interactors/DocumentConnection", "(I)V"), (call.Class, call.Signature));
+			Assert.Equal (new object [] { 3 }, call.Args);
+			state.ToggleView (2);
+			Assert.Equal (new object [] { 2 }, Single ("toggleView").Args);
+
+			var mine = new Connection ();
+			state.DocumentConnection = mine;
+			Assert.Equal (new object [] { mine }, Single ("setDocumentConnection").Args);
+			JavaHost.CallFromJava (mine, "setPageIndex", "(I)V", 5);
+			var annotation = JavaHost.NewJavaObject ("com/evvira/annotations/InkAnnotation");
+			JavaHost.CallFromJava (mine, "addAnnotationToPage", "(Lcom/evvira/annotations/Annotation;Z)V", annotation, true);
+			Assert.Equal ((5, annotation), (mine.Page, mine.Added!.Handle));
+
+			var managed = new ManagedState (JavaHost.NewJavaObject ("com/evvira/jetpack/compose/interactors/DocumentState"));
+			Assert.Equal ("Report", JavaHost.CallFromJava (managed, "getTitle", "()Ljava/lang/String;"));
+		}
+
+		[Fact]
+		public void SdkConfigurationHandsItsTenSettingsInOrder ()
+		{
+			var direction = JavaObject<EvviRa.Configuration.Page.PageScrollDirection> ("com/evvira/configuration/page/PageScrollDirection");
+			var bar = JavaObject<EvviRa.Configuration.Activity.ThumbnailBarMode> ("com/evvira/configuration/activity/ThumbnailBarMode");
+			var fit = JavaObject<EvviRa.Configuration.Page.PageFitMode> ("com/evvira/configuration/page/PageFitMode");
+			var scroll = JavaObject<EvviRa.Configuration.Page.PageScrollMode> ("com/evvira/configuration/page/PageScrollMode");
+			var zoom = new PageZoom ();
+			var scrollbar = new ScrollbarConfiguration ();
+			var configuration = new SdkConfiguration (direction, true, bar, false, 4, fit, scroll, 1.5f, zoom, scrollbar);
+			var call = JavaHost.CallsTo ("<init>").Last ();
+			Assert.Equal ("com/evvira/configuration/compose/SdkConfiguration", call.Class);
+			Assert.Equal (new object [] { direction, true, bar, false, 4, fit, scroll, 1.5f, zoom, scrollbar }, call.Args);
+
+			JavaHost.Answer (null, "getPageFitMode", "()Lcom/evvira/configuration/page/PageFitMode;", c => fit);
+			JavaHost.Answer (null, "getStartZoom", "()F", c => 1.5f);
+			Assert.Same (fit, configuration.PageFitMode);
+			Assert.Equal (1.5f, configuration.StartZoom);
+		}
+
+		[Fact]
+		public void DocumentDataProvidersCrossBothWays ()
+		{
+			var provider = new Provider ();
+			Assert.Equal (12, JavaHost.CallFromJava (provider, "getPageCount", "()I"));
+			Assert.Equal ("uid-1", JavaHost.CallFromJava (provider, "getUid", "()Ljava/lang/String;"));
+			var callback = JavaHost.NewJavaObject ("kotlin/jvm/functions/Function1");
+			JavaHost.CallFromJava (provider, "getBitmap", "(ILkotlin/jvm/functions/Function1;)V", 7, callback);
+			Assert.Equal ((7, callback), (provider.Index, provider.Callback!.Handle));
+
+			var java = JavaObject<IDocumentDataProvider> ("com/evvira/compose/provider/DocumentDataProvider");
+			JavaHost.Answer (null, "getPageSize", "(I)Lcom/evvira/utils/Size;", c => JavaHost.NewJavaObject ("com/evvira/utils/Size"));
+			Assert.IsType<EvviRa.Utils.Size> (java.GetPageSize (1));
+			java.GetBitmap (2, provider.Callback);
+			Assert.Equal (new object [] { 2, provider.Callback }, Single ("getBitmap").Args);
 		}
 	}
 }
