@@ -11,7 +11,7 @@ namespace EvviRa.Configuration {
 	/// of its own.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evvira/configuration/PdfConfiguration", DoNotGenerateAcw=true)]
-	internal class PdfConfigurationInvoker : global::EvviRa.Configuration.PdfConfiguration {
+	internal partial class PdfConfigurationInvoker : global::EvviRa.Configuration.PdfConfiguration {
 
 		/// <summary>
 		/// Called by the runtime, not by user code, to wrap an existing Java reference. transfer
@@ -84,15 +84,6 @@ namespace EvviRa.Configuration {
 				// As with the object getters, TransferLocalRef passes ownership of the local
 				// reference to the wrapper.
 				return global::Android.Runtime.JavaList<global::EvviRa.Annotations.AnnotationType>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-		public override unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> EnabledAnnotationTools {
-			[global::Android.Runtime.Register ("getEnabledAnnotationTools", "()Ljava/util/List;", "GetGetEnabledAnnotationToolsHandler")]
-			get {
-				const string __id = "getEnabledAnnotationTools.()Ljava/util/List;";
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Android.Runtime.JavaList<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -491,15 +482,6 @@ namespace EvviRa.Configuration {
 			get {
 				const string __id = "getSelectedAnnotationResizeGuidesEnabled.()Z";
 				return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
-			}
-		}
-
-		public override unsafe global::EvviRa.Signatures.SignatureAppearance SignatureAppearance {
-			[global::Android.Runtime.Register ("getSignatureAppearance", "()Lcom/evvira/signatures/SignatureAppearance;", "GetGetSignatureAppearanceHandler")]
-			get {
-				const string __id = "getSignatureAppearance.()Lcom/evvira/signatures/SignatureAppearance;";
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
