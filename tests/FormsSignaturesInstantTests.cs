@@ -100,6 +100,29 @@ namespace EvviRa.Tests
 		}
 
 		[Fact]
+		public void FormProviderAddsElementsAndFindsThemAsTheirTypes ()
+		{
+			var provider = JavaObject<IFormProvider> ("com/evvira/forms/FormProvider");
+			var config = JavaObject<FormElementConfiguration> ("com/evvira/forms/TextFormConfiguration");
+			JavaHost.Answer (null, "addFormElementToPage", "(Ljava/lang/String;Lcom/evvira/forms/FormElementConfiguration;)Lcom/evvira/forms/FormField;", c => Java ("com/evvira/forms/TextFormField"));
+			JavaHost.Answer (null, "getFormElementWithName", "(Ljava/lang/String;)Lcom/evvira/forms/FormElement;", c => Java ("com/evvira/forms/TextFormElement"));
+			Assert.IsType<TextFormField> (provider.AddFormElementToPage ("name", config));
+			Assert.Equal (new object? [] { "name", config }, Single ("addFormElementToPage").Args);
+			Assert.IsType<TextFormElement> (provider.GetFormElementWithName ("name"));
+
+			var listener = new TextListener ();
+			provider.AddOnTextFormFieldUpdatedListener (listener);
+			provider.RemoveOnTextFormFieldUpdatedListener (listener);
+			Assert.Same (listener, Single ("addOnTextFormFieldUpdatedListener").Args [0]);
+			Assert.Same (listener, Single ("removeOnTextFormFieldUpdatedListener").Args [0]);
+
+			var failed = new EvviRa.Forms.Exceptions.FormCreationFailedException ("no page");
+			var init = Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/forms/exceptions/FormCreationFailedException");
+			Assert.Equal (new object? [] { "no page" }, init.Args);
+			Assert.NotEqual (IntPtr.Zero, failed.Handle);
+		}
+
+		[Fact]
 		public void TextFormFieldListenerHearsJava ()
 		{
 			var listener = new TextListener ();
@@ -144,6 +167,43 @@ namespace EvviRa.Tests
 			Assert.Equal (new object? [] { info }, call.Args);
 			Assert.IsType<ValidationStatus> (result.ValidationStatus);
 			Assert.Equal (problem, Assert.Single (result.Problems).Handle);
+		}
+
+		[Fact]
+		public void SigningManagerSignsWithTheOptionsBuiltInJava ()
+		{
+			var field = JavaObject<SignatureFormField> ("com/evvira/forms/SignatureFormField");
+			var output = Android.Net.Uri.Parse ("file:///signed.pdf");
+			JavaHost.Answer (null, "setType", "(Lcom/evvira/signatures/DigitalSignatureType;)Lcom/evvira/signatures/SignerOptions$Builder;", c => c.Target);
+			JavaHost.Answer (null, "build", "()Lcom/evvira/signatures/SignerOptions;", c => Java ("com/evvira/signatures/SignerOptions"));
+			var options = new SignerOptions.Builder (field, output).SetType (DigitalSignatureType.Cades).Build ();
+			Assert.Equal (new object? [] { field, output }, Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/signatures/SignerOptions$Builder").Args);
+			Assert.Same (DigitalSignatureType.Cades, Single ("setType").Args [0]);
+
+			var context = Context ();
+			var custom = JavaObject<Kotlin.Jvm.Functions.IFunction3> ("kotlin/jvm/functions/Function3");
+			var failure = JavaObject<Kotlin.Jvm.Functions.IFunction1> ("kotlin/jvm/functions/Function1");
+			var success = JavaObject<Kotlin.Jvm.Functions.IFunction0> ("kotlin/jvm/functions/Function0");
+			SigningManager.Instance.SignDocument (context, options, custom, failure, success);
+			var sign = Single ("signDocument");
+			Assert.Equal ("(Landroid/content/Context;Lcom/evvira/signatures/SignerOptions;Lkotlin/jvm/functions/Function3;Lkotlin/jvm/functions/Function1;Lkotlin/jvm/functions/Function0;)V", sign.Signature);
+			Assert.Equal (new object? [] { context, options, custom, failure, success }, sign.Args);
+		}
+
+		[Fact]
+		public void SignatureAppearanceBuiltInJavaAnswersThroughItsInvoker ()
+		{
+			JavaHost.Answer (null, "build", "()Lcom/evvira/signatures/SignatureAppearance;", c => Java ("com/evvira/signatures/SignatureAppearance"));
+			JavaHost.Answer (null, "showSignerName", "()Z", c => true);
+			var appearance = new SignatureAppearance.Builder ().Build ();
+			Assert.True (appearance.ShowSignerName ());
+			Assert.Same (appearance, Single ("showSignerName").Target);
+
+			var metadata = new DigitalSignatureMetadata (appearance, null, null, "reason", "here", null, null);
+			var init = Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/signatures/DigitalSignatureMetadata");
+			Assert.Equal (new object? [] { appearance, null, null, "reason", "here", null, null }, init.Args);
+			JavaHost.Answer (null, "getSignatureAppearance", "()Lcom/evvira/signatures/SignatureAppearance;", c => appearance.Handle);
+			Assert.Same (appearance, metadata.SignatureAppearance);
 		}
 
 		[Fact]
@@ -220,6 +280,17 @@ namespace EvviRa.Tests
 			var descriptor = client.GetInstantDocumentDescriptorForJwt ("jwt-2")!;
 			Assert.True (descriptor.IsDownloaded);
 			Assert.Same (descriptor, Single ("isDownloaded").Target);
+		}
+
+		[Fact]
+		public void InstantActivityIntentIsBuiltInJava ()
+		{
+			var context = Context ();
+			JavaHost.Answer (null, "fromInstantDocument", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Lcom/evvira/instant/ui/InstantPdfActivityIntentBuilder;", c => Java ("com/evvira/instant/ui/InstantPdfActivityIntentBuilder"));
+			JavaHost.Answer (null, "build", "()Landroid/content/Intent;", c => Java ("android/content/Intent"));
+			var intent = InstantPdfActivityIntentBuilder.FromInstantDocument (context, "https://instant.example", "jwt")!.Build ();
+			Assert.Equal (new object? [] { context, "https://instant.example", "jwt" }, Single ("fromInstantDocument").Args);
+			Assert.IsType<Android.Content.Intent> (intent);
 		}
 
 		[Fact]
