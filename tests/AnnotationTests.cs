@@ -42,6 +42,16 @@ namespace EvviRa.Tests
 			public override ActionType? Type => Kind;
 		}
 
+		sealed class Resolver : Java.Lang.Object, IActionResolver
+		{
+			public EvviRa.Annotations.Actions.Action? Ran;
+			public ActionSender? Sender;
+			public void AddDocumentActionListener (EvviRa.Document.IDocumentActionListener? p0) { }
+			public void ExecuteAction (EvviRa.Annotations.Actions.Action? p0) => Ran = p0;
+			public void ExecuteAction (EvviRa.Annotations.Actions.Action? p0, ActionSender? p1) => (Ran, Sender) = (p0, p1);
+			public void RemoveDocumentActionListener (EvviRa.Document.IDocumentActionListener? p0) { }
+		}
+
 		sealed class MyGenerator : CustomStampAppearanceStreamGenerator
 		{
 			public Annotation? Asked;
@@ -183,6 +193,40 @@ namespace EvviRa.Tests
 			JavaHost.Answer (null, "getType", "()Lcom/evvira/annotations/actions/ActionType;", c => action.Kind);
 			Assert.Same (action.Kind, unknown.Type);
 			Assert.Equal ("com/evvira/annotations/actions/Action", Single ("getType").Class);
+		}
+
+		[Fact]
+		public void ActionResolverRunsActionsBothWays ()
+		{
+			const string withSender = "(Lcom/evvira/annotations/actions/Action;Lcom/evvira/annotations/actions/ActionSender;)V";
+			var action = JavaObject<EvviRa.Annotations.Actions.Action> ("com/evvira/annotations/actions/HideAction");
+			var sender = JavaObject<ActionSender> ("com/evvira/annotations/actions/ActionSender");
+			JavaObject<IActionResolver> ("com/evvira/annotations/actions/ActionResolver").ExecuteAction (action, sender);
+			var call = Single ("executeAction");
+			Assert.Equal (withSender, call.Signature);
+			Assert.Equal (new object? [] { action, sender }, call.Args);
+
+			var resolver = new Resolver ();
+			JavaHost.CallFromJava (resolver, "executeAction", withSender, action.Handle, sender.Handle);
+			Assert.Same (sender, resolver.Sender);
+			JavaHost.CallFromJava (resolver, "executeAction", "(Lcom/evvira/annotations/actions/Action;)V", Java ("com/evvira/annotations/actions/ResetFormAction"));
+			Assert.IsType<ResetFormAction> (resolver.Ran);
+		}
+
+		[Fact]
+		public void ActionAccessorsAndFormActionsReachJava ()
+		{
+			JavaHost.Answer (null, "createHideAction", "(ZLjava/util/List;)Lcom/evvira/annotations/actions/HideAction;", c => Java ("com/evvira/annotations/actions/HideAction"));
+			Assert.IsType<HideAction> (ActionAccessors.CompanionField.CreateHideAction (true, null));
+			Assert.Equal (new object? [] { true, null }, Single ("createHideAction").Args);
+
+			var sub = JavaObject<EvviRa.Annotations.Actions.Action> ("com/evvira/annotations/actions/HideAction");
+			new ResetFormAction (new [] { "name" }, true, new [] { sub });
+			var init = Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/annotations/actions/ResetFormAction");
+			Assert.Equal ("(Ljava/util/List;ZLjava/util/List;)V", init.Signature);
+			Assert.Equal (new object? [] { "name" }, (IList<object?>) init.Args [0]!);
+			Assert.Equal (true, init.Args [1]);
+			Assert.Equal (new object? [] { sub }, (IList<object?>) init.Args [2]!);
 		}
 
 		// --- J9 ---
