@@ -135,6 +135,24 @@ namespace EvviRa.Tests
 		}
 
 		[Fact]
+		public void FreeTextAnnotationSendsItsTextAndLayoutToJava ()
+		{
+			var rect = new RectF ();
+			var text = new FreeTextAnnotation (1, rect, "Hello");
+			Assert.Equal (new object? [] { 1, rect, "Hello" }, Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/annotations/FreeTextAnnotation").Args);
+
+			var registry = JavaObject<EvviRa.Annotations.Configuration.IAnnotationConfigurationRegistry> ("com/evvira/annotations/configuration/AnnotationConfigurationRegistry");
+			var size = JavaObject<EvviRa.Utils.Size> ("com/evvira/utils/Size");
+			text.ResizeToFitText (registry, size);
+			Assert.Equal (new object? [] { registry, size }, Single ("resizeToFitText").Args);
+			text.SetRotation (90, size, true);
+			Assert.Equal (new object? [] { 90, size, true }, Single ("setRotation").Args);
+
+			JavaHost.Answer (null, "getTextJustification", "()Lcom/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification;", c => Java ("com/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification"));
+			Assert.IsType<FreeTextAnnotation.FreeTextTextJustification> (text.TextJustification);
+		}
+
+		[Fact]
 		public void WidgetAnnotationReadsItsFormElementAndActions ()
 		{
 			var widget = JavaObject<WidgetAnnotation> ("com/evvira/annotations/WidgetAnnotation");
