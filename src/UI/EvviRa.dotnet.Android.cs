@@ -1,18 +1,7 @@
-using EvviRa.Collections;
-using EvviRa.InstantClient;
-using EvviRa.UI.Action;
 using EvviRa.UI.Annotations;
 using EvviRa.UI.ContentEditing;
 using EvviRa.UI.Forms;
-using EvviRa.UI.Highlight;
-using EvviRa.UI.Menu;
-using EvviRa.UI.Signature;
-using EvviRa.UI.Signature.Holder;
-using EvviRa.UI.SpecialMode.Handler;
-using EvviRa.UI.Strikeout;
 using EvviRa.UI.Tabs;
-using EvviRa.UI.TextSelection;
-using EvviRa.UI.Underline;
 
 namespace EvviRa.UI {
 	/// <summary>This fragment is one of the main components for presenting a PDF in your application.</summary>

@@ -2,6 +2,7 @@
 
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EvviRa.UI
 {

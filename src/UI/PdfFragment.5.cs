@@ -5,16 +5,12 @@ using AndroidX.Fragment.App;
 using Java.Interop;
 using EvviRa.Annotations;
 using EvviRa.Annotations.Actions;
-using EvviRa.Configuration.CrossTalk;
-using EvviRa.Configuration.Outline;
 using EvviRa.Forms;
-using EvviRa.Internal.Bindings;
 using EvviRa.Listeners;
 using EvviRa.Listeners.Scrolling;
 using EvviRa.UI.Drawable;
 using EvviRa.UI.Navigation;
 using EvviRa.UI.SpecialMode.Manager;
-using EvviRa.UI.Styles;
 using EvviRa.Utils;
 using System;
 

@@ -119,7 +119,7 @@ namespace EvviRa.UI.ActionMenuSdk {
 
 		object sender;
 
-		public IActionMenuListenerImplementor (object sender) : base (
+		public unsafe IActionMenuListenerImplementor (object sender) : base (
 			global::System.IntPtr.Zero,
 			JniHandleOwnership.DoNotTransfer)
 		{

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace EvviRa.UI.Audio {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.audio']/interface[@name='AudioPlaybackController']"
 	[global::Android.Runtime.Register ("com/evvira/ui/audio/AudioPlaybackController", "", "EvviRa.UI.Audio.IAudioPlaybackControllerInvoker")]
-	public interface IAudioPlaybackController : global::Android.Runtime.IJavaObject {
+	public interface IAudioPlaybackController : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 	
 		/// <summary>
 		/// The third argument names the invoker type used to wrap Java objects that implement this
@@ -161,7 +161,7 @@ namespace EvviRa.UI.Audio {
 				JValue* __args = stackalloc JValue [2];
 				// A null argument is sent to Java as a null reference.
 				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_evvira_ui_audio_AudioPlaybackController_Ljava_lang_Throwable_, __args);
 			}
 

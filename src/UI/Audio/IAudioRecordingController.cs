@@ -273,7 +273,7 @@ namespace EvviRa.UI.Audio
 				// non-null value must be a Java.Lang.Object subclass, or the cast throws
 				// InvalidCastException.
 				__args [0] = new JValue (audioRecordingController == null ? IntPtr.Zero : ((global::Java.Lang.Object) audioRecordingController).Handle);
-				__args [1] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [1] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
 				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_evvira_ui_audio_AudioRecordingController_Ljava_lang_Throwable_, __args);
 			}
 

@@ -14,7 +14,7 @@ namespace EvviRa.UI.Dialog {
 		protected BaseDocumentPrintDialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		[Register(".ctor", "()V", "")]
-		public BaseDocumentPrintDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe BaseDocumentPrintDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// If a Java peer is already bound, for example when Java created the object first, no
 			// new Java instance is made.
 			if (Handle != IntPtr.Zero)

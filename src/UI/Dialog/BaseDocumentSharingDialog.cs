@@ -15,7 +15,7 @@ namespace EvviRa.UI.Dialog {
 		protected BaseDocumentSharingDialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		[Register(".ctor", "()V", "")]
-		public BaseDocumentSharingDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe BaseDocumentSharingDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// The Java peer is created only when none exists yet; a handle already set means Java
 			// constructed the object.
 			if (Handle != IntPtr.Zero)

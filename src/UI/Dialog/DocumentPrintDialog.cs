@@ -48,7 +48,7 @@ namespace EvviRa.UI.Dialog {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public DocumentPrintDialog () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DocumentPrintDialog () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass constructor chain may already have created the Java object, in which case
 			// a second instance must not be made.

@@ -30,7 +30,7 @@ namespace EvviRa.UI.Dialog {
 
 			object? sender;
 
-			public IPrintDialogListenerImplementor (object? sender)
+			public unsafe IPrintDialogListenerImplementor (object? sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returns early when a Java object already exists, which leaves sender unset.

@@ -165,7 +165,7 @@ namespace EvviRa.UI.Documentinfo {
 		/// Passing IntPtr.Zero to the base means no Java peer exists yet; if one was already
 		/// attached during construction, creation is skipped.
 		/// </summary>
-		public IOnDocumentInfoViewModeChangeListenerImplementor (object sender)
+		public unsafe IOnDocumentInfoViewModeChangeListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)

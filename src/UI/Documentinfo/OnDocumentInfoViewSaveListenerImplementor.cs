@@ -122,7 +122,7 @@ namespace EvviRa.UI.Documentinfo {
 		/// <summary>
 		/// The Java peer is created only when the base constructor left Handle at zero.
 		/// </summary>
-		public IOnDocumentInfoViewSaveListenerImplementor (object sender)
+		public unsafe IOnDocumentInfoViewSaveListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)

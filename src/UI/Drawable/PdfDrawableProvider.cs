@@ -5,7 +5,7 @@ namespace EvviRa.UI.Drawable;
 
 /// <summary>Provides the functionality for adding additional content above EvviRa.</summary>
 [global::Android.Runtime.Register("com/evvira/ui/drawable/PdfDrawableProvider", DoNotGenerateAcw=true)]
-public abstract class PdfDrawableProvider : global::Java.Lang.Object, global::EvviRa.UI.Drawable.IPageObjectProvider
+public abstract class PdfDrawableProvider : global::Java.Lang.Object, global::EvviRa.UI.IPageObjectProvider
 {
 	/// <summary>
 	/// Wraps a Java object that implements DrawableProviderObserver but has no managed class of its

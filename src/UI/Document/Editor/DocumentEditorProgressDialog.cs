@@ -14,7 +14,7 @@ namespace EvviRa.UI.Document.Editor {
 		internal DocumentEditorProgressDialog(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
 		[Register(".ctor", "()V", "")]
-		public DocumentEditorProgressDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe DocumentEditorProgressDialog() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// A subclass or activation path may already have attached a Java peer, in which case
 			// no second instance is created.
 			if (Handle != IntPtr.Zero)
@@ -29,7 +29,7 @@ namespace EvviRa.UI.Document.Editor {
 		}
 
 		[Register("dismiss", "()V", "")]
-		public void Dismiss() {
+		public unsafe void Dismiss() {
 			// The call goes through the peer members by name and signature, so the string must
 			// match the Java method exactly.
 			_members.InstanceMethods.InvokeAbstractVoidMethod("dismiss.()V", this, null);
