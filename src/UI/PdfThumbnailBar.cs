@@ -134,7 +134,7 @@ namespace EvviRa.UI
 			: global::Java.Lang.Object, IOnPageChangedListener {
 			object sender;
 
-			public IOnPageChangedListenerImplementor (object sender)
+			public unsafe IOnPageChangedListenerImplementor (object sender)
 				: base (
 					IntPtr.Zero,
 					JniHandleOwnership.DoNotTransfer)

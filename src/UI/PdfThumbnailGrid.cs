@@ -6,7 +6,7 @@ using g = System;
 
 namespace EvviRa.UI {
 	[global::Android.Runtime.Register ("com/evvira/ui/PdfThumbnailGrid", DoNotGenerateAcw=true)]
-	public partial class PdfThumbnailGrid : global::Android.Widget.RelativeLayout, global::EvviRa.Listeners.IDocumentListener, global::IEvviRaViews.IPSPDFView, global::EvviRa.UI.Drawable.IPdfDrawableManager {
+	public partial class PdfThumbnailGrid : global::Android.Widget.RelativeLayout, global::EvviRa.Listeners.IDocumentListener, global::EvviRa.UI.IEvviRaViews.IPSPDFView, global::EvviRa.UI.Drawable.IPdfDrawableManager {
 		/// <summary>
 		/// Read-only from .NET. There is no setter, so the colour can only change on the Java side.
 		/// </summary>
@@ -376,14 +376,14 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::IEvviRaViews.Type PSPDFViewType {
+		public virtual unsafe global::EvviRa.UI.IEvviRaViews.Type PSPDFViewType {
 			[global::Android.Runtime.Register ("getPSPDFViewType", "()Lcom/evvira/ui/EvviRaViews$Type;", "GetGetPSPDFViewTypeHandler")]
 			get {
 				const string __id = "getPSPDFViewType.()Lcom/evvira/ui/EvviRaViews$Type;";
 				try {
 					// The enum-like value comes back as a Java object wrapper, not a .NET enum.
 					// Compare values through the wrapper type.
-					return global::Java.Lang.Object.GetObject<global::IEvviRaViews.Type> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::EvviRa.UI.IEvviRaViews.Type> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 				}
 			}
@@ -879,7 +879,7 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentLoadFailed.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (exception);
@@ -1029,7 +1029,7 @@ namespace EvviRa.UI {
 				__args [0] = new JniArgumentValue ((document == null) ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 				// A null exception is sent to Java as null rather than replaced with a
 				// placeholder.
-				__args [1] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [1] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (document);

@@ -54,6 +54,11 @@ namespace Android.Views
 		public virtual bool OnTouchEvent (MotionEvent? e)
 			=> _members.Value<bool> ("onTouchEvent.(Landroid/view/MotionEvent;)Z", this, e);
 
+		public virtual bool IsShown {
+			[Register ("isShown", "()Z", "")]
+			get => _members.Value<bool> ("isShown.()Z", this);
+		}
+
 		static Delegate? cb_onSaveInstanceState;
 		static Delegate GetOnSaveInstanceStateHandler ()
 			=> cb_onSaveInstanceState ??= JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr> (n_OnSaveInstanceState));

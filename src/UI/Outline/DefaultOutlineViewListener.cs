@@ -5,7 +5,7 @@ using Java.Interop;
 namespace EvviRa.UI.Outline
 {
     [Register("com/evvira/ui/outline/DefaultOutlineViewListener", DoNotGenerateAcw=true)]
-    public class DefaultOutlineViewListener : global::Java.Lang.Object, global::EvviRa.UI.Outline.PdfOutlineView.IOnAnnotationTapListener, global::EvviRa.UI.Outline.PdfOutlineView.IOnEmbeddedFileTapListener, global::EvviRa.UI.Outline.PdfOutlineView.IOnOutlineElementTapListener
+    public class DefaultOutlineViewListener : global::Java.Lang.Object, global::EvviRa.UI.PdfOutlineView.IOnAnnotationTapListener, global::EvviRa.UI.PdfOutlineView.IOnEmbeddedFileTapListener, global::EvviRa.UI.PdfOutlineView.IOnOutlineElementTapListener
     {
         static global::System.Delegate cb_onAnnotationTap_Lcom_evvira_ui_PdfOutlineView_Lcom_evvira_annotations_Annotation_;
 #pragma warning disable 0169
@@ -27,7 +27,7 @@ namespace EvviRa.UI.Outline
             // DoNotTransfer: the handles arrive as JNI arguments owned by the caller, so the
             // wrappers obtained here must not take ownership of them or delete them.
             var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Outline.DefaultOutlineViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var self = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Outline.PdfOutlineView> (native_self, JniHandleOwnership.DoNotTransfer)!;
+            var self = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfOutlineView> (native_self, JniHandleOwnership.DoNotTransfer)!;
             var annotation = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
             // Dispatches through the virtual method, so a managed subclass override runs; the base
             // implementation calls back into Java's default behaviour.
@@ -51,7 +51,7 @@ namespace EvviRa.UI.Outline
 		static void n_OnEmbeddedFileTap_Lcom_evvira_ui_PdfOutlineView_Lcom_evvira_document_files_EmbeddedFile_ (IntPtr jnienv, IntPtr native__this, IntPtr native_self, IntPtr native_embeddedFile)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Outline.DefaultOutlineViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var self = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Outline.PdfOutlineView> (native_self, JniHandleOwnership.DoNotTransfer)!;
+			var self = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfOutlineView> (native_self, JniHandleOwnership.DoNotTransfer)!;
 			var embeddedFile = global::Java.Lang.Object.GetObject<global::EvviRa.Document.Files.IEmbeddedFile> (native_embeddedFile, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnEmbeddedFileTap (self, embeddedFile);
 		}
@@ -73,7 +73,7 @@ namespace EvviRa.UI.Outline
 		static void n_OnOutlineElementTap_Lcom_evvira_ui_PdfOutlineView_Lcom_evvira_document_OutlineElement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_self, IntPtr native_outlineElement)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Outline.DefaultOutlineViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var self = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Outline.PdfOutlineView> (native_self, JniHandleOwnership.DoNotTransfer)!;
+			var self = global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfOutlineView> (native_self, JniHandleOwnership.DoNotTransfer)!;
 			var outlineElement = global::Java.Lang.Object.GetObject<global::EvviRa.Document.OutlineElement> (native_outlineElement, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnOutlineElementTap (self, outlineElement);
 		}
@@ -154,7 +154,7 @@ namespace EvviRa.UI.Outline
 		/// paths, or the callback is never connected.
 		/// </summary>
 		[Register ("onAnnotationTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/annotations/Annotation;)V", "GetOnAnnotationTap_Lcom_evvira_ui_PdfOutlineView_Lcom_evvira_annotations_Annotation_Handler")]
-		public virtual unsafe void OnAnnotationTap (global::EvviRa.UI.Outline.PdfOutlineView? self, global::EvviRa.Annotations.Annotation? annotation)
+		public virtual unsafe void OnAnnotationTap (global::EvviRa.UI.PdfOutlineView? self, global::EvviRa.Annotations.Annotation? annotation)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -174,7 +174,7 @@ namespace EvviRa.UI.Outline
 		}
 
 		[Register ("onEmbeddedFileTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/document/files/EmbeddedFile;)V", "GetOnEmbeddedFileTap_Lcom_evvira_ui_PdfOutlineView_Lcom_evvira_document_files_EmbeddedFile_Handler")]
-		public virtual unsafe void OnEmbeddedFileTap (global::EvviRa.UI.Outline.PdfOutlineView? self, global::EvviRa.Document.Files.IEmbeddedFile? embeddedFile)
+		public virtual unsafe void OnEmbeddedFileTap (global::EvviRa.UI.PdfOutlineView? self, global::EvviRa.Document.Files.IEmbeddedFile? embeddedFile)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -188,7 +188,7 @@ namespace EvviRa.UI.Outline
 		}
 
 		[Register ("onOutlineElementTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/document/OutlineElement;)V", "GetOnOutlineElementTap_Lcom_evvira_ui_PdfOutlineView_Lcom_evvira_document_OutlineElement_Handler")]
-		public virtual unsafe void OnOutlineElementTap (global::EvviRa.UI.Outline.PdfOutlineView? self, global::EvviRa.Document.OutlineElement? outlineElement)
+		public virtual unsafe void OnOutlineElementTap (global::EvviRa.UI.PdfOutlineView? self, global::EvviRa.Document.OutlineElement? outlineElement)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];

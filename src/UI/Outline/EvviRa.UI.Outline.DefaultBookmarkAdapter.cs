@@ -553,7 +553,7 @@ namespace EvviRa.UI.Outline {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The throwable is forwarded as an argument and is not rethrown on the managed
 				// side.
-				__args [0] = new JniArgumentValue ((exception is null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception is null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (exception);
@@ -692,7 +692,7 @@ namespace EvviRa.UI.Outline {
 				__args [0] = new JniArgumentValue ((document is null) ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 				// The exception is mapped the same way as the document; a null reaches Java as
 				// null.
-				__args [1] = new JniArgumentValue ((exception is null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [1] = new JniArgumentValue ((exception is null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Both wrappers stay reachable until Java returns.

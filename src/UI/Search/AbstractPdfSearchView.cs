@@ -595,6 +595,15 @@ public abstract class AbstractPdfSearchView : global::Android.Widget.FrameLayout
 	/// <summary>
 	/// <para>Returns the current search results.</para>
 	/// </summary>
+	public virtual unsafe global::EvviRa.UI.IEvviRaViews.Type PSPDFViewType {
+		[Register("getPSPDFViewType", "()Lcom/evvira/ui/EvviRaViews$Type;", "GetGetPSPDFViewTypeHandler")]
+		get {
+			const string __id = "getPSPDFViewType.()Lcom/evvira/ui/EvviRaViews$Type;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.UI.IEvviRaViews.Type> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
 	public unsafe global::System.Collections.Generic.IList<global::EvviRa.Document.Search.SearchResult>? SearchResults {
 		[Register ("getSearchResults", "()Ljava/util/List;", "")]
 		get {
@@ -887,6 +896,20 @@ public abstract class AbstractPdfSearchView : global::Android.Widget.FrameLayout
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Search.AbstractPdfSearchView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.IXNOZOViewType);
+	}
+
+	static Delegate? cb_getPSPDFViewType;
+	static Delegate GetGetPSPDFViewTypeHandler ()
+	{
+		if (cb_getPSPDFViewType == null)
+			cb_getPSPDFViewType = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetPSPDFViewType));
+		return cb_getPSPDFViewType;
+	}
+
+	static IntPtr n_GetPSPDFViewType (IntPtr jnienv, IntPtr native__this)
+	{
+		var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Search.AbstractPdfSearchView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.PSPDFViewType);
 	}
 
 	static Delegate? cb_getSnippetLength;

@@ -107,7 +107,7 @@ namespace EvviRa.UI.Search {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null throwable is passed to Java as a null reference rather than failing on
 				// the Handle access.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod ("onSearchError.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				// Without this, p0 could be finalized during the call and its Java handle released

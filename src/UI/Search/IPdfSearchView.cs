@@ -383,7 +383,7 @@ namespace EvviRa.UI.Search {
 			public EventHandler<SearchResultSelectedEventArgs> OnSearchResultSelectedHandler;
 			public EventHandler<SearchStartedEventArgs> OnSearchStartedHandler;
 
-			public IListenerImplementor(object sender)
+			public unsafe IListenerImplementor(object sender)
 				: base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero handle means the Java object already exists and the peer was bound to

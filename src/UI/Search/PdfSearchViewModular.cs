@@ -590,7 +590,7 @@ namespace EvviRa.UI.Search
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // The Throwable is passed by handle, so a managed exception has to be wrapped as a
                 // Java Throwable before it reaches this method.
-                __args [0] = new JniArgumentValue ((ex is null) ? IntPtr.Zero : ((global::Java.Lang.Object) ex).Handle);
+                __args [0] = new JniArgumentValue ((ex is null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) ex).Handle);
                 _members.InstanceMethods.InvokeAbstractVoidMethod ("onSearchError.(Ljava/lang/Throwable;)V", this, __args);
             } finally {
                 global::System.GC.KeepAlive (ex);

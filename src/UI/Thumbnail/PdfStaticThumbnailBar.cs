@@ -26,7 +26,7 @@ namespace EvviRa.UI.Thumbnail {
 	/// com/evvira/ui/thumbnail/PdfStaticThumbnailBar
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/evvira/ui/thumbnail/PdfStaticThumbnailBar", DoNotGenerateAcw=true)]
-	public class PdfStaticThumbnailBar : global::Android.Views.ViewGroup, global::EvviRa.UI.IEvviRaViews.IPSPDFView, global::EvviRa.UI.IPdfThumbnailBarController {
+	public class PdfStaticThumbnailBar : global::Android.Views.ViewGroup, global::EvviRa.UI.IEvviRaViews.IPSPDFView, global::EvviRa.UI.Thumbnail.IPdfThumbnailBarController {
 
 		/// <summary>
 		/// One member table per Java class. Every field, method and constructor lookup below goes
