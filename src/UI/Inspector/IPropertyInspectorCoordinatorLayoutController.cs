@@ -306,7 +306,7 @@ public interface IPropertyInspectorCoordinatorLayoutController : global::Android
     internal sealed class IPropertyInspectorLifecycleListenerImplementor : global::Java.Lang.Object, IPropertyInspectorLifecycleListener {
         object sender;
 
-        public IPropertyInspectorLifecycleListenerImplementor (object sender)
+        public unsafe IPropertyInspectorLifecycleListenerImplementor (object sender)
             : base (
                 IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {

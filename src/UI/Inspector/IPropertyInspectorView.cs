@@ -67,7 +67,7 @@ namespace EvviRa.UI.Inspector {
 		/// Has a default body, so C# implementers need not override it; the Register attribute
 		/// names this interface, not the invoker, as the owner of its handler.
 		/// </summary>
-		bool IsViewStateRestorationEnabled {
+		unsafe bool IsViewStateRestorationEnabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector']/interface[@name='PropertyInspectorView']/method[@name='isViewStateRestorationEnabled' and count(parameter)=0]"
 			[Register ("isViewStateRestorationEnabled", "()Z", "GetIsViewStateRestorationEnabledHandler:EvviRa.UI.Inspector.IPropertyInspectorView, EvviRa.dotnet.Android")]
 			get {

@@ -94,7 +94,7 @@ namespace EvviRa.UI.Toolbar {
 		/// managed subclass. That lets a C# override call base.IsControllerBound and reach the Java
 		/// implementation instead of looping back into itself.
 		/// </summary>
-		public override bool IsControllerBound {
+		public override unsafe bool IsControllerBound {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='AnnotationCreationToolbar']/method[@name='isControllerBound' and count(parameter)=0]"
 			[Register ("isControllerBound", "()Z", "GetIsControllerBoundHandler")]
 			get {

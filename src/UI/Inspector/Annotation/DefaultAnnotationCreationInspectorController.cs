@@ -8,7 +8,7 @@ namespace EvviRa.UI.Inspector.Annotation {
 	/// <para>Default inspector controller for annotation creation events.</para>
 	/// </summary>
 	[global::Android.Runtime.Register("com/evvira/ui/inspector/annotation/DefaultAnnotationCreationInspectorController", DoNotGenerateAcw=true)]
-	public class DefaultAnnotationCreationInspectorController : global::EvviRa.UI.Inspector.Annotation.AbstractAnnotationInspectorController, global::EvviRa.UI.Inspector.Views.Annotations.IPropertyInspectorTitleButtonListener, IAnnotationCreationInspectorController, global::EvviRa.UI.SpecialMode.Controller.IAnnotationInspectorController {
+	public class DefaultAnnotationCreationInspectorController : global::EvviRa.UI.Inspector.Annotation.AbstractAnnotationInspectorController, global::EvviRa.UI.Inspector.IPropertyInspectorTitleButtonListener, IAnnotationCreationInspectorController, global::EvviRa.UI.SpecialMode.Controller.IAnnotationInspectorController {
 
 		/// <summary>
 		/// The Java class handle for this type. It hides the base class member, so callers typed as
@@ -52,7 +52,7 @@ namespace EvviRa.UI.Inspector.Annotation {
 
 
 		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;Lcom/evvira/ui/inspector/PropertyInspectorCoordinatorLayoutController;)V", "")]
-		public unsafe DefaultAnnotationCreationInspectorController (global::Android.Content.Context? context, global::EvviRa.UI.Inspector.Views.IPropertyInspectorCoordinatorLayoutController? coordinatorController) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DefaultAnnotationCreationInspectorController (global::Android.Content.Context? context, global::EvviRa.UI.Inspector.IPropertyInspectorCoordinatorLayoutController? coordinatorController) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java object already backs this instance, so a second Java
 			// object must not be created here.

@@ -198,7 +198,7 @@ namespace EvviRa.UI.Inspector.Views {
 		}
 #pragma warning restore 0169
 
-		public virtual global::Android.Views.View? View {
+		public virtual unsafe global::Android.Views.View? View {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ContentEditingFontSizesPickerView']/method[@name='getView' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getView", "()Landroid/view/View;", "GetGetViewHandler")]
 			get {

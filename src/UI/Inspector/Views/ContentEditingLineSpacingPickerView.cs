@@ -295,7 +295,7 @@ namespace EvviRa.UI.Inspector.Views {
 		internal sealed class ILineSpacingPickerListenerImplementor : global::Java.Lang.Object, ILineSpacingPickerListener {
 			object? sender;
 		
-			public ILineSpacingPickerListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe ILineSpacingPickerListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// A non-zero handle means the Java side already created this object. The
 				// no-argument Java constructor must then not run again.

@@ -9,7 +9,7 @@ namespace EvviRa.UI.Inspector.Views {
 	/// _members below, must match it exactly.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/MeasurementValueInspectorView", DoNotGenerateAcw=true)]
-	public class MeasurementValueInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public class MeasurementValueInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

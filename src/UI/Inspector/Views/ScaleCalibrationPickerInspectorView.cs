@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace EvviRa.UI.Inspector.Views {
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/ScaleCalibrationPickerInspectorView", DoNotGenerateAcw=true)]
-	public class ScaleCalibrationPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorTitleButtonListener, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public class ScaleCalibrationPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorTitleButtonListener, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		/// <summary>
 		/// One peer-member table per class caches the Java class and method IDs; the type name
 		/// string must match the Register attribute exactly or lookups fail at runtime.

@@ -12,7 +12,7 @@ namespace EvviRa.UI.Inspector.Views {
 	/// class already exists in the library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/ScalePickerInspectorView", DoNotGenerateAcw=true)]
-	public class ScalePickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+	public class ScalePickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 		internal static new IntPtr class_ref {
 			get {
 				// This is the Java class reference held by _members. It is shared and must not be

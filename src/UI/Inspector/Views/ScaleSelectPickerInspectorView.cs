@@ -14,7 +14,7 @@ namespace EvviRa.UI.Inspector.Views;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ScaleSelectPickerInspectorView']"
 [global::Android.Runtime.RegisterAttribute ("com/evvira/ui/inspector/views/ScaleSelectPickerInspectorView", DoNotGenerateAcw=true)]
-public class ScaleSelectPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView {
+public class ScaleSelectPickerInspectorView : global::Android.Widget.FrameLayout, global::EvviRa.UI.Inspector.IPropertyInspectorView {
 	/// <summary>
 	/// Peer member table for the Java class named here. Every descriptor below is looked up against
 	/// it when first used, so the JNI class name and each signature string must match the Java side

@@ -13,7 +13,7 @@ namespace EvviRa.UI.Inspector.Views;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui.inspector.views']/class[@name='ShapeAnnotationPreviewInspectorView']"
 [global::Android.Runtime.RegisterAttribute ("com/evvira/ui/inspector/views/ShapeAnnotationPreviewInspectorView", DoNotGenerateAcw=true)]
-public class ShapeAnnotationPreviewInspectorView : global::Android.Views.View, global::EvviRa.UI.Inspector.Views.IPropertyInspectorView, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManager.IOnAnnotationCreationModeSettingsChangeListener {
+public class ShapeAnnotationPreviewInspectorView : global::Android.Views.View, global::EvviRa.UI.Inspector.IPropertyInspectorView, global::EvviRa.UI.SpecialMode.Manager.IAnnotationManager.IOnAnnotationCreationModeSettingsChangeListener {
 	/// <summary>
 	/// Peer member table for this Java class. The field, constructor and method descriptors below
 	/// are resolved against it, so each must match the Java signature exactly.

@@ -294,7 +294,7 @@ namespace EvviRa.UI.SpecialMode.Controller
 
 			public EventHandler<SearchSelectedTextEventArgs> Handler;
 
-			public IOnSearchSelectedTextListenerImplementor (object sender)
+			public unsafe IOnSearchSelectedTextListenerImplementor (object sender)
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Handle is already set when the Java side created this object, and then no second

@@ -523,6 +523,6 @@ namespace EvviRa.UI.SpecialMode.Manager
 		/// reads this field at call time, the field's declaration position has no effect on
 		/// initialisation.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Java.Interop.XAPeerMembers ("com/evvira/ui/special_mode/manager/FormManager", typeof (IFormManagerInvoker));
+		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Android.Runtime.XAPeerMembers ("com/evvira/ui/special_mode/manager/FormManager", typeof (IFormManagerInvoker));
 	}
 }

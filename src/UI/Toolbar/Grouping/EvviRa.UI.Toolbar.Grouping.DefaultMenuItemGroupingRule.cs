@@ -163,18 +163,18 @@ namespace EvviRa.UI.Toolbar.Grouping {
 		static IntPtr n_GroupMenuItems_Ljava_util_List_I (IntPtr jnienv, IntPtr native__this, IntPtr native_flatItems, int capacity)
 		{
 			global::EvviRa.UI.Toolbar.Grouping.DefaultMenuItemGroupingRule __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Toolbar.Grouping.DefaultMenuItemGroupingRule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? __return = __this.GroupMenuItems (global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.FromJniHandle (native_flatItems, JniHandleOwnership.DoNotTransfer)!, capacity);
-			return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.ToLocalJniHandle (__return);
+			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? __return = __this.GroupMenuItems (global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (native_flatItems, JniHandleOwnership.DoNotTransfer)!, capacity);
+			return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (__return);
 		}
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2080: 'this' argument does not satisfy 'DynamicallyAccessedMemberTypes.PublicConstructors' in call to target method. The return value of the source method does not have matching annotations.", Justification = "Trimming doesn't currently support trimming natively-defined types.")]
 		[global::Android.Runtime.Register ("groupMenuItems", "(Ljava/util/List;I)Ljava/util/List;", "GetGroupMenuItems_Ljava_util_List_IHandler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? GroupMenuItems (global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? flatItems, int capacity)
+		public virtual unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? GroupMenuItems (global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? flatItems, int capacity)
 		{
 			const string __id = "groupMenuItems.(Ljava/util/List;I)Ljava/util/List;";
 			// The managed list is turned into a Java list for the call; this local reference is
 			// deleted in the finally block.
-			var native_flatItems = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.ToLocalJniHandle (flatItems);
+			var native_flatItems = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (flatItems);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_flatItems);
@@ -182,7 +182,7 @@ namespace EvviRa.UI.Toolbar.Grouping {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The Java result's local reference is taken over by the returned wrapper; a null
 				// Java result comes back as null.
-				return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the caller's list alive until the Java call has finished with its
 				// converted form.

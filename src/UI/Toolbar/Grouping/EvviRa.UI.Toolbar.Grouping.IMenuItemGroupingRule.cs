@@ -118,24 +118,24 @@ namespace EvviRa.UI.Toolbar.Grouping {
 		static IntPtr n_GroupMenuItems_Ljava_util_List_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			global::EvviRa.UI.Toolbar.Grouping.IMenuItemGroupingRule __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Toolbar.Grouping.IMenuItemGroupingRule> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? __return = __this.GroupMenuItems (p0, p1);
-			return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.ToLocalJniHandle (__return);
+			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? __return = __this.GroupMenuItems (p0, p1);
+			return global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (__return);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_groupMenuItems_Ljava_util_List_I;
-		public unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? GroupMenuItems (global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? p0, int p1)
+		public unsafe global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? GroupMenuItems (global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? p0, int p1)
 		{
 			// Looked up on first use and cached, like the other method ID.
 			if (id_groupMenuItems_Ljava_util_List_I == IntPtr.Zero)
 				id_groupMenuItems_Ljava_util_List_I = JNIEnv.GetMethodID (class_ref, "groupMenuItems", "(Ljava/util/List;I)Ljava/util/List;");
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			// The returned Java list is taken over by the wrapper; a null return gives null.
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>? __ret = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.Grouping.ContextualToolbarMenuItem>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_groupMenuItems_Ljava_util_List_I, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? __ret = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_groupMenuItems_Ljava_util_List_I, __args), JniHandleOwnership.TransferLocalRef);
 			// Deleted only after the call; if the call throws, this local reference is left for
 			// the JNI frame to release.
 			JNIEnv.DeleteLocalRef (native_p0);

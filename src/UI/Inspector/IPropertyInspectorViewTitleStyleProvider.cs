@@ -1,0 +1,67 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace EvviRa.UI.Inspector;
+
+// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.ui.inspector']/interface[@name='PropertyInspectorViewTitleStyleProvider']"
+[Register ("com/evvira/ui/inspector/PropertyInspectorViewTitleStyleProvider", "", "EvviRa.UI.Inspector.IPropertyInspectorViewTitleStyleProviderInvoker")]
+public partial interface IPropertyInspectorViewTitleStyleProvider : IJavaObject, IDisposable, IJavaPeerable {
+}
+
+[global::Android.Runtime.Register ("com/evvira/ui/inspector/PropertyInspectorViewTitleStyleProvider", DoNotGenerateAcw=true)]
+internal partial class IPropertyInspectorViewTitleStyleProviderInvoker : global::Java.Lang.Object, IPropertyInspectorViewTitleStyleProvider {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/inspector/PropertyInspectorViewTitleStyleProvider", typeof (IPropertyInspectorViewTitleStyleProviderInvoker));
+
+	static IntPtr java_class_ref {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	IntPtr class_ref;
+
+	public static IPropertyInspectorViewTitleStyleProvider? GetObject (IntPtr handle, JniHandleOwnership transfer)
+	{
+		return global::Java.Lang.Object.GetObject<IPropertyInspectorViewTitleStyleProvider> (handle, transfer);
+	}
+
+	static IntPtr Validate (IntPtr handle)
+	{
+		if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+			throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+					JNIEnv.GetClassNameFromInstance (handle), "com.evvira.ui.inspector.PropertyInspectorViewTitleStyleProvider"));
+		return handle;
+	}
+
+	protected override void Dispose (bool disposing)
+	{
+		if (this.class_ref != IntPtr.Zero)
+			JNIEnv.DeleteGlobalRef (this.class_ref);
+		this.class_ref = IntPtr.Zero;
+		base.Dispose (disposing);
+	}
+
+	public IPropertyInspectorViewTitleStyleProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+	{
+		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+		JNIEnv.DeleteLocalRef (local_ref);
+	}
+}
