@@ -4,6 +4,7 @@ using System.Linq;
 using Android.Runtime;
 using EvviRa.Annotations;
 using EvviRa.Annotations.Configuration;
+using EvviRa.Annotations.Defaults;
 using EvviRa.Configuration.Rendering;
 using EvviRa.UI.SpecialMode.Controller;
 using StandIn;
@@ -31,15 +32,15 @@ namespace EvviRa.Tests
 		{
 			var context = Context ();
 			var tool = Tool ();
-			AnswerWith ("builder", "(Landroid/content/Context;Lcom/evvira/ui/special_mode/controller/AnnotationTool;)L" + Config + "MarkupAnnotationConfiguration$Builder;", Config + "MarkupAnnotationConfiguration$Builder");
-			var built = AnswerWith ("build", "()L" + Config + "MarkupAnnotationConfiguration;", Config + "AnnotationConfiguration");
+			AnswerWith ("builder", "(Landroid/content/Context;Lcom/evvira/ui/special_mode/controller/AnnotationTool;)L" + Config + "ShapeAnnotationConfiguration$Builder;", Config + "ShapeAnnotationConfiguration$Builder");
+			var built = AnswerWith ("build", "()L" + Config + "ShapeAnnotationConfiguration;", Config + "AnnotationConfiguration");
 
-			var builder = IMarkupAnnotationConfiguration.Builder (context, tool);
+			var builder = IShapeAnnotationConfiguration.Builder (context, tool);
 			builder.SetDefaultColor (0x112233);
 			var configuration = builder.Build ();
 
 			var call = Single ("builder");
-			Assert.Equal (Config + "MarkupAnnotationConfiguration", call.Class);
+			Assert.Equal (Config + "ShapeAnnotationConfiguration", call.Class);
 			Assert.Equal (new object [] { context, tool }, call.Args);
 			Assert.Equal (new object [] { 0x112233 }, Single ("setDefaultColor").Args);
 			Assert.Same (builder, Single ("build").Target);
@@ -59,6 +60,7 @@ namespace EvviRa.Tests
 		{
 			var builders = typeof (IAnnotationConfiguration).Assembly.GetTypes ()
 				.Where (t => t.IsInterface && t.Name == "IBuilder" && t.Namespace == "EvviRa.Annotations.Configuration").ToList ();
+			Assert.Equal (31, builders.Count);
 			foreach (var type in builders) {
 				var javaClass = type.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Single ().Name;
 				var peer = (IAnnotationConfiguration.IBuilder) typeof (JavaHost).GetMethod ("Peer")!.MakeGenericMethod (type).Invoke (null, new object [] { JavaHost.NewJavaObject (javaClass) })!;
@@ -75,13 +77,31 @@ namespace EvviRa.Tests
 		{
 			var start = JavaObject<LineEndType> ("com/evvira/annotations/LineEndType");
 			var end = JavaObject<LineEndType> ("com/evvira/annotations/LineEndType");
-			var builder = JavaObject<IAnnotationLineEndsConfiguration.IBuilder> (Config + "AnnotationLineEndsConfiguration$Builder");
+			var builder = JavaObject<ILineAnnotationConfiguration.IBuilder> (Config + "LineAnnotationConfiguration$Builder");
 			builder.SetAvailableLineEnds (new List<LineEndType> { start, end });
 			Assert.Equal (new object [] { start, end }, (IEnumerable<object>) Single ("setAvailableLineEnds").Args [0]!);
 
-			var configuration = JavaObject<IAnnotationLineEndsConfiguration> (Config + "AnnotationLineEndsConfiguration");
+			var configuration = JavaObject<ILineAnnotationConfiguration> (Config + "LineAnnotationConfiguration");
 			JavaHost.Answer (null, "getAvailableLineEnds", "()Ljava/util/List;", c => new List<object> { end, start });
 			Assert.Equal (new [] { end, start }, configuration.AvailableLineEnds);
+		}
+
+		[Fact]
+		public void PreferencesAreKeptPerToolAndVariant ()
+		{
+			var tool = Tool ();
+			var variant = JavaObject<AnnotationToolVariant> ("com/evvira/ui/special_mode/controller/AnnotationToolVariant");
+			var preferences = JavaObject<IAnnotationPreferencesManager> ("com/evvira/annotations/defaults/AnnotationPreferencesManager");
+			JavaHost.Answer (null, "getColor", "(Lcom/evvira/ui/special_mode/controller/AnnotationTool;Lcom/evvira/ui/special_mode/controller/AnnotationToolVariant;)I", c => 0x445566);
+			Assert.Equal (0x445566, preferences.GetColor (tool, variant));
+			Assert.Equal (new object [] { tool, variant }, Single ("getColor").Args);
+
+			var start = JavaObject<LineEndType> ("com/evvira/annotations/LineEndType");
+			var end = JavaObject<LineEndType> ("com/evvira/annotations/LineEndType");
+			preferences.SetLineEnds (tool, variant, start, end);
+			Assert.Equal (new object [] { tool, variant, start, end }, Single ("setLineEnds").Args);
+			JavaHost.Answer (null, "getAnnotationCreator", "()Ljava/lang/String;", c => "Ada");
+			Assert.Equal ("Ada", preferences.AnnotationCreator);
 		}
 
 		[Fact]
