@@ -52,6 +52,21 @@ namespace EvviRa.Tests
 			public void RemoveDocumentActionListener (EvviRa.Document.IDocumentActionListener? p0) { }
 		}
 
+		sealed class ConfigListener : Java.Lang.Object, IMeasurementValueConfigurationEditor.IChangeListener
+		{
+			public (MeasurementValueConfiguration Old, MeasurementValueConfiguration New)? Changed;
+			public void OnMeasurementValueConfigurationAdded (MeasurementValueConfiguration p0) { }
+			public void OnMeasurementValueConfigurationChanged (MeasurementValueConfiguration p0, MeasurementValueConfiguration p1) => Changed = (p0, p1);
+			public void OnMeasurementValueConfigurationDeleted (MeasurementValueConfiguration p0) { }
+		}
+
+		sealed class Highlighter : EvviRa.Annotations.Links.LinkAnnotationHighlighter
+		{
+			public LinkAnnotation? Link;
+			public Highlighter (Android.Content.Context context) : base (context) { }
+			public override void SetLinkAnnotation (LinkAnnotation? linkAnnotation) => Link = linkAnnotation;
+		}
+
 		sealed class MyGenerator : CustomStampAppearanceStreamGenerator
 		{
 			public Annotation? Asked;
@@ -162,6 +177,19 @@ namespace EvviRa.Tests
 			Assert.Same (trigger, Single ("getAdditionalAction").Args [0]);
 			JavaHost.Answer (null, "getFormElement", "()Lcom/evvira/forms/FormElement;", c => Java ("com/evvira/forms/TextFormElement"));
 			Assert.IsType<EvviRa.Forms.TextFormElement> (widget.FormElement);
+		}
+
+		[Fact]
+		public void LinkAnnotationHighlighterHearsWhichLinkJavaHighlights ()
+		{
+			var context = Context ();
+			var highlighter = new Highlighter (context);
+			var init = Single ("<init>");
+			Assert.Equal ("(Landroid/content/Context;)V", init.Signature);
+			Assert.Same (context, init.Args [0]);
+			var link = Java ("com/evvira/annotations/LinkAnnotation");
+			JavaHost.CallFromJava (highlighter, "setLinkAnnotation", "(Lcom/evvira/annotations/LinkAnnotation;)V", link);
+			Assert.Equal (link, highlighter.Link!.Handle);
 		}
 
 		[Fact]
@@ -298,6 +326,25 @@ namespace EvviRa.Tests
 			Assert.Same (unit, secondary.Unit);
 			Assert.Same (secondary, SecondaryMeasurementUnit.Default);
 			Assert.Equal ("com/evvira/annotations/measurements/SecondaryMeasurementUnit", Single ("getDefault").Class);
+		}
+
+		[Fact]
+		public void MeasurementValueConfigurationEditorReachesJavaAndItsListenerHearsBack ()
+		{
+			var editor = JavaObject<IMeasurementValueConfigurationEditor> ("com/evvira/annotations/measurements/MeasurementValueConfigurationEditor");
+			var config = JavaObject<MeasurementValueConfiguration> ("com/evvira/annotations/measurements/MeasurementValueConfiguration");
+			editor.Modify (config, config, true, false);
+			var modify = Single ("modify");
+			Assert.Equal ("(Lcom/evvira/annotations/measurements/MeasurementValueConfiguration;Lcom/evvira/annotations/measurements/MeasurementValueConfiguration;ZZ)V", modify.Signature);
+			Assert.Equal (new object? [] { config, config, true, false }, modify.Args);
+			JavaHost.Answer (null, "getUsageCount", "(Lcom/evvira/annotations/measurements/MeasurementValueConfiguration;)I", c => 4);
+			Assert.Equal (4, editor.GetUsageCount (config));
+
+			var listener = new ConfigListener ();
+			var other = JavaObject<MeasurementValueConfiguration> ("com/evvira/annotations/measurements/MeasurementValueConfiguration");
+			JavaHost.CallFromJava (listener, "onMeasurementValueConfigurationChanged", "(Lcom/evvira/annotations/measurements/MeasurementValueConfiguration;Lcom/evvira/annotations/measurements/MeasurementValueConfiguration;)V", config.Handle, other.Handle);
+			Assert.Same (config, listener.Changed!.Value.Old);
+			Assert.Same (other, listener.Changed.Value.New);
 		}
 
 		// --- J11 ---
