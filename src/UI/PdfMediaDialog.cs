@@ -14,7 +14,7 @@ namespace EvviRa.UI;
 /// already.
 /// </summary>
 [Register ("com/evvira/ui/PdfMediaDialog", DoNotGenerateAcw = true)]
-public class PdfMediaDialog : Activity, IMediaViewListener
+public class PdfMediaDialog : Android.App.Activity, IMediaViewListener
 {
 	[Register ("ARG_MEDIA_URI")]
 	public const string ArgMediaUri = "EvviRa.MediaURI";
