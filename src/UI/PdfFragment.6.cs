@@ -291,6 +291,13 @@ namespace EvviRa.UI {
 			}
 		}
 #pragma warning disable 0169
+		static Delegate GetSetAnnotationOverlayRenderStrategy_Lcom_evvira_ui_rendering_AnnotationOverlayRenderStrategy_Handler ()
+		{
+			if (cb_setAnnotationOverlayRenderStrategy_Lcom_evvira_ui_rendering_AnnotationOverlayRenderStrategy_ == null)
+				cb_setAnnotationOverlayRenderStrategy_Lcom_evvira_ui_rendering_AnnotationOverlayRenderStrategy_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetAnnotationOverlayRenderStrategy_Lcom_evvira_ui_rendering_AnnotationOverlayRenderStrategy_);
+			return cb_setAnnotationOverlayRenderStrategy_Lcom_evvira_ui_rendering_AnnotationOverlayRenderStrategy_;
+		}
+
 		/// <summary>
 		/// Entry point for Java calls to setAnnotationOverlayRenderStrategy. It forwards them to
 		/// the overridable managed method.
