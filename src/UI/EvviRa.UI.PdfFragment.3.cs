@@ -1,6 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace EvviRa.UI {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evvira.ui']/class[@name='PdfFragment']"

@@ -6,7 +6,6 @@ using EvviRa.Document;
 using EvviRa.Forms;
 using EvviRa.Listeners;
 using EvviRa.Listeners.Scrolling;
-using EvviRa.UI.Search;
 using EvviRa.UI.SpecialMode.Manager;
 using System;
 using System.Collections.Generic;
@@ -383,7 +382,7 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentLoadFailed.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((object?) exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (exception);
@@ -517,7 +516,7 @@ namespace EvviRa.UI {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((object?) document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 				// A null exception is sent as IntPtr.Zero, the same as a null document.
-				__args [1] = new JniArgumentValue ((object?) exception == null ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [1] = new JniArgumentValue ((object?) exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (document);
