@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using Android.Graphics;
+using EvviRa.Annotations;
 using EvviRa.Bookmarks;
+using EvviRa.Document;
+using EvviRa.UI.Note;
 using EvviRa.UI.Outline;
 using EvviRa.UI.Scrollbar;
 using StandIn;
@@ -12,6 +16,13 @@ namespace EvviRa.Tests
 	public class NavigationTests : HostTest
 	{
 		static IntPtr Java (string javaClass) => JavaHost.NewJavaObject (javaClass);
+
+		sealed class MyHinter : NoteHinterDrawable
+		{
+			public Canvas? Drawn;
+			public MyHinter (Annotation annotation) : base (null, annotation, null) { }
+			public override void Draw (Canvas? canvas) => Drawn = canvas;
+		}
 
 		// --- J18 ---
 
@@ -53,6 +64,39 @@ namespace EvviRa.Tests
 			JavaHost.Answer (null, "getBookmarks", "()Ljava/util/List;", c => new List<IntPtr> { Java ("com/evvira/bookmarks/Bookmark") });
 			Assert.IsType<Bookmark> (Assert.Single (adapter.Bookmarks));
 			Assert.Throws<InvalidCastException> (() => JavaObject<IBookmarkViewAdapter> ("com/evvira/bookmarks/Bookmark"));
+		}
+
+		// --- J6 note hinters ---
+
+		[Fact]
+		public void NoteHinterDrawableDrawsFromJavaAndCountsRepliesOnJava ()
+		{
+			var annotation = JavaObject<Annotation> ("com/evvira/annotations/NoteAnnotation");
+			var hinter = new MyHinter (annotation);
+			var init = Single ("<init>");
+			Assert.Equal ("(Landroid/graphics/drawable/Drawable;Lcom/evvira/annotations/Annotation;Lcom/evvira/ui/note/AnnotationNoteHinterThemeConfiguration;)V", init.Signature);
+			Assert.Equal (new object? [] { null, annotation, null }, init.Args);
+
+			var canvas = Java ("android/graphics/Canvas");
+			JavaHost.CallFromJava (hinter, "draw", "(Landroid/graphics/Canvas;)V", canvas);
+			Assert.Equal (canvas, hinter.Drawn!.Handle);
+
+			var provider = JavaObject<IAnnotationProvider> ("com/evvira/annotations/AnnotationProvider");
+			hinter.UpdateRepliesCount (provider);
+			Assert.Equal (new object? [] { provider }, Single ("updateRepliesCount").Args);
+		}
+
+		[Fact]
+		public void AnnotationNoteHinterGivesTheHinterDrawablesOfAPage ()
+		{
+			var hinter = new AnnotationNoteHinter (Context ());
+			var document = JavaObject<IPdfDocument> ("com/evvira/document/PdfDocument");
+			JavaHost.Answer (null, "getDrawablesForPage", "(Landroid/content/Context;Lcom/evvira/document/PdfDocument;I)Ljava/util/List;",
+				c => new List<IntPtr> { Java ("com/evvira/ui/note/NoteLineAnnotationHinterDrawable"), Java ("com/evvira/ui/note/NoteHinterDrawable") });
+			var drawables = hinter.GetDrawablesForPage (Context (), document, 4);
+			Assert.Equal (4, Single ("getDrawablesForPage").Args [2]);
+			Assert.IsType<NoteLineAnnotationHinterDrawable> (drawables! [0]);
+			Assert.IsAssignableFrom<NoteHinterDrawable> (drawables [1]);
 		}
 	}
 }
