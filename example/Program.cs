@@ -4,7 +4,9 @@
 using System;
 using Com.Facebook.Device.Yearclass;
 using Com.Getkeepsafe.Relinker;
+using EvviRa.Configuration;
 using EvviRa.Document;
+using EvviRa.UI;
 using StandIn;
 
 namespace EvviRa.Example
@@ -25,6 +27,9 @@ namespace EvviRa.Example
 			var document = JavaHost.NewJavaObject ("com/evvira/document/PdfDocument");
 			JavaHost.Answer ("com/evvira/document/PdfDocumentLoader", "openDocument", "(Landroid/content/Context;Landroid/net/Uri;)Lcom/evvira/document/PdfDocument;", call => document);
 			var context = JavaHost.Peer<Android.Content.Context> (JavaHost.NewJavaObject ("android/content/Context"))!;
+			var shown = JavaHost.NewJavaObject ("com/evvira/ui/PdfFragment");
+			JavaHost.Answer ("com/evvira/ui/PdfFragment", "newInstance", "(Lcom/evvira/document/PdfDocument;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", call => shown);
+			var configuration = JavaHost.Peer<PdfConfiguration> (JavaHost.NewJavaObject ("com/evvira/configuration/PdfConfiguration"))!;
 
 			// The app's part: load the native library, then open a document and see what came back.
 			var listener = new LoadListener ();
@@ -37,6 +42,14 @@ namespace EvviRa.Example
 			Console.WriteLine (opened == null
 				? $"app: nothing could be read from {uri}"
 				: $"app: opened {uri}: the loader read it into the document {opened.Handle} ({opened.GetType ().Name})");
+
+			// The app shows the document in a PdfFragment; the host's part plays Java saying it has loaded it.
+			if (opened != null) {
+				var fragment = PdfFragment.NewInstance (opened, configuration);
+				fragment.DocumentLoaded += (sender, e) => Console.WriteLine ($"app: the fragment {fragment.Handle} loaded the document {e.Document?.Handle}");
+				var documentListener = (Java.Lang.Object) JavaHost.CallsTo ("addDocumentListener") [0].Args [0]!;
+				JavaHost.CallFromJava (documentListener, "onDocumentLoaded", "(Lcom/evvira/document/PdfDocument;)V", opened);
+			}
 
 			Console.WriteLine ("what reached the Java side:");
 			foreach (var call in JavaHost.Calls)

@@ -1,6 +1,9 @@
 using System;
 using AndroidX.Fragment.App;
 using EvviRa.Annotations;
+using EvviRa.Configuration;
+using EvviRa.Document;
+using EvviRa.Forms;
 using EvviRa.Document.Printing;
 using EvviRa.Signatures;
 using EvviRa.Signatures.Listeners;
@@ -46,7 +49,83 @@ namespace EvviRa.Tests
 			public void OnDocumentVisible (DocumentDescriptor? p0) => Shown = p0;
 		}
 
+		sealed class MyFragment : PdfFragment
+		{
+			public int? ShownPage;
+			public override void OnPageChanged (IPdfDocument? document, int pageIndex) => ShownPage = pageIndex;
+		}
+
 		static FragmentManager Manager () => JavaObject<FragmentManager> ("androidx/fragment/app/FragmentManager");
+
+		// --- J4 ---
+
+		[Fact]
+		public void NewInstanceShowsTheDocumentAndTheFragmentHearsItLoaded ()
+		{
+			var document = JavaObject<IPdfDocument> ("com/evvira/document/PdfDocument");
+			var configuration = JavaObject<PdfConfiguration> ("com/evvira/configuration/PdfConfiguration");
+			var shown = JavaHost.NewJavaObject ("com/evvira/ui/PdfFragment");
+			JavaHost.Answer ("com/evvira/ui/PdfFragment", "newInstance", "(Lcom/evvira/document/PdfDocument;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", c => shown);
+
+			var fragment = PdfFragment.NewInstance (document, configuration);
+			IPdfDocument? loaded = null;
+			fragment.DocumentLoaded += (s, e) => loaded = e.Document;
+			var listener = (Java.Lang.Object) Single ("addDocumentListener").Args [0]!;
+			JavaHost.CallFromJava (listener, "onDocumentLoaded", "(Lcom/evvira/document/PdfDocument;)V", document);
+
+			var call = Single ("newInstance");
+			Assert.Equal ("com/evvira/ui/PdfFragment", call.Class);
+			Assert.Equal (new object? [] { document, configuration }, call.Args);
+			Assert.Equal (shown, fragment.Handle);
+			Assert.Same (document, loaded);
+		}
+
+		[Fact]
+		public void PageNavigationReachesJavaAndJavasPageChangeReachesAManagedOverride ()
+		{
+			JavaHost.Answer ("com/evvira/ui/PdfFragment", "getPageCount", "()I", c => 12);
+			var fragment = new MyFragment ();
+
+			fragment.PageIndex = 4;
+			fragment.SetPageIndex (5, true);
+			JavaHost.CallFromJava (fragment, "onPageChanged", "(Lcom/evvira/document/PdfDocument;I)V", null, 7);
+
+			Assert.Equal (12, fragment.PageCount);
+			Assert.Equal (new object? [] { 4 }, Assert.Single (JavaHost.CallsTo ("setPageIndex"), c => c.Signature == "(I)V").Args);
+			Assert.Equal (new object? [] { 5, true }, Assert.Single (JavaHost.CallsTo ("setPageIndex"), c => c.Signature == "(IZ)V").Args);
+			Assert.Equal (7, fragment.ShownPage);
+		}
+
+		// --- J6, J12: the fragment's annotation and form managers ---
+
+		[Fact]
+		public void AnnotationSelectedIsRaisedFromJavaAndItsLastHandlerRemovesTheJavaListener ()
+		{
+			var fragment = JavaObject<PdfFragment> ("com/evvira/ui/PdfFragment");
+			var annotation = JavaObject<Annotation> ("com/evvira/annotations/Annotation");
+			Annotation? selected = null;
+			EventHandler<EvviRa.UI.SpecialMode.Manager.IAnnotationManager.AnnotationSelectedEventArgs> handler = (s, e) => selected = e.P0;
+
+			fragment.AnnotationSelected += handler;
+			var listener = (Java.Lang.Object) Single ("addOnAnnotationSelectedListener").Args [0]!;
+			JavaHost.CallFromJava (listener, "onAnnotationSelected", "(Lcom/evvira/annotations/Annotation;Z)V", annotation, true);
+			fragment.AnnotationSelected -= handler;
+
+			Assert.Same (annotation, selected);
+			Assert.Same (listener, Assert.Single (Single ("removeOnAnnotationSelectedListener").Args));
+		}
+
+		[Fact]
+		public void FormElementClickedTellsJavaWhetherTheHandlerTookTheClick ()
+		{
+			var fragment = JavaObject<PdfFragment> ("com/evvira/ui/PdfFragment");
+			var element = JavaObject<FormElement> ("com/evvira/forms/FormElement");
+			fragment.FormElementClicked += (s, e) => e.Handled = e.P0 != element;
+
+			var listener = (Java.Lang.Object) Single ("addOnFormElementClickedListener").Args [0]!;
+			Assert.Equal (false, JavaHost.CallFromJava (listener, "onFormElementClicked", "(Lcom/evvira/forms/FormElement;)Z", element));
+			Assert.Equal (true, JavaHost.CallFromJava (listener, "onFormElementClicked", "(Lcom/evvira/forms/FormElement;)Z", JavaObject<FormElement> ("com/evvira/forms/FormElement")));
+		}
 
 		// --- J5 ---
 
