@@ -54,6 +54,14 @@ namespace EvviRa.Tests
 			public override void UnbindController () => Bound = null;
 		}
 
+		sealed class CreationModes : Java.Lang.Object, IAnnotationManager.IOnAnnotationCreationModeChangeListener
+		{
+			public readonly List<(string, IAnnotationCreationController)> Seen = new ();
+			public void OnChangeAnnotationCreationMode (IAnnotationCreationController p0) => Seen.Add (("change", p0));
+			public void OnEnterAnnotationCreationMode (IAnnotationCreationController p0) => Seen.Add (("enter", p0));
+			public void OnExitAnnotationCreationMode (IAnnotationCreationController p0) => Seen.Add (("exit", p0));
+		}
+
 		static ContextualToolbarMenuItem TextItem (Android.Content.Context context, int id)
 			=> ContextualToolbarMenuItem.CreateSingleTextItem (context, id, JavaObject<ContextualToolbarMenuItem.Position> (Item + "$Position"));
 
@@ -99,6 +107,20 @@ namespace EvviRa.Tests
 			var bind = Single ("bindController");
 			Assert.Equal (("(L" + Controller + "base/SpecialModeController;)V", toolbar), (bind.Signature, bind.Target));
 			Assert.Same (controller, Assert.Single (bind.Args));
+		}
+
+		[Fact]
+		public void EachAnnotationToolbarBindsItsOwnKindOfController ()
+		{
+			var creation = JavaObject<AnnotationCreationToolbar> ("com/evvira/ui/toolbar/AnnotationCreationToolbar");
+			var creator = JavaObject<IAnnotationCreationController> (Controller + "AnnotationCreationController");
+			creation.BindController ((Java.Lang.Object) creator);
+			var editing = JavaObject<AnnotationEditingToolbar> ("com/evvira/ui/toolbar/AnnotationEditingToolbar");
+			var editor = JavaObject<IAnnotationEditingController> (Controller + "AnnotationEditingController");
+			editing.BindController ((Java.Lang.Object) editor);
+			var binds = JavaHost.CallsTo ("bindController");
+			Assert.Equal (new [] { "(L" + Controller + "AnnotationCreationController;)V", "(L" + Controller + "AnnotationEditingController;)V" }, binds.Select (b => b.Signature));
+			Assert.Equal (new object [] { creation, creator, editing, editor }, binds.SelectMany (b => new [] { b.Target!, b.Args [0]! }));
 		}
 
 		[Fact]
@@ -154,6 +176,36 @@ namespace EvviRa.Tests
 			Assert.Same (listener, Assert.Single (Single ("addOnDocumentEditingPageSelectionChangeListener").Args));
 			JavaHost.CallFromJava (listener, "onDocumentEditingPageSelectionChanged", "(L" + Controller + "DocumentEditingController;)V", new object? [] { null });
 			Assert.Equal (1, listener.Calls);
+		}
+
+		[Fact]
+		public void AnnotationCreationModeIsReportedToTheManagedListenerWithAControllerThatDrivesJava ()
+		{
+			var manager = JavaObject<IAnnotationManager> ("com/evvira/ui/special_mode/manager/AnnotationManager");
+			var listener = new CreationModes ();
+			manager.AddOnAnnotationCreationModeChangeListener (listener);
+			var add = Single ("addOnAnnotationCreationModeChangeListener");
+			Assert.Equal (("(Lcom/evvira/ui/special_mode/manager/AnnotationManager$OnAnnotationCreationModeChangeListener;)V", manager), (add.Signature, add.Target));
+			Assert.Same (listener, Assert.Single (add.Args));
+
+			var java = JavaHost.NewJavaObject (Controller + "AnnotationCreationController");
+			const string sig = "(L" + Controller + "AnnotationCreationController;)V";
+			JavaHost.CallFromJava (listener, "onEnterAnnotationCreationMode", sig, java);
+			JavaHost.CallFromJava (listener, "onExitAnnotationCreationMode", sig, java);
+			Assert.Equal (new [] { "enter", "exit" }, listener.Seen.Select (s => s.Item1));
+			var controller = listener.Seen [0].Item2;
+			Assert.Equal (java, controller.Handle);
+			Assert.Same (controller, listener.Seen [1].Item2);
+
+			controller.Color = 0x00ff00;
+			var color = Single ("setColor");
+			Assert.Equal ((controller, "(I)V"), (color.Target, color.Signature));
+			Assert.Equal (new object? [] { 0x00ff00 }, color.Args);
+			var tool = JavaObject<AnnotationTool> (Controller + "AnnotationTool");
+			JavaHost.Answer (null, "getActiveAnnotationTool", "()L" + Controller + "AnnotationTool;", c => tool.Handle);
+			Assert.Same (tool, controller.ActiveAnnotationTool);
+			controller.ExitActiveMode ();
+			Assert.Same (controller, Single ("exitActiveMode").Target);
 		}
 
 		// --- J10: the measurement inspector views ---
