@@ -39,8 +39,8 @@ namespace EvviRa.Tests
 
 		sealed class PageSelection : Java.Lang.Object, IDocumentEditingManager.IOnDocumentEditingPageSelectionChangeListener
 		{
-			public int Calls;
-			public void OnDocumentEditingPageSelectionChanged (IDocumentEditingController p0) => Calls++;
+			public readonly List<IDocumentEditingController> Seen = new ();
+			public void OnDocumentEditingPageSelectionChanged (IDocumentEditingController p0) => Seen.Add (p0);
 		}
 
 		sealed class Toolbar : ContextualToolbar
@@ -142,12 +142,10 @@ namespace EvviRa.Tests
 		public void EveryJavaInterfaceAndAbstractClassOfThePartReachesDotNetThroughItsInvokerForItsOwnClassOnly ()
 		{
 			var parts = new [] { "EvviRa.UI.Toolbar", "EvviRa.UI.Inspector", "EvviRa.UI.SpecialMode", "EvviRa.UI.ContentEditing" };
-			// Their Invokers wait on PdfThumbnailGrid, which is not in the build yet.
-			var waiting = new [] { typeof (IDocumentEditingController), typeof (IThumbnailGridSpecialModeController) };
 			var types = typeof (ContextualToolbar).Assembly.GetTypes ()
 				.Where (t => (t.IsInterface || t.IsAbstract && !t.IsSealed) && t.IsPublic | t.IsNestedPublic && parts.Any (p => t.Namespace!.StartsWith (p)))
 				.Select (t => (Type: t, Java: t.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).Cast<Android.Runtime.RegisterAttribute> ().SingleOrDefault ()?.Name))
-				.Where (t => t.Java != null && !waiting.Contains (t.Type)).ToList ();
+				.Where (t => t.Java != null).ToList ();
 			Assert.True (types.Count > 30);
 			var peer = typeof (JavaHost).GetMethod ("Peer")!;
 			foreach (var (type, java) in types) {
@@ -174,8 +172,9 @@ namespace EvviRa.Tests
 			var listener = new PageSelection ();
 			manager.AddOnDocumentEditingPageSelectionChangeListener (listener);
 			Assert.Same (listener, Assert.Single (Single ("addOnDocumentEditingPageSelectionChangeListener").Args));
-			JavaHost.CallFromJava (listener, "onDocumentEditingPageSelectionChanged", "(L" + Controller + "DocumentEditingController;)V", new object? [] { null });
-			Assert.Equal (1, listener.Calls);
+			var editing = JavaHost.NewJavaObject (Controller + "DocumentEditingController");
+			JavaHost.CallFromJava (listener, "onDocumentEditingPageSelectionChanged", "(L" + Controller + "DocumentEditingController;)V", editing);
+			Assert.Equal (editing, Assert.Single (listener.Seen).Handle);
 		}
 
 		[Fact]
