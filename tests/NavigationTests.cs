@@ -4,9 +4,13 @@ using Android.Graphics;
 using EvviRa.Annotations;
 using EvviRa.Bookmarks;
 using EvviRa.Document;
+using EvviRa.Document.Search;
+using EvviRa.UI;
 using EvviRa.UI.Note;
 using EvviRa.UI.Outline;
 using EvviRa.UI.Scrollbar;
+using EvviRa.UI.Search;
+using EvviRa.UI.Thumbnail;
 using StandIn;
 using Xunit;
 
@@ -16,6 +20,30 @@ namespace EvviRa.Tests
 	public class NavigationTests : HostTest
 	{
 		static IntPtr Java (string javaClass) => JavaHost.NewJavaObject (javaClass);
+
+		sealed class OutlineListener : DefaultOutlineViewListener
+		{
+			public (PdfOutlineView? View, OutlineElement? Element)? Tapped;
+			public OutlineListener () : base (null!) { }
+			public override void OnOutlineElementTap (PdfOutlineView? self, OutlineElement? outlineElement) => Tapped = (self, outlineElement);
+		}
+
+		sealed class MySearchView : AbstractPdfSearchView
+		{
+			public Java.Lang.Throwable? Error;
+			public IEvviRaViews.Type? Kind;
+			public MySearchView () : base (null, null, 0) { }
+			public override IEvviRaViews.Type PSPDFViewType => Kind!;
+			protected override void Init () { }
+			public override void OnMoreSearchResults (IList<SearchResult>? p0) { }
+			public override void OnSearchCanceled () { }
+			public override void OnSearchComplete () { }
+			public override void OnSearchError (Java.Lang.Throwable? p0) => Error = p0;
+			public override void OnSearchStarted (string? p0) { }
+			protected override void ApplyTheme () { }
+			protected override void ClearSearchResults () { }
+			public override void Hide () { }
+		}
 
 		sealed class MyHinter : NoteHinterDrawable
 		{
@@ -64,6 +92,129 @@ namespace EvviRa.Tests
 			JavaHost.Answer (null, "getBookmarks", "()Ljava/util/List;", c => new List<IntPtr> { Java ("com/evvira/bookmarks/Bookmark") });
 			Assert.IsType<Bookmark> (Assert.Single (adapter.Bookmarks));
 			Assert.Throws<InvalidCastException> (() => JavaObject<IBookmarkViewAdapter> ("com/evvira/bookmarks/Bookmark"));
+		}
+
+		[Fact]
+		public void OutlineViewTapEventsHearJava ()
+		{
+			var view = new PdfOutlineView (Context ());
+			Assert.Equal ("(Landroid/content/Context;)V", Single ("<init>").Signature);
+			var taps = new List<PdfOutlineView.OutlineElementTapEventArgs> ();
+			EventHandler<PdfOutlineView.OutlineElementTapEventArgs> h = (s, e) => taps.Add (e);
+			view.OutlineElementTap += h;
+			var set = Single ("setOnOutlineElementTapListener");
+			Assert.Equal ("(Lcom/evvira/ui/PdfOutlineView$OnOutlineElementTapListener;)V", set.Signature);
+
+			var element = Java ("com/evvira/document/OutlineElement");
+			JavaHost.CallFromJava ((Java.Lang.Object) set.Args [0]!, "onOutlineElementTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/document/OutlineElement;)V", view, element);
+			Assert.Same (view, Assert.Single (taps).P0);
+			Assert.Equal (element, taps [0].P1.Handle);
+
+			view.OutlineElementTap -= h;
+			Assert.Null (JavaHost.CallsTo ("setOnOutlineElementTapListener") [1].Args [0]);
+		}
+
+		[Fact]
+		public void DefaultOutlineViewListenerOverrideIsReachedAndItsBaseReachesJava ()
+		{
+			var listener = new OutlineListener ();
+			var view = JavaObject<PdfOutlineView> ("com/evvira/ui/PdfOutlineView");
+			var element = Java ("com/evvira/document/OutlineElement");
+			JavaHost.CallFromJava (listener, "onOutlineElementTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/document/OutlineElement;)V", view, element);
+			Assert.Same (view, listener.Tapped!.Value.View);
+			Assert.Equal (element, listener.Tapped.Value.Element!.Handle);
+
+			var plain = JavaObject<DefaultOutlineViewListener> ("com/evvira/ui/outline/DefaultOutlineViewListener");
+			var annotation = JavaObject<Annotation> ("com/evvira/annotations/NoteAnnotation");
+			plain.OnAnnotationTap (view, annotation);
+			var call = Single ("onAnnotationTap");
+			Assert.Equal ("(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/annotations/Annotation;)V", call.Signature);
+			Assert.Equal (new object? [] { view, annotation }, call.Args);
+		}
+
+		[Fact]
+		public void ThumbnailGridAndBarPageEventsHearJava ()
+		{
+			var grid = new PdfThumbnailGrid (Context ());
+			var clicked = -1;
+			grid.PageClick += (s, e) => clicked = e.P1;
+			var gridListener = (Java.Lang.Object) Single ("setOnPageClickListener").Args [0]!;
+			JavaHost.CallFromJava (gridListener, "onPageClick", "(Lcom/evvira/ui/PdfThumbnailGrid;I)V", grid, 7);
+			Assert.Equal (7, clicked);
+
+			var bar = new PdfThumbnailBar (Context ());
+			var changed = new List<(IPdfThumbnailBarController Controller, int Page)> ();
+			bar.PageChanged += (s, e) => changed.Add ((e.P0, e.P1));
+			var barListener = (Java.Lang.Object) Single ("setOnPageChangedListener").Args [0]!;
+			const string sig = "(Lcom/evvira/ui/thumbnail/PdfThumbnailBarController;I)V";
+			JavaHost.CallFromJava (barListener, "onPageChanged", sig, Java ("com/evvira/ui/thumbnail/PdfStaticThumbnailBar"), 2);
+			JavaHost.CallFromJava (barListener, "onPageChanged", sig, Java ("com/evvira/ui/thumbnail/PdfThumbnailBarController"), 3);
+			Assert.IsType<PdfStaticThumbnailBar> (changed [0].Controller);
+			Assert.Equal (3, changed [1].Page);
+			changed [1].Controller.ThumbnailHeight = 40;
+			Assert.Equal (new object? [] { 40 }, Single ("setThumbnailHeight").Args);
+		}
+
+		// --- J17 ---
+
+		[Fact]
+		public void SearchViewListenerEventsHearJavaAndTheListenerIsClearedWhenNoneIsLeft ()
+		{
+			var view = JavaObject<PdfSearchViewModular> ("com/evvira/ui/search/PdfSearchViewModular");
+			Java.Lang.Throwable? error = null;
+			string? started = null;
+			EventHandler<IPdfSearchView.SearchErrorEventArgs> onError = (s, e) => error = e.P0;
+			EventHandler<IPdfSearchView.SearchStartedEventArgs> onStart = (s, e) => started = e.P0;
+			view.SearchError += onError;
+			view.SearchStarted += onStart;
+			var set = Single ("setSearchViewListener");
+			Assert.Equal ("(Lcom/evvira/ui/search/PdfSearchView$Listener;)V", set.Signature);
+			var listener = (Java.Lang.Object) set.Args [0]!;
+
+			var thrown = Java ("java/lang/Throwable");
+			JavaHost.CallFromJava (listener, "onSearchError", "(Ljava/lang/Throwable;)V", thrown);
+			JavaHost.CallFromJava (listener, "onSearchStarted", "(Ljava/lang/String;)V", "needle");
+			Assert.Equal (thrown, error!.Handle);
+			Assert.Equal ("needle", started);
+
+			view.SearchError -= onError;
+			Assert.Single (JavaHost.CallsTo ("setSearchViewListener"));
+			view.SearchStarted -= onStart;
+			Assert.Null (JavaHost.CallsTo ("setSearchViewListener") [1].Args [0]);
+		}
+
+		[Fact]
+		public void SearchViewsSearchAndTheirOverridesAreReachedFromJava ()
+		{
+			var inline = JavaObject<PdfSearchViewInline> ("com/evvira/ui/search/PdfSearchViewInline");
+			inline.PerformSearch ("needle");
+			var search = Single ("performSearch");
+			Assert.Equal (("(Ljava/lang/String;)V", "needle"), (search.Signature, search.Args [0]));
+			var error = new Java.Lang.Throwable ("boom");
+			inline.OnSearchError (error);
+			Assert.Same (error, Single ("onSearchError").Args [0]);
+
+			var mine = new MySearchView { Kind = JavaObject<IEvviRaViews.Type> ("com/evvira/ui/EvviRaViews$Type") };
+			JavaHost.CallFromJava (mine, "onSearchError", "(Ljava/lang/Throwable;)V", error);
+			Assert.Same (error, mine.Error);
+			Assert.Same (mine.Kind, JavaHost.CallFromJava (mine, "getPSPDFViewType", "()Lcom/evvira/ui/EvviRaViews$Type;"));
+		}
+
+		[Fact]
+		public void SearchViewsFromJavaComeBackAsTheirTypes ()
+		{
+			var lazy = JavaObject<PdfSearchViewLazy> ("com/evvira/ui/search/PdfSearchViewLazy");
+			JavaHost.Answer (null, "getSearchView", "()Lcom/evvira/ui/search/PdfSearchView;", c => Java ("com/evvira/ui/search/PdfSearchViewModular"));
+			Assert.IsType<PdfSearchViewModular> (lazy.SearchView);
+			JavaHost.Answer (null, "getSearchView", "()Lcom/evvira/ui/search/PdfSearchView;", c => Java ("com/evvira/ui/search/PdfSearchView"));
+			var other = lazy.SearchView;
+			other.ClearSearch ();
+			Assert.Equal ("()V", Single ("clearSearch").Signature);
+
+			var plain = JavaObject<AbstractPdfSearchView> ("com/evvira/ui/search/AbstractPdfSearchView");
+			var error = new Java.Lang.Throwable ("boom");
+			plain.OnSearchError (error);
+			Assert.Same (error, Single ("onSearchError").Args [0]);
 		}
 
 		// --- J6 note hinters ---
