@@ -8,6 +8,7 @@ using EvviRa.Document.Printing;
 using EvviRa.Signatures;
 using EvviRa.Signatures.Listeners;
 using EvviRa.UI;
+using EvviRa.UI.ActionMenuSdk;
 using EvviRa.UI.Audio;
 using EvviRa.UI.Dialog;
 using EvviRa.UI.Signatures;
@@ -20,6 +21,16 @@ namespace EvviRa.Tests
 	public class ReaderTests : HostTest
 	{
 		const string DescriptorSig = "(Lcom/evvira/ui/DocumentDescriptor;)V";
+
+		sealed class MenuListener : Java.Lang.Object, IActionMenuListener
+		{
+			public ActionMenuItem? Clicked;
+			public bool OnActionMenuItemClicked (ActionMenu? menu, ActionMenuItem? menuItem) { Clicked = menuItem; return menu != null; }
+			public bool OnActionMenuItemLongClicked (ActionMenu? menu, ActionMenuItem? menuItem) => false;
+			public void OnDisplayActionMenu (ActionMenu? menu) { }
+			public bool OnPrepareActionMenu (ActionMenu? menu) => true;
+			public void OnRemoveActionMenu (ActionMenu? menu) { }
+		}
 
 		sealed class PrintListener : Java.Lang.Object, DocumentPrintDialog.IPrintDialogListener
 		{
@@ -144,6 +155,18 @@ namespace EvviRa.Tests
 			Assert.Equal (new object? [] { descriptor }, Single ("addDocument").Args);
 			Assert.Equal (new object? [] { listener }, Single ("addOnDocumentVisibleListener").Args);
 			Assert.Same (descriptor, listener.Shown);
+		}
+
+		[Fact]
+		public void AnActionMenuListenerAnswersJavasItemClick ()
+		{
+			var listener = new MenuListener ();
+			var item = JavaObject<ActionMenuItem> ("com/evvira/ui/actionmenu/ActionMenuItem");
+			const string sig = "(Lcom/evvira/ui/actionmenu/ActionMenu;Lcom/evvira/ui/actionmenu/ActionMenuItem;)Z";
+
+			Assert.Equal (true, JavaHost.CallFromJava (listener, "onActionMenuItemClicked", sig, JavaObject<ActionMenu> ("com/evvira/ui/actionmenu/ActionMenu"), item));
+			Assert.Equal (false, JavaHost.CallFromJava (listener, "onActionMenuItemClicked", sig, null, item));
+			Assert.Same (item, listener.Clicked);
 		}
 
 		// --- J11 ---
