@@ -141,6 +141,22 @@ namespace EvviRa.Tests
 		// --- J5 ---
 
 		[Fact]
+		public void TheReaderScreenTakesADocumentAndHandsBackItsFragment ()
+		{
+			var ui = new PdfUiFragment ();
+			var uri = Android.Net.Uri.Parse ("file:///sdcard/report.pdf");
+			ui.SetDocumentFromUri (uri, "secret");
+			var call = Single ("setDocumentFromUri");
+			Assert.Equal ("com/evvira/ui/PdfUiFragment", call.Class);
+			Assert.Equal ("(Landroid/net/Uri;Ljava/lang/String;)V", call.Signature);
+			Assert.Equal (new object? [] { uri, "secret" }, call.Args);
+
+			var fragment = JavaHost.NewJavaObject ("com/evvira/ui/PdfFragment");
+			JavaHost.Answer ("com/evvira/ui/PdfUiFragment", "getPdfFragment", "()Lcom/evvira/ui/PdfFragment;", c => fragment);
+			Assert.Equal (fragment, ui.PdfFragment!.Handle);
+		}
+
+		[Fact]
 		public void TheDocumentCoordinatorAddsADocumentAndItsListenerHearsItShown ()
 		{
 			JavaHost.Answer ("com/evvira/ui/DocumentCoordinator", "addDocument", "(Lcom/evvira/ui/DocumentDescriptor;)Z", c => true);
