@@ -73,6 +73,41 @@ namespace EvviRa.Tests
 			Assert.NotEqual (EvviRa.Instant.InstantDocumentState.Clean, EvviRa.Instant.InstantDocumentState.Dirty);
 		}
 
+		[Fact]
+		public void EveryConnectorGivesACallbackOfItsJniShape ()
+		{
+			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			var binding = typeof (ReLinker).Assembly;
+			var faults = new List<string> ();
+			int checkedCount = 0;
+			foreach (var type in binding.GetTypes ())
+			foreach (var member in type.GetMembers (all)) {
+				var reg = member.GetCustomAttribute<RegisterAttribute> (false);
+				if (string.IsNullOrEmpty (reg?.Connector) || reg!.Signature is not string sig || !sig.StartsWith ("("))
+					continue;
+				var parts = reg.Connector!.Split (':');
+				var owner = parts.Length == 1 ? type : Type.GetType (parts [1].Replace ('/', '+'));
+				MethodInfo? handler = null;
+				for (var t = owner; t != null && handler == null; t = t.BaseType)
+					handler = t.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+				if (handler == null) {
+					faults.Add ($"{type.FullName}.{member.Name}: no {reg.Connector}");
+					continue;
+				}
+				var invoke = ((Delegate) handler.Invoke (null, null)!).Method;
+				var shape = string.Concat (invoke.GetParameters ().Skip (2).Select (p => Jni (p.ParameterType))) + Jni (invoke.ReturnType);
+				var expected = System.Text.RegularExpressions.Regex.Replace (sig, @"\[*(L[^;]*;|[ZBCSIJFDV])", m => m.Value [0] == 'L' || m.Value [0] == '[' ? "L" : m.Value).Replace ("(", "").Replace (")", "");
+				if (shape != expected)
+					faults.Add ($"{type.FullName}.{member.Name}: {sig} but {handler.Name} gives {shape}");
+				checkedCount++;
+			}
+			Assert.True (checkedCount > 1000);
+			Assert.Empty (faults);
+
+			static string Jni (Type t) => t == typeof (void) ? "V" : t == typeof (bool) ? "Z" : t == typeof (int) ? "I" : t == typeof (long) ? "J"
+				: t == typeof (float) ? "F" : t == typeof (double) ? "D" : t == typeof (short) ? "S" : t == typeof (sbyte) ? "B" : t == typeof (char) ? "C" : "L";
+		}
+
 		// --- J25 ---
 
 		[Fact]

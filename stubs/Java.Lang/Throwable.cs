@@ -52,7 +52,7 @@ namespace Java.Lang
 				if (message != null || handle == IntPtr.Zero)
 					return message ?? base.Message;
 				var r = VM.Get (handle);
-				return VM.Call (handle, r.ClassName, "getMessage", "()Ljava/lang/String;", Array.Empty<object?> ()) as string ?? r.ClassName.Replace ('/', '.');
+				return VM.Call (handle, r.ClassName, "getMessage", "()Ljava/lang/String;", Array.Empty<object?> ()) as string ?? base.Message;
 			}
 		}
 
