@@ -308,7 +308,7 @@ namespace StandIn
 				var list = new List<IntPtr> ();
 				foreach (var item in e)
 					list.Add (ToJava (item));
-				return NewObject (value is ISet<object> || IsSet (value) ? "java/util/HashSet" : "java/util/ArrayList", null, list);
+				return NewObject (IsSet (value) ? "java/util/HashSet" : "java/util/ArrayList", null, list);
 			}
 			}
 			throw new NotSupportedException ($"A {value.GetType ().FullName} has no Java form.");
