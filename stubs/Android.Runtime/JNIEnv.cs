@@ -113,20 +113,15 @@ namespace Android.Runtime
 
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] parms)
 		{
-			var className = VM.JavaClassNameOf (type);
-			var handle = VM.NewObject (className, type);
 			fixed (JValue* p = parms)
-				VM.Call (IntPtr.Zero, className, "<init>", jniCtorSignature, parms.Length == 0 ? Array.Empty<object?> () : VM.Arguments (jniCtorSignature, p));
-			return handle;
+				return VM.NewInstance (VM.JavaClassNameOf (type), type, jniCtorSignature, parms.Length == 0 ? Array.Empty<object?> () : VM.Arguments (jniCtorSignature, p));
 		}
 
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] parms)
 		{
 			var m = VM.Member (constructorId);
-			var handle = VM.NewObject (m.Class);
 			fixed (JValue* p = parms)
-				VM.Call (IntPtr.Zero, m.Class, "<init>", m.Signature, parms.Length == 0 ? Array.Empty<object?> () : VM.Arguments (m.Signature, p));
-			return handle;
+				return VM.NewInstance (m.Class, null, m.Signature, parms.Length == 0 ? Array.Empty<object?> () : VM.Arguments (m.Signature, p));
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] parms) { }

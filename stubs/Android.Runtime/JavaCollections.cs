@@ -21,15 +21,7 @@ namespace Android.Runtime
 			};
 		}
 
-		internal static IntPtr New (string className, IEnumerable? items)
-		{
-			if (items == null)
-				return IntPtr.Zero;
-			var handles = new List<IntPtr> ();
-			foreach (var item in items)
-				handles.Add (VM.ToJava (item));
-			return VM.NewObject (className, null, handles);
-		}
+		internal static IntPtr New (string className, IEnumerable? items) => items == null ? IntPtr.Zero : VM.NewCollection (className, items);
 
 		internal static List<T> Convert<T> (IntPtr handle) => Of (handle).Select (h => (T) VM.ToManaged (h, typeof (T))!).ToList ();
 	}

@@ -68,10 +68,8 @@ namespace Java.Interop
 
 			public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			{
-				var className = VM.JavaClassNameOf (declaringType);
-				var handle = VM.NewObject (className, declaringType);
-				VM.Call (IntPtr.Zero, className, "<init>", constructorSignature, parameters == null ? Array.Empty<object?> () : VM.Arguments (constructorSignature, parameters));
-				return new JniObjectReference (handle);
+				var args = parameters == null ? Array.Empty<object?> () : VM.Arguments (constructorSignature, parameters);
+				return new JniObjectReference (VM.NewInstance (VM.JavaClassNameOf (declaringType), declaringType, constructorSignature, args));
 			}
 
 			public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }

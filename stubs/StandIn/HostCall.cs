@@ -35,11 +35,6 @@ namespace StandIn
 
 		/// <summary>Creates the Java object of a new peer (its class from the peer's [Register]) and records the constructor call.</summary>
 		internal static IntPtr New (Type type, string constructorSignature, params object?[] args)
-		{
-			var className = VM.JavaClassNameOf (type);
-			var handle = VM.NewObject (className, type);
-			VM.Call (IntPtr.Zero, className, "<init>", constructorSignature, args);
-			return handle;
-		}
+			=> VM.NewInstance (VM.JavaClassNameOf (type), type, constructorSignature, args);
 	}
 }

@@ -304,14 +304,18 @@ namespace StandIn
 				return NewObject ("java/util/HashMap", null, map);
 			}
 			case System.IO.Stream s: return NewObject (s.CanRead ? "java/io/InputStream" : "java/io/OutputStream", null, s);
-			case IEnumerable e: {
-				var list = new List<IntPtr> ();
-				foreach (var item in e)
-					list.Add (ToJava (item));
-				return NewObject (IsSet (value) ? "java/util/HashSet" : "java/util/ArrayList", null, list);
-			}
+			case IEnumerable e: return NewCollection (IsSet (value) ? "java/util/HashSet" : "java/util/ArrayList", e);
 			}
 			throw new NotSupportedException ($"A {value.GetType ().FullName} has no Java form.");
+		}
+
+		/// <summary>A Java collection of the given class holding the items as Java references.</summary>
+		internal static IntPtr NewCollection (string className, IEnumerable items)
+		{
+			var handles = new List<IntPtr> ();
+			foreach (var item in items)
+				handles.Add (ToJava (item));
+			return NewObject (className, null, handles);
 		}
 
 		static bool IsSet (object value) => value.GetType ().GetInterfaces ().Any (i => i.IsGenericType && i.GetGenericTypeDefinition () == typeof (ISet<>));
@@ -438,6 +442,14 @@ namespace StandIn
 		internal static object? GetStaticField (string className, string field) { lock (gate) return staticFields.TryGetValue (className + "." + field, out var v) ? v : null; }
 
 		// --- calls into Java ---
+
+		/// <summary>A new Java object of a class, made from .NET, with its constructor call recorded.</summary>
+		internal static IntPtr NewInstance (string className, Type? managedType, string constructorSignature, object?[] args)
+		{
+			var handle = NewObject (className, managedType);
+			Call (IntPtr.Zero, className, "<init>", constructorSignature, args);
+			return handle;
+		}
 
 		internal static object? Call (IntPtr target, string className, string name, string signature, object?[] args)
 		{
