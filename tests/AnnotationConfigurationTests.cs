@@ -96,8 +96,12 @@ namespace EvviRa.Tests
 			Assert.Equal (0x445566, preferences.GetColor (tool, variant));
 			Assert.Equal (new object [] { tool, variant }, Single ("getColor").Args);
 
-			var start = JavaObject<LineEndType> ("com/evvira/annotations/LineEndType");
-			var end = JavaObject<LineEndType> ("com/evvira/annotations/LineEndType");
+			const string lineEnd = "com/evvira/annotations/LineEndType";
+			JavaHost.Answer (lineEnd, "values", "()[L" + lineEnd + ";", c => new object [] { JavaHost.NewJavaObject (lineEnd) });
+			JavaHost.Answer (lineEnd, "valueOf", "(Ljava/lang/String;)L" + lineEnd + ";", c => JavaHost.NewJavaObject (lineEnd));
+			var start = Assert.Single (LineEndType.Values ());
+			var end = Assert.IsType<LineEndType> (LineEndType.ValueOf ("end"));
+			Assert.Equal (new object [] { "end" }, Single ("valueOf").Args);
 			preferences.SetLineEnds (tool, variant, start, end);
 			Assert.Equal (new object [] { tool, variant, start, end }, Single ("setLineEnds").Args);
 			JavaHost.Answer (null, "getAnnotationCreator", "()Ljava/lang/String;", c => "Ada");

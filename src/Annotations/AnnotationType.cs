@@ -28,4 +28,26 @@ public sealed class AnnotationType : global::Java.Lang.Enum {
 	}
 
 	internal AnnotationType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations']/class[@name='AnnotationType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/annotations/AnnotationType;", "")]
+	public static unsafe global::EvviRa.Annotations.AnnotationType ValueOf (string name)
+	{
+		IntPtr native_name = JNIEnv.NewString (name);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_name);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/annotations/AnnotationType;", __args);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.AnnotationType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_name);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations']/class[@name='AnnotationType']/method[@name='values' and count(parameter)=0]"
+	[Register ("values", "()[Lcom/evvira/annotations/AnnotationType;", "")]
+	public static unsafe global::EvviRa.Annotations.AnnotationType[] Values ()
+	{
+		return (global::EvviRa.Annotations.AnnotationType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/annotations/AnnotationType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Annotations.AnnotationType));
+	}
 }

@@ -28,4 +28,26 @@ public sealed class LineEndType : global::Java.Lang.Enum {
 	}
 
 	internal LineEndType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations']/class[@name='LineEndType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/annotations/LineEndType;", "")]
+	public static unsafe global::EvviRa.Annotations.LineEndType ValueOf (string name)
+	{
+		IntPtr native_name = JNIEnv.NewString (name);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_name);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/annotations/LineEndType;", __args);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.LineEndType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_name);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations']/class[@name='LineEndType']/method[@name='values' and count(parameter)=0]"
+	[Register ("values", "()[Lcom/evvira/annotations/LineEndType;", "")]
+	public static unsafe global::EvviRa.Annotations.LineEndType[] Values ()
+	{
+		return (global::EvviRa.Annotations.LineEndType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/annotations/LineEndType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Annotations.LineEndType));
+	}
 }

@@ -35,5 +35,27 @@ namespace EvviRa.Forms
 		internal FormType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.forms']/class[@name='FormType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/forms/FormType;", "")]
+		public static unsafe global::EvviRa.Forms.FormType ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/forms/FormType;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.forms']/class[@name='FormType']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/evvira/forms/FormType;", "")]
+		public static unsafe global::EvviRa.Forms.FormType[] Values ()
+		{
+			return (global::EvviRa.Forms.FormType[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/forms/FormType;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Forms.FormType));
+		}
 	}
 }

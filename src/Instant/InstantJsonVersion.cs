@@ -35,5 +35,27 @@ namespace EvviRa.Instant
 		internal InstantJsonVersion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.instant.client']/class[@name='InstantJsonVersion']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/instant/client/InstantJsonVersion;", "")]
+		public static unsafe global::EvviRa.Instant.InstantJsonVersion ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/instant/client/InstantJsonVersion;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Instant.InstantJsonVersion> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.instant.client']/class[@name='InstantJsonVersion']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/evvira/instant/client/InstantJsonVersion;", "")]
+		public static unsafe global::EvviRa.Instant.InstantJsonVersion[] Values ()
+		{
+			return (global::EvviRa.Instant.InstantJsonVersion[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/instant/client/InstantJsonVersion;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Instant.InstantJsonVersion));
+		}
 	}
 }

@@ -35,5 +35,27 @@ namespace EvviRa.Signatures
 		internal HashAlgorithm (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.signatures']/class[@name='HashAlgorithm']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/signatures/HashAlgorithm;", "")]
+		public static unsafe global::EvviRa.Signatures.HashAlgorithm ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/signatures/HashAlgorithm;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.HashAlgorithm> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.signatures']/class[@name='HashAlgorithm']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/evvira/signatures/HashAlgorithm;", "")]
+		public static unsafe global::EvviRa.Signatures.HashAlgorithm[] Values ()
+		{
+			return (global::EvviRa.Signatures.HashAlgorithm[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/signatures/HashAlgorithm;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Signatures.HashAlgorithm));
+		}
 	}
 }

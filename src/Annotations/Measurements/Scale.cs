@@ -53,5 +53,27 @@ public class Scale : global::Java.Lang.Object {
 		}
 
 		internal UnitTo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.measurements']/class[@name='Scale.UnitTo']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/annotations/measurements/Scale$UnitTo;", "")]
+		public static unsafe global::EvviRa.Annotations.Measurements.Scale.UnitTo ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/annotations/measurements/Scale$UnitTo;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Measurements.Scale.UnitTo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.measurements']/class[@name='Scale.UnitTo']/method[@name='values' and count(parameter)=0]"
+		[Register ("values", "()[Lcom/evvira/annotations/measurements/Scale$UnitTo;", "")]
+		public static unsafe global::EvviRa.Annotations.Measurements.Scale.UnitTo[] Values ()
+		{
+			return (global::EvviRa.Annotations.Measurements.Scale.UnitTo[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/annotations/measurements/Scale$UnitTo;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Annotations.Measurements.Scale.UnitTo));
+		}
 	}
 }

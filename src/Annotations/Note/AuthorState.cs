@@ -28,4 +28,26 @@ public sealed class AuthorState : global::Java.Lang.Enum {
 	}
 
 	internal AuthorState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.note']/class[@name='AuthorState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/annotations/note/AuthorState;", "")]
+	public static unsafe global::EvviRa.Annotations.Note.AuthorState ValueOf (string name)
+	{
+		IntPtr native_name = JNIEnv.NewString (name);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_name);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/annotations/note/AuthorState;", __args);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Note.AuthorState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_name);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.note']/class[@name='AuthorState']/method[@name='values' and count(parameter)=0]"
+	[Register ("values", "()[Lcom/evvira/annotations/note/AuthorState;", "")]
+	public static unsafe global::EvviRa.Annotations.Note.AuthorState[] Values ()
+	{
+		return (global::EvviRa.Annotations.Note.AuthorState[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/annotations/note/AuthorState;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Annotations.Note.AuthorState));
+	}
 }

@@ -28,4 +28,26 @@ public sealed class AudioEncoding : global::Java.Lang.Enum {
 	}
 
 	internal AudioEncoding (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.sound']/class[@name='AudioEncoding']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/annotations/sound/AudioEncoding;", "")]
+	public static unsafe global::EvviRa.Annotations.Sound.AudioEncoding ValueOf (string name)
+	{
+		IntPtr native_name = JNIEnv.NewString (name);
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_name);
+			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/annotations/sound/AudioEncoding;", __args);
+			return global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Sound.AudioEncoding> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_name);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.annotations.sound']/class[@name='AudioEncoding']/method[@name='values' and count(parameter)=0]"
+	[Register ("values", "()[Lcom/evvira/annotations/sound/AudioEncoding;", "")]
+	public static unsafe global::EvviRa.Annotations.Sound.AudioEncoding[] Values ()
+	{
+		return (global::EvviRa.Annotations.Sound.AudioEncoding[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/annotations/sound/AudioEncoding;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Annotations.Sound.AudioEncoding));
+	}
 }

@@ -33,5 +33,25 @@ namespace EvviRa.Configuration.Activity {
 		internal ThumbnailBarMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/configuration/activity/ThumbnailBarMode;", "")]
+		public static unsafe global::EvviRa.Configuration.Activity.ThumbnailBarMode ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/configuration/activity/ThumbnailBarMode;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Configuration.Activity.ThumbnailBarMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/configuration/activity/ThumbnailBarMode;", "")]
+		public static unsafe global::EvviRa.Configuration.Activity.ThumbnailBarMode[] Values ()
+		{
+			return (global::EvviRa.Configuration.Activity.ThumbnailBarMode[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/configuration/activity/ThumbnailBarMode;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Configuration.Activity.ThumbnailBarMode));
+		}
 	}
 }

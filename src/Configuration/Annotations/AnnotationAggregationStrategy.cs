@@ -33,5 +33,25 @@ namespace EvviRa.Configuration.Annotations {
 		internal AnnotationAggregationStrategy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/configuration/annotations/AnnotationAggregationStrategy;", "")]
+		public static unsafe global::EvviRa.Configuration.Annotations.AnnotationAggregationStrategy ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/configuration/annotations/AnnotationAggregationStrategy;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Configuration.Annotations.AnnotationAggregationStrategy> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/configuration/annotations/AnnotationAggregationStrategy;", "")]
+		public static unsafe global::EvviRa.Configuration.Annotations.AnnotationAggregationStrategy[] Values ()
+		{
+			return (global::EvviRa.Configuration.Annotations.AnnotationAggregationStrategy[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/configuration/annotations/AnnotationAggregationStrategy;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Configuration.Annotations.AnnotationAggregationStrategy));
+		}
 	}
 }

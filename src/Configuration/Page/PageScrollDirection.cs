@@ -33,5 +33,25 @@ namespace EvviRa.Configuration.Page {
 		internal PageScrollDirection (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/configuration/page/PageScrollDirection;", "")]
+		public static unsafe global::EvviRa.Configuration.Page.PageScrollDirection ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/configuration/page/PageScrollDirection;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Configuration.Page.PageScrollDirection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/configuration/page/PageScrollDirection;", "")]
+		public static unsafe global::EvviRa.Configuration.Page.PageScrollDirection[] Values ()
+		{
+			return (global::EvviRa.Configuration.Page.PageScrollDirection[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/configuration/page/PageScrollDirection;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Configuration.Page.PageScrollDirection));
+		}
 	}
 }

@@ -33,5 +33,25 @@ namespace EvviRa.Configuration.Page {
 		internal PageScrollMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/configuration/page/PageScrollMode;", "")]
+		public static unsafe global::EvviRa.Configuration.Page.PageScrollMode ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/configuration/page/PageScrollMode;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Configuration.Page.PageScrollMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/configuration/page/PageScrollMode;", "")]
+		public static unsafe global::EvviRa.Configuration.Page.PageScrollMode[] Values ()
+		{
+			return (global::EvviRa.Configuration.Page.PageScrollMode[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/configuration/page/PageScrollMode;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Configuration.Page.PageScrollMode));
+		}
 	}
 }

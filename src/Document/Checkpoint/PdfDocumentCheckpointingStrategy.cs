@@ -33,5 +33,25 @@ namespace EvviRa.Document.Checkpoint {
 		internal PdfDocumentCheckpointingStrategy (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/document/checkpoint/PdfDocumentCheckpointingStrategy;", "")]
+		public static unsafe global::EvviRa.Document.Checkpoint.PdfDocumentCheckpointingStrategy ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/document/checkpoint/PdfDocumentCheckpointingStrategy;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Document.Checkpoint.PdfDocumentCheckpointingStrategy> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/document/checkpoint/PdfDocumentCheckpointingStrategy;", "")]
+		public static unsafe global::EvviRa.Document.Checkpoint.PdfDocumentCheckpointingStrategy[] Values ()
+		{
+			return (global::EvviRa.Document.Checkpoint.PdfDocumentCheckpointingStrategy[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/document/checkpoint/PdfDocumentCheckpointingStrategy;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Document.Checkpoint.PdfDocumentCheckpointingStrategy));
+		}
 	}
 }

@@ -33,5 +33,25 @@ namespace EvviRa.Document.Search {
 		internal CompareOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/document/search/CompareOptions;", "")]
+		public static unsafe global::EvviRa.Document.Search.CompareOptions ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/document/search/CompareOptions;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Document.Search.CompareOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/document/search/CompareOptions;", "")]
+		public static unsafe global::EvviRa.Document.Search.CompareOptions[] Values ()
+		{
+			return (global::EvviRa.Document.Search.CompareOptions[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/document/search/CompareOptions;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Document.Search.CompareOptions));
+		}
 	}
 }

@@ -33,5 +33,25 @@ namespace EvviRa.Listeners.Scrolling {
 		internal ScrollState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/listeners/scrolling/ScrollState;", "")]
+		public static unsafe global::EvviRa.Listeners.Scrolling.ScrollState ValueOf (string name)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/listeners/scrolling/ScrollState;", __args);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Listeners.Scrolling.ScrollState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		[Register ("values", "()[Lcom/evvira/listeners/scrolling/ScrollState;", "")]
+		public static unsafe global::EvviRa.Listeners.Scrolling.ScrollState[] Values ()
+		{
+			return (global::EvviRa.Listeners.Scrolling.ScrollState[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/listeners/scrolling/ScrollState;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.Listeners.Scrolling.ScrollState));
+		}
 	}
 }

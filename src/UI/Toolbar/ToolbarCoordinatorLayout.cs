@@ -78,6 +78,28 @@ public partial class ToolbarCoordinatorLayout : global::Android.Widget.FrameLayo
 			}
 
 			internal Position (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ToolbarCoordinatorLayout.LayoutParams.Position']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/evvira/ui/toolbar/ToolbarCoordinatorLayout$LayoutParams$Position;", "")]
+			public static unsafe global::EvviRa.UI.Toolbar.ToolbarCoordinatorLayout.LayoutParams.Position ValueOf (string name)
+			{
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_name);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/evvira/ui/toolbar/ToolbarCoordinatorLayout$LayoutParams$Position;", __args);
+					return global::Java.Lang.Object.GetObject<global::EvviRa.UI.Toolbar.ToolbarCoordinatorLayout.LayoutParams.Position> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ToolbarCoordinatorLayout.LayoutParams.Position']/method[@name='values' and count(parameter)=0]"
+			[Register ("values", "()[Lcom/evvira/ui/toolbar/ToolbarCoordinatorLayout$LayoutParams$Position;", "")]
+			public static unsafe global::EvviRa.UI.Toolbar.ToolbarCoordinatorLayout.LayoutParams.Position[] Values ()
+			{
+				return (global::EvviRa.UI.Toolbar.ToolbarCoordinatorLayout.LayoutParams.Position[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/evvira/ui/toolbar/ToolbarCoordinatorLayout$LayoutParams$Position;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::EvviRa.UI.Toolbar.ToolbarCoordinatorLayout.LayoutParams.Position));
+			}
 		}
 	}
 
