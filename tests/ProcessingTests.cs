@@ -44,6 +44,12 @@ namespace EvviRa.Tests
 			public void OnCreateNewPage (INewPageFactory.IOnNewPageReadyListener? callback) => Callback = callback;
 		}
 
+		sealed class ReadyListener : Java.Lang.Object, INewPageFactory.IOnNewPageReadyListener
+		{
+			public NewPage? Page;
+			public void OnNewPageReady (NewPage? newPage) => Page = newPage;
+		}
+
 		sealed class PrintOptionsProvider : Java.Lang.Object, IPrintOptionsProvider
 		{
 			public IPdfDocument? Document;
@@ -184,6 +190,14 @@ namespace EvviRa.Tests
 			var ready = JavaHost.NewJavaObject ("com/evvira/document/editor/page/NewPageFactory$OnNewPageReadyListener");
 			JavaHost.CallFromJava (factory, "onCreateNewPage", "(Lcom/evvira/document/editor/page/NewPageFactory$OnNewPageReadyListener;)V", ready);
 			Assert.Equal (ready, factory.Callback!.Handle);
+			factory.Callback.OnNewPageReady (page);
+			var readyCall = Single ("onNewPageReady");
+			Assert.Equal ((factory.Callback, "(Lcom/evvira/document/processor/NewPage;)V"), (readyCall.Target, readyCall.Signature));
+			Assert.Same (page, Assert.Single (readyCall.Args));
+
+			var listener = new ReadyListener ();
+			JavaHost.CallFromJava (listener, "onNewPageReady", "(Lcom/evvira/document/processor/NewPage;)V", page);
+			Assert.Same (page, listener.Page);
 		}
 
 		// --- J16 ---

@@ -5,6 +5,7 @@ using EvviRa.Configuration;
 using EvviRa.Document;
 using EvviRa.Forms;
 using EvviRa.Document.Printing;
+using EvviRa.Document.Sharing;
 using EvviRa.Signatures;
 using EvviRa.Signatures.Listeners;
 using EvviRa.UI;
@@ -37,6 +38,14 @@ namespace EvviRa.Tests
 			public PrintOptions? Accepted;
 			public bool Dismissed;
 			public void OnAccept (PrintOptions? p0) => Accepted = p0;
+			public void OnDismiss () => Dismissed = true;
+		}
+
+		sealed class SharingListener : Java.Lang.Object, DocumentSharingDialog.ISharingDialogListener
+		{
+			public SharingOptions? Accepted;
+			public bool Dismissed;
+			public void OnAccept (SharingOptions? p0) => Accepted = p0;
 			public void OnDismiss () => Dismissed = true;
 		}
 
@@ -255,6 +264,20 @@ namespace EvviRa.Tests
 			var factory = JavaObject<IDocumentPrintDialogFactory> ("com/evvira/ui/dialog/DocumentPrintDialogFactory");
 			Assert.IsType<DocumentPrintDialog> (factory.CreateDocumentPrintDialog ());
 			Assert.IsType<DocumentSharingDialog> (dialog);
+
+			var options = JavaObject<SharingOptions> ("com/evvira/document/sharing/SharingOptions");
+			JavaHost.Answer (null, "getListener", "()Lcom/evvira/ui/dialog/DocumentSharingDialog$SharingDialogListener;", c => JavaHost.NewJavaObject ("com/evvira/ui/dialog/DocumentSharingDialog$SharingDialogListener"));
+			var javaListener = dialog.Listener;
+			javaListener.OnAccept (options);
+			var accept = Single ("onAccept");
+			Assert.Equal ((javaListener, "(Lcom/evvira/document/sharing/SharingOptions;)V"), (accept.Target, accept.Signature));
+			Assert.Same (options, Assert.Single (accept.Args));
+
+			var listener = new SharingListener ();
+			JavaHost.CallFromJava (listener, "onAccept", "(Lcom/evvira/document/sharing/SharingOptions;)V", options);
+			JavaHost.CallFromJava (listener, "onDismiss", "()V");
+			Assert.Same (options, listener.Accepted);
+			Assert.True (listener.Dismissed);
 		}
 	}
 }

@@ -37,6 +37,14 @@ namespace EvviRa.Tests
 			public void OnUnitPicked (Scale.UnitTo p0) => Picked = p0;
 		}
 
+		sealed class FontListener : Java.Lang.Object, FontPickerInspectorView.IFontPickerListener, FontPickerInspectorView.IFontSizePickerListener
+		{
+			public EvviRa.UI.Fonts.Font? Font;
+			public int Size;
+			public void OnFontSelected (EvviRa.UI.Fonts.Font? font) => Font = font;
+			public void OnFontSizeSelected (int fontSize) => Size = fontSize;
+		}
+
 		sealed class PageSelection : Java.Lang.Object, IDocumentEditingManager.IOnDocumentEditingPageSelectionChangeListener
 		{
 			public readonly List<IDocumentEditingController> Seen = new ();
@@ -107,6 +115,14 @@ namespace EvviRa.Tests
 			var bind = Single ("bindController");
 			Assert.Equal (("(L" + Controller + "base/SpecialModeController;)V", toolbar), (bind.Signature, bind.Target));
 			Assert.Same (controller, Assert.Single (bind.Args));
+
+			var font = JavaObject<EvviRa.UI.Fonts.Font> ("com/evvira/ui/fonts/Font");
+			var listener = new FontListener ();
+			new ContentEditingFontNamesPickerView (Context (), new List<EvviRa.UI.Fonts.Font> { font }, font, listener);
+			new ContentEditingFontSizesPickerView (Context (), new List<Java.Lang.Integer> (), null, null, listener);
+			JavaHost.CallFromJava (listener, "onFontSelected", "(Lcom/evvira/ui/fonts/Font;)V", font);
+			JavaHost.CallFromJava (listener, "onFontSizeSelected", "(I)V", 14);
+			Assert.Equal ((font, 14), (listener.Font, listener.Size));
 		}
 
 		[Fact]

@@ -11,6 +11,10 @@ namespace EvviRa.Document.Editor.Page {
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.evvira.document.editor.page']/interface[@name='NewPageFactory.OnNewPageReadyListener']"
 		[Register ("com/evvira/document/editor/page/NewPageFactory$OnNewPageReadyListener", "", "EvviRa.Document.Editor.Page.INewPageFactoryOnNewPageReadyListenerInvoker")]
 		public partial interface IOnNewPageReadyListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.document.editor.page']/interface[@name='NewPageFactory.OnNewPageReadyListener']/method[@name='onNewPageReady' and count(parameter)=1 and parameter[1][@type='com.evvira.document.processor.NewPage']]"
+			[Register ("onNewPageReady", "(Lcom/evvira/document/processor/NewPage;)V", "GetOnNewPageReady_Lcom_evvira_document_processor_NewPage_Handler:EvviRa.Document.Editor.Page.INewPageFactoryOnNewPageReadyListenerInvoker, EvviRa.dotnet.Android")]
+			void OnNewPageReady (global::EvviRa.Document.Processor.NewPage? newPage);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.document.editor.page']/interface[@name='NewPageFactory']/method[@name='onCreateNewPage' and count(parameter)=1 and parameter[1][@type='com.evvira.document.editor.page.NewPageFactory.OnNewPageReadyListener']]"
@@ -156,6 +160,33 @@ namespace EvviRa.Document.Editor.Page {
 			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onNewPageReady_Lcom_evvira_document_processor_NewPage_;
+#pragma warning disable 0169
+		static Delegate GetOnNewPageReady_Lcom_evvira_document_processor_NewPage_Handler ()
+		{
+			if (cb_onNewPageReady_Lcom_evvira_document_processor_NewPage_ == null)
+				cb_onNewPageReady_Lcom_evvira_document_processor_NewPage_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnNewPageReady_Lcom_evvira_document_processor_NewPage_);
+			return cb_onNewPageReady_Lcom_evvira_document_processor_NewPage_;
+		}
+
+		static void n_OnNewPageReady_Lcom_evvira_document_processor_NewPage_ (IntPtr jnienv, IntPtr native__this, IntPtr native_newPage)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Document.Editor.Page.INewPageFactory.IOnNewPageReadyListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var newPage = global::Java.Lang.Object.GetObject<global::EvviRa.Document.Processor.NewPage> (native_newPage, JniHandleOwnership.DoNotTransfer);
+			__this.OnNewPageReady (newPage);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onNewPageReady_Lcom_evvira_document_processor_NewPage_;
+		public unsafe void OnNewPageReady (global::EvviRa.Document.Processor.NewPage? newPage)
+		{
+			if (id_onNewPageReady_Lcom_evvira_document_processor_NewPage_ == IntPtr.Zero)
+				id_onNewPageReady_Lcom_evvira_document_processor_NewPage_ = JNIEnv.GetMethodID (class_ref, "onNewPageReady", "(Lcom/evvira/document/processor/NewPage;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((newPage == null) ? IntPtr.Zero : ((global::Java.Lang.Object) newPage).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNewPageReady_Lcom_evvira_document_processor_NewPage_, __args);
 		}
 	}
 }
