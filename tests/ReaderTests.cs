@@ -83,12 +83,16 @@ namespace EvviRa.Tests
 			fragment.DocumentLoaded += (s, e) => loaded = e.Document;
 			var listener = (Java.Lang.Object) Single ("addDocumentListener").Args [0]!;
 			JavaHost.CallFromJava (listener, "onDocumentLoaded", "(Lcom/evvira/document/PdfDocument;)V", document);
+			(object? Sender, int Y) scrolled = default;
+			fragment.DocumentScrolled += (s, e) => scrolled = (s, e.CurrY);
+			JavaHost.CallFromJava ((Java.Lang.Object) Single ("addDocumentScrollListener").Args [0]!, "onDocumentScrolled", "(IIIIII)V", 0, 40, 0, 900, 300, 200);
 
 			var call = Single ("newInstance");
 			Assert.Equal ("com/evvira/ui/PdfFragment", call.Class);
 			Assert.Equal (new object? [] { document, configuration }, call.Args);
 			Assert.Equal (shown, fragment.Handle);
 			Assert.Same (document, loaded);
+			Assert.Equal ((fragment, 40), scrolled);
 		}
 
 		[Fact]

@@ -175,6 +175,8 @@ namespace EvviRa.Tests
 			var editing = JavaHost.NewJavaObject (Controller + "DocumentEditingController");
 			JavaHost.CallFromJava (listener, "onDocumentEditingPageSelectionChanged", "(L" + Controller + "DocumentEditingController;)V", editing);
 			Assert.Equal (editing, Assert.Single (listener.Seen).Handle);
+			JavaHost.Answer (null, "getSelectedPages", "()Ljava/util/Set;", c => new HashSet<int> { 2, 5 });
+			Assert.Equal (2, Assert.IsAssignableFrom<ISet<Java.Lang.Integer>> (listener.Seen [0].SelectedPages).Count);
 		}
 
 		[Fact]

@@ -979,12 +979,50 @@ namespace EvviRa.UI {
 		}
 
 		/// <summary>
-		/// Unlike the other factories, this one passes no fragment to the implementor it builds.
+		/// <para>Adds a document scroll listener to _this_ `PdfFragment`.</para>
+		/// <para tag="java-name">addDocumentScrollListener</para>
 		/// </summary>
+		public event global::System.EventHandler<global::EvviRa.Listeners.Scrolling.DocumentScrolledEventArgs>? DocumentScrolled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor>(
+						ref this.weak_implementor_AddDocumentScrollListener,
+						__CreateIDocumentScrollListenerImplementor,
+						AddDocumentScrollListener,
+						(__h) => __h.OnDocumentScrolledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor>(
+						ref this.weak_implementor_AddDocumentScrollListener,
+						global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor.__IsEmpty,
+						(__v) => RemoveDocumentScrollListener (__v),
+						(__h) => __h.OnDocumentScrolledHandler -= value);
+			}
+		}
+
+		/// <summary>
+		/// <para>Adds a document scroll listener to _this_ `PdfFragment`.</para>
+		/// <para tag="java-name">addDocumentScrollListener</para>
+		/// </summary>
+		public event global::System.EventHandler<global::EvviRa.Listeners.Scrolling.ScrollStateChangedEventArgs>? ScrollStateChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor>(
+						ref this.weak_implementor_AddDocumentScrollListener,
+						__CreateIDocumentScrollListenerImplementor,
+						AddDocumentScrollListener,
+						(__h) => __h.OnScrollStateChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::EvviRa.Listeners.Scrolling.IDocumentScrollListener, global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor>(
+						ref this.weak_implementor_AddDocumentScrollListener,
+						global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor.__IsEmpty,
+						(__v) => RemoveDocumentScrollListener (__v),
+						(__h) => __h.OnScrollStateChangedHandler -= value);
+			}
+		}
+
 		private global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor __CreateIDocumentScrollListenerImplementor ()
 		{
-			// The scroll implementor is built with no sender argument.
-			return new global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor ();
+			return new global::EvviRa.Listeners.Scrolling.IDocumentScrollListenerImplementor (this);
 		}
 
 		/// <summary>

@@ -61,10 +61,12 @@ namespace EvviRa.Listeners.Scrolling {
 	[global::Android.Runtime.Register ("mono/com/evvira/listeners/scrolling/DocumentScrollListenerImplementor")]
 	internal sealed partial class IDocumentScrollListenerImplementor : global::Java.Lang.Object, IDocumentScrollListener {
 
+		object sender;
+
 		public EventHandler<global::EvviRa.Listeners.Scrolling.DocumentScrolledEventArgs>? OnDocumentScrolledHandler;
 		public EventHandler<global::EvviRa.Listeners.Scrolling.ScrollStateChangedEventArgs>? OnScrollStateChangedHandler;
 
-		public unsafe IDocumentScrollListenerImplementor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IDocumentScrollListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
@@ -72,20 +74,21 @@ namespace EvviRa.Listeners.Scrolling {
 			var h = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			SetHandle (h.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
+			this.sender = sender;
 		}
 
 		public void OnDocumentScrolled (int currX, int currY, int maxX, int maxY, int extendX, int extendY)
 		{
 			var __h = OnDocumentScrolledHandler;
 			if (__h != null)
-				__h (null, new global::EvviRa.Listeners.Scrolling.DocumentScrolledEventArgs (currX, currY, maxX, maxY, extendX, extendY));
+				__h (sender, new global::EvviRa.Listeners.Scrolling.DocumentScrolledEventArgs (currX, currY, maxX, maxY, extendX, extendY));
 		}
 
 		public void OnScrollStateChanged (global::EvviRa.Listeners.Scrolling.ScrollState? state)
 		{
 			var __h = OnScrollStateChangedHandler;
 			if (__h != null)
-				__h (null, new global::EvviRa.Listeners.Scrolling.ScrollStateChangedEventArgs (state));
+				__h (sender, new global::EvviRa.Listeners.Scrolling.ScrollStateChangedEventArgs (state));
 		}
 
 		internal static bool __IsEmpty (IDocumentScrollListenerImplementor value)

@@ -433,7 +433,7 @@ internal partial class IDocumentEditingControllerInvoker : global::Java.Lang.Obj
 	static IntPtr n_GetSelectedPages (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.IDocumentEditingController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return global::Android.Runtime.JavaCollection<global::Java.Lang.Integer>.ToLocalJniHandle (__this.SelectedPages);
+		return global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (__this.SelectedPages);
 	}
 #pragma warning restore 0169
 
@@ -442,13 +442,13 @@ internal partial class IDocumentEditingControllerInvoker : global::Java.Lang.Obj
 		get {
 			if (id_getSelectedPages == IntPtr.Zero)
 				id_getSelectedPages = JNIEnv.GetMethodID (class_ref, "getSelectedPages", "()Ljava/util/Set;");
-			var __ret = global::Android.Runtime.JavaCollection<global::Java.Lang.Integer>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSelectedPages), JniHandleOwnership.TransferLocalRef);
+			var __ret = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSelectedPages), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 		set {
 			if (id_setSelectedPages_Ljava_util_Set_ == IntPtr.Zero)
 				id_setSelectedPages_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setSelectedPages", "(Ljava/util/Set;)V");
-			IntPtr native_value = global::Android.Runtime.JavaCollection<global::Java.Lang.Integer>.ToLocalJniHandle (value);
+			IntPtr native_value = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (value);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_value);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSelectedPages_Ljava_util_Set_, __args);
@@ -468,7 +468,7 @@ internal partial class IDocumentEditingControllerInvoker : global::Java.Lang.Obj
 	static void n_SetSelectedPages_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.IDocumentEditingController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var value = global::Android.Runtime.JavaCollection<global::Java.Lang.Integer>.FromJniHandle (native_value, JniHandleOwnership.DoNotTransfer);
+		var value = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.FromJniHandle (native_value, JniHandleOwnership.DoNotTransfer);
 		__this.SelectedPages = value;
 	}
 #pragma warning restore 0169
