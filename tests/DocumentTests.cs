@@ -79,6 +79,15 @@ namespace EvviRa.Tests
 			Assert.Equal (new object? [] { context, uri, "secret" }, call.Args);
 			Assert.IsAssignableFrom<IPdfDocument> (opened);
 			Assert.Equal (document, opened!.Handle);
+
+			var provider = new PlainProvider ();
+			var source = new DocumentSource (provider, "secret");
+			var init = Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/document/DocumentSource");
+			Assert.Equal ("(Lcom/evvira/document/providers/DataProvider;Ljava/lang/String;)V", init.Signature);
+			Assert.Equal (new object? [] { provider, "secret" }, init.Args);
+			JavaHost.Answer ("com/evvira/document/PdfDocumentLoader", "openDocument", "(Landroid/content/Context;Lcom/evvira/document/DocumentSource;)Lcom/evvira/document/PdfDocument;", c => document);
+			Assert.Same (opened, PdfDocumentLoader.OpenDocument (context, source));
+			Assert.Equal (new object? [] { context, source }, JavaHost.CallsTo ("openDocument") [^1].Args);
 		}
 
 		[Fact]
