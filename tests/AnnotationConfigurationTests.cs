@@ -33,7 +33,7 @@ namespace EvviRa.Tests
 			var context = Context ();
 			var tool = Tool ();
 			AnswerWith ("builder", "(Landroid/content/Context;Lcom/evvira/ui/special_mode/controller/AnnotationTool;)L" + Config + "ShapeAnnotationConfiguration$Builder;", Config + "ShapeAnnotationConfiguration$Builder");
-			var built = AnswerWith ("build", "()L" + Config + "ShapeAnnotationConfiguration;", Config + "AnnotationConfiguration");
+			var built = AnswerWith ("build", "()L" + Config + "ShapeAnnotationConfiguration;", Config + "ShapeAnnotationConfiguration");
 
 			var builder = IShapeAnnotationConfiguration.Builder (context, tool);
 			builder.SetDefaultColor (0x112233);
@@ -45,6 +45,7 @@ namespace EvviRa.Tests
 			Assert.Equal (new object [] { 0x112233 }, Single ("setDefaultColor").Args);
 			Assert.Same (builder, Single ("build").Target);
 			Assert.Equal (built, configuration!.Handle);
+			Assert.IsAssignableFrom<IShapeAnnotationConfiguration> (configuration);
 
 			var registry = JavaObject<IAnnotationConfigurationRegistry> (Config + "AnnotationConfigurationRegistry");
 			registry.Put (tool, configuration);
@@ -64,7 +65,7 @@ namespace EvviRa.Tests
 			foreach (var type in builders) {
 				var javaClass = type.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().Single ().Name;
 				var peer = (IAnnotationConfiguration.IBuilder) typeof (JavaHost).GetMethod ("Peer")!.MakeGenericMethod (type).Invoke (null, new object [] { JavaHost.NewJavaObject (javaClass) })!;
-				var built = AnswerWith ("build", "()L" + javaClass.Split ('$') [0] + ";", Config + "AnnotationConfiguration");
+				var built = AnswerWith ("build", "()L" + javaClass.Split ('$') [0] + ";", javaClass.Split ('$') [0]);
 				JavaHost.Answer (null, "build", "()L" + Config + "AnnotationConfiguration;", c => built);
 				Assert.Equal (built, peer.Build ()!.Handle);
 				var call = JavaHost.Calls.Last ();

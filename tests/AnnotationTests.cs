@@ -6,6 +6,7 @@ using EvviRa.Annotations;
 using EvviRa.Annotations.Actions;
 using EvviRa.Annotations.Appearance;
 using EvviRa.Annotations.Measurements;
+using EvviRa.Annotations.Note;
 using EvviRa.Annotations.Sound;
 using EvviRa.Annotations.Stamps;
 using StandIn;
@@ -99,6 +100,11 @@ namespace EvviRa.Tests
 			// A Java class the binding has no type for still comes back as an Annotation whose Type reaches Java.
 			Assert.Equal (kind, read [1].Type.Handle);
 			Assert.Equal ("com/evvira/annotations/Annotation", JavaHost.Calls [^1].Class);
+
+			var accepted = JavaObject<AuthorState> ("com/evvira/annotations/note/AuthorState");
+			JavaHost.Answer (null, "getReviewSummary", "(Lcom/evvira/annotations/Annotation;Ljava/lang/String;)Lcom/evvira/annotations/note/AnnotationReviewSummary;", c => Java ("com/evvira/annotations/note/AnnotationReviewSummary"));
+			JavaHost.Answer (null, "getReviewNames", "()Ljava/util/Map;", c => new Dictionary<AuthorState, List<string>> { [accepted] = new List<string> { "Ada", "Grace" } });
+			Assert.Equal (new [] { "Ada", "Grace" }, provider.GetReviewSummary (square, "Ada")!.ReviewNames [accepted]);
 		}
 
 		[Fact]

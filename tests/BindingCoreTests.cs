@@ -124,9 +124,9 @@ namespace EvviRa.Tests
 
 			JavaHost.CallFromJava (listener, "success", "()V");
 			Assert.Equal (1, listener.Successes);
-			var thrown = JavaHost.NewJavaObject ("java/lang/Throwable");
+			var thrown = JavaHost.NewJavaObject ("com/getkeepsafe/relinker/MissingLibraryException");
 			JavaHost.CallFromJava (listener, "failure", "(Ljava/lang/Throwable;)V", thrown);
-			Assert.Equal (thrown, listener.Failed!.Handle);
+			Assert.Equal (thrown, Assert.IsType<MissingLibraryException> (listener.Failed).Handle);
 		}
 
 		[Fact]
@@ -146,6 +146,8 @@ namespace EvviRa.Tests
 			var parser = new ElfParser (file);
 			Assert.Equal (new object? [] { file }, Single ("<init>").Args);
 			Assert.Equal (new [] { "libc.so", "libm.so" }, parser.ParseNeededDependencies ());
+			JavaHost.Answer (null, "parseHeader", "()Lcom/getkeepsafe/relinker/elf/Elf$Header;", c => JavaHost.NewJavaObject ("com/getkeepsafe/relinker/elf/Elf64Header"));
+			Assert.IsType<Elf64Header> (parser.ParseHeader ());
 		}
 
 		[Fact]

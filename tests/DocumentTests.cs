@@ -27,7 +27,7 @@ namespace EvviRa.Tests
 			public override long Size => data.Length;
 			public override string? Title => "bytes";
 			public override string? Uid => "bytes-1";
-			public override byte [] Read (long size, long offset) => data.Skip ((int) offset).Take ((int) size).ToArray ();
+			public override byte [] Read (long size, long offset) => offset < data.Length ? data.Skip ((int) offset).Take ((int) size).ToArray () : IDataProvider.NoDataAvailable!.ToArray ();
 		}
 
 		sealed class PlainProvider : Java.Lang.Object, IDataProvider
@@ -123,6 +123,8 @@ namespace EvviRa.Tests
 		{
 			var provider = new BytesProvider (new byte [] { 1, 2, 3, 4, 5 });
 			Assert.Equal (new byte [] { 3, 4 }, JavaHost.CallFromJava (provider, "read", "(JJ)[B", 2L, 2L));
+			JavaHost.Answer ("com/evvira/document/providers/DataProvider", "NO_DATA_AVAILABLE", "[B", c => new byte [0]);
+			Assert.Empty ((byte []) JavaHost.CallFromJava (provider, "read", "(JJ)[B", 2L, 5L)!);
 			Assert.Equal (5L, JavaHost.CallFromJava (provider, "getSize", "()J"));
 			Assert.Equal ("bytes-1", JavaHost.CallFromJava (provider, "getUid", "()Ljava/lang/String;"));
 		}

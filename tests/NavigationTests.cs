@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Graphics;
 using EvviRa.Annotations;
 using EvviRa.Bookmarks;
@@ -43,6 +44,13 @@ namespace EvviRa.Tests
 			protected override void ApplyTheme () { }
 			protected override void ClearSearchResults () { }
 			public override void Hide () { }
+		}
+
+		sealed class QueryResults : Java.Lang.Object, EvviRa.Document.Library.IQueryResultListener
+		{
+			public IDictionary<string, ICollection<Java.Lang.Integer>>? Found;
+			public void OnSearchCompleted (string p0, IDictionary<string, ICollection<Java.Lang.Integer>> p1) => Found = p1;
+			public void OnSearchPreviewsGenerated (string p0, IDictionary<string, ICollection<EvviRa.Document.Library.QueryPreviewResult>> p1) { }
 		}
 
 		sealed class MyHinter : NoteHinterDrawable
@@ -158,7 +166,7 @@ namespace EvviRa.Tests
 		// --- J17 ---
 
 		[Fact]
-		public void SearchViewListenerEventsHearJavaAndTheListenerIsClearedWhenNoneIsLeft ()
+		public void SearchListenersHearJavaAndTheViewListenerIsClearedWhenNoneIsLeft ()
 		{
 			var view = JavaObject<PdfSearchViewModular> ("com/evvira/ui/search/PdfSearchViewModular");
 			Java.Lang.Throwable? error = null;
@@ -181,6 +189,10 @@ namespace EvviRa.Tests
 			Assert.Single (JavaHost.CallsTo ("setSearchViewListener"));
 			view.SearchStarted -= onStart;
 			Assert.Null (JavaHost.CallsTo ("setSearchViewListener") [1].Args [0]);
+
+			var results = new QueryResults ();
+			JavaHost.CallFromJava (results, "onSearchCompleted", "(Ljava/lang/String;Ljava/util/Map;)V", "needle", new Dictionary<string, List<int>> { ["doc-1"] = new List<int> { 2, 5 } });
+			Assert.Equal (new [] { "2", "5" }, results.Found! ["doc-1"].Select (page => page.ToString ()));
 		}
 
 		[Fact]

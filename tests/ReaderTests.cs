@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using AndroidX.Fragment.App;
 using EvviRa.Annotations;
 using EvviRa.Configuration;
@@ -208,7 +209,7 @@ namespace EvviRa.Tests
 		// --- J14 ---
 
 		[Fact]
-		public void TheSignatureFragmentRaisesSignaturePickedWhenJavaPicksOne ()
+		public void TheSignatureFragmentRaisesSignaturePickedAndTheDrawnPointsFromJava ()
 		{
 			var fragment = JavaObject<ElectronicSignatureFragment> ("com/evvira/ui/signatures/ElectronicSignatureFragment");
 			var signature = JavaObject<Signature> ("com/evvira/signatures/Signature");
@@ -221,6 +222,13 @@ namespace EvviRa.Tests
 
 			Assert.Same (fragment, sender);
 			Assert.Same (signature, picked);
+
+			var point = new Android.Graphics.PointF (1, 2);
+			JavaHost.Answer (null, "getPointSequences", "()Ljava/util/List;", c => new List<List<Android.Graphics.PointF>> { new List<Android.Graphics.PointF> { point } });
+			IList<IList<Android.Graphics.PointF>>? sequences = null;
+			fragment.SignatureUiDataCollected += (s, e) => sequences = e.SignatureUiData!.PointSequences;
+			JavaHost.CallFromJava (implementor, "onSignatureUiDataCollected", "(Lcom/evvira/signatures/Signature;Lcom/evvira/ui/signatures/SignatureUiData;)V", signature, JavaHost.NewJavaObject ("com/evvira/ui/signatures/SignatureUiData"));
+			Assert.Same (point, Assert.Single (Assert.Single (sequences!)));
 		}
 
 		// --- J16 ---

@@ -4,26 +4,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using StandIn;
 
 namespace Android.Runtime
 {
 	static class JavaElements
 	{
-		internal static List<IntPtr> Of (IntPtr handle)
-		{
-			var r = VM.Get (handle);
-			return r.Value switch {
-				List<IntPtr> items => items,
-				IntPtr [] array => array.ToList (),
-				_ => throw new InvalidCastException ($"A {r.ClassName} is not a Java collection."),
-			};
-		}
-
 		internal static IntPtr New (string className, IEnumerable? items) => items == null ? IntPtr.Zero : VM.NewCollection (className, items);
 
-		internal static List<T> Convert<T> (IntPtr handle) => Of (handle).Select (h => (T) VM.ToManaged (h, typeof (T))!).ToList ();
+		internal static List<T> Convert<T> (IntPtr handle) => VM.ToManaged (handle, typeof (IList<T>)) as List<T> ?? throw new InvalidCastException ($"A {VM.Get (handle).ClassName} is not a Java collection.");
 	}
 
 	public class JavaList

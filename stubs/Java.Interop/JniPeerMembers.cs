@@ -136,14 +136,18 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
-			/// <summary>A static object field holds one stable Java object of the field's declared class, made on first read.</summary>
+			/// <summary>A static object field holds what a caller installed for it, else one stable Java object of the field's declared class, made on first read.</summary>
 			public JniObjectReference GetObjectValue (string encodedMember)
 			{
 				var (name, descriptor) = Split (encodedMember);
 				return new JniObjectReference (VM.GetStaticObjectField (members.JniPeerTypeName, name, descriptor));
 			}
 
-			public int GetInt32Value (string encodedMember) => VM.GetStaticField (members.JniPeerTypeName, Split (encodedMember).Name) is int v ? v : 0;
+			public int GetInt32Value (string encodedMember)
+			{
+				var (name, descriptor) = Split (encodedMember);
+				return VM.GetStaticField (members.JniPeerTypeName, name, descriptor) is int v ? v : 0;
+			}
 		}
 	}
 

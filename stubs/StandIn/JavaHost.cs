@@ -14,10 +14,11 @@ namespace StandIn
 
 	public static class JavaHost
 	{
-		/// <summary>Does the host's start for a binding assembly: finds its Java.Interop.__TypeRegistrations and calls RegisterPackages, as the Android runtime does.</summary>
+		/// <summary>Does the host's start for a binding assembly: finds its Java.Interop.__TypeRegistrations and calls RegisterPackages, as the Android runtime does, and knows the [Register] names of its types, as the runtime's type map does.</summary>
 		public static void Start (Assembly binding)
 		{
 			VM.Reset ();
+			VM.Binding = binding;
 			var registrations = binding.GetType ("Java.Interop.__TypeRegistrations");
 			registrations?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)?.Invoke (null, null);
 		}
@@ -25,7 +26,7 @@ namespace StandIn
 		/// <summary>Drops every object, answer, call and registration.</summary>
 		public static void Reset () => VM.Reset ();
 
-		/// <summary>Installs what the Java side answers for a method (or static field); a null class answers that method of any class.</summary>
+		/// <summary>Installs what the Java side answers for a method (or static field, with its type descriptor as the signature); a null class answers that member of any class.</summary>
 		public static void Answer (string? javaClass, string name, string signature, Func<JavaCall, object?> answer)
 		{
 			VM.SetAnswer (javaClass, name, signature, answer);

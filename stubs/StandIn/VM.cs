@@ -39,7 +39,6 @@ namespace StandIn
 		static readonly Dictionary<IntPtr, JavaObjectRecord> objects = new Dictionary<IntPtr, JavaObjectRecord> ();
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<string, IntPtr> staticObjectFields = new Dictionary<string, IntPtr> ();
-		static readonly Dictionary<string, object?> staticFields = new Dictionary<string, object?> ();
 		static readonly Dictionary<IntPtr, (string Class, string Name, string Signature)> members = new Dictionary<IntPtr, (string, string, string)> ();
 		static readonly Dictionary<(string Class, string Name, string Signature), IntPtr> memberIds = new Dictionary<(string, string, string), IntPtr> ();
 		static readonly Dictionary<string, Type?> typeCache = new Dictionary<string, Type?> ();
@@ -49,21 +48,23 @@ namespace StandIn
 		static readonly Dictionary<(string? Class, string Name, string Signature), Func<JavaCall, object?>> Answers = new Dictionary<(string?, string, string), Func<JavaCall, object?>> ();
 		internal static string[] Packages = Array.Empty<string> ();
 		internal static Converter<string, Type>[] Lookups = Array.Empty<Converter<string, Type>> ();
+		/// <summary>The binding assembly that the host was started for; null before a start.</summary>
+		internal static Assembly? Binding;
 
+		/// <summary>Drops every object, call, answer and registration; method and field ids stay valid, as a JVM's do for the life of the class.</summary>
 		internal static void Reset ()
 		{
 			lock (gate) {
 				objects.Clear ();
 				classes.Clear ();
 				staticObjectFields.Clear ();
-				staticFields.Clear ();
-				members.Clear ();
-				memberIds.Clear ();
 				typeCache.Clear ();
 				Log.Clear ();
 				Answers.Clear ();
 				Packages = Array.Empty<string> ();
 				Lookups = Array.Empty<Converter<string, Type>> ();
+				Binding = null;
+				bindingTypes = null;
 			}
 		}
 
@@ -164,7 +165,7 @@ namespace StandIn
 			return "managed/" + (type.FullName ?? type.Name).Replace ('.', '/').Replace ('+', '_');
 		}
 
-		/// <summary>Java class name to managed type: the package lookups first, then the host's own [Register]s.</summary>
+		/// <summary>Java class name to managed type: the package lookups first, then the [Register]s of the binding the host was started for, then the host's own.</summary>
 		internal static Type? ResolveType (string className)
 		{
 			lock (gate)
@@ -176,26 +177,30 @@ namespace StandIn
 			for (int i = 0; i < Packages.Length && type == null; i++)
 				if (Packages [i] == package)
 					type = Lookups [i] (className);
-			type ??= HostTypes.TryGetValue (className, out var t) ? t : null;
+			if (type == null && Binding != null && (bindingTypes ??= RegisteredTypes (Binding)).TryGetValue (className, out var b))
+				type = b;
+			type ??= (hostTypes ??= RegisteredTypes (typeof (VM).Assembly)).TryGetValue (className, out var t) ? t : null;
 			lock (gate)
 				typeCache [className] = type;
 			return type;
 		}
 
-		static Dictionary<string, Type>? hostTypes;
-		static Dictionary<string, Type> HostTypes {
-			get {
-				if (hostTypes != null)
-					return hostTypes;
-				var map = new Dictionary<string, Type> ();
-				foreach (var t in typeof (VM).Assembly.GetTypes ()) {
-					var reg = t.GetCustomAttribute<RegisterAttribute> (false);
-					if (reg == null || t.Name.EndsWith ("Invoker", StringComparison.Ordinal))
-						continue;
+		static Dictionary<string, Type>? hostTypes, bindingTypes;
+
+		/// <summary>The [Register] names of an assembly's classes and interfaces, Invokers left out. Where a class shares its name with an interface, it only holds the interface's static members, so the name is the interface's.</summary>
+		static Dictionary<string, Type> RegisteredTypes (Assembly assembly)
+		{
+			var map = new Dictionary<string, Type> ();
+			foreach (var t in assembly.GetTypes ()) {
+				var reg = t.GetCustomAttribute<RegisterAttribute> (false);
+				if (reg == null || t.Name.EndsWith ("Invoker", StringComparison.Ordinal))
+					continue;
+				if (t.IsInterface)
+					map [reg.Name] = t;
+				else
 					map.TryAdd (reg.Name, t);
-				}
-				return hostTypes = map;
 			}
+			return map;
 		}
 
 		internal static Type? ManagedTypeOf (JavaObjectRecord r) => r.ManagedType ?? ResolveType (r.ClassName);
@@ -352,7 +357,7 @@ namespace StandIn
 			throw new NotSupportedException (t.FullName);
 		}
 
-		/// <summary>A Java reference as a .NET value of the wanted type (object: the value it holds, else its peer).</summary>
+		/// <summary>A Java reference as a .NET value of the wanted type (object: the value it holds, else its peer; IList, ICollection or IEnumerable of T: a list of its elements as T).</summary>
 		internal static object? ToManaged (IntPtr handle, Type wanted)
 		{
 			if (handle == IntPtr.Zero)
@@ -362,6 +367,13 @@ namespace StandIn
 				return r.Value as string ?? (r.Value != null ? Convert.ToString (r.Value, System.Globalization.CultureInfo.InvariantCulture) : null);
 			if (wanted.IsArray)
 				return GetArray (handle, wanted.GetElementType ()!);
+			var element = ElementOf (wanted);
+			if (element != null && r.Value is IEnumerable<IntPtr> handles) {
+				var list = (IList) Activator.CreateInstance (typeof (List<>).MakeGenericType (element))!;
+				foreach (var e in handles)
+					list.Add (ToManaged (e, element));
+				return list;
+			}
 			if (typeof (IJavaObject).IsAssignableFrom (wanted))
 				return GetPeer (handle, wanted, JniHandleOwnership.DoNotTransfer);
 			if (wanted.IsPrimitive)
@@ -382,6 +394,14 @@ namespace StandIn
 			default:
 				return r.Value;
 			}
+		}
+
+		static Type? ElementOf (Type wanted)
+		{
+			if (!wanted.IsGenericType)
+				return null;
+			var d = wanted.GetGenericTypeDefinition ();
+			return d == typeof (IList<>) || d == typeof (ICollection<>) || d == typeof (IEnumerable<>) ? wanted.GetGenericArguments () [0] : null;
 		}
 
 		internal static Array? GetArray (IntPtr handle, Type elementType)
@@ -427,8 +447,12 @@ namespace StandIn
 		internal static object? GetField (IntPtr self, string field) { var r = Get (self); lock (gate) return r.Fields.TryGetValue (field, out var v) ? v : null; }
 		internal static void SetField (IntPtr self, string field, object? value) { var r = Get (self); lock (gate) r.Fields [field] = value; }
 
+		/// <summary>What a caller installed for a static field, else one stable Java object of the field's declared class, made on first read.</summary>
 		internal static IntPtr GetStaticObjectField (string className, string field, string descriptor)
 		{
+			var answer = AnswerOf (className, field, descriptor);
+			if (answer != null)
+				return ToJava (answer (new JavaCall (null, className, field, descriptor, Array.Empty<object?> ())), descriptor);
 			var key = className + "." + field;
 			lock (gate) {
 				if (!staticObjectFields.TryGetValue (key, out var h)) {
@@ -439,7 +463,7 @@ namespace StandIn
 			}
 		}
 
-		internal static object? GetStaticField (string className, string field) { lock (gate) return staticFields.TryGetValue (className + "." + field, out var v) ? v : null; }
+		internal static object? GetStaticField (string className, string field, string descriptor) => AnswerOf (className, field, descriptor)?.Invoke (new JavaCall (null, className, field, descriptor, Array.Empty<object?> ()));
 
 		// --- calls into Java ---
 
@@ -454,13 +478,16 @@ namespace StandIn
 		internal static object? Call (IntPtr target, string className, string name, string signature, object?[] args)
 		{
 			var call = new JavaCall (target == IntPtr.Zero ? null : ToManaged (target, typeof (object)), className, name, signature, args);
-			Func<JavaCall, object?>? answer;
-			lock (gate) {
+			lock (gate)
 				Log.Add (call);
-				if (!Answers.TryGetValue ((className, name, signature), out answer))
-					Answers.TryGetValue ((null, name, signature), out answer);
-			}
-			return answer?.Invoke (call);
+			return AnswerOf (className, name, signature)?.Invoke (call);
+		}
+
+		/// <summary>What a caller installed for a member of that class, else for that member of any class.</summary>
+		static Func<JavaCall, object?>? AnswerOf (string className, string name, string signature)
+		{
+			lock (gate)
+				return Answers.TryGetValue ((className, name, signature), out var answer) || Answers.TryGetValue ((null, name, signature), out answer) ? answer : null;
 		}
 
 		/// <summary>The JNI descriptors of a method signature's parameters and its return.</summary>
