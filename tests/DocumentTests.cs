@@ -79,6 +79,10 @@ namespace EvviRa.Tests
 			Assert.Equal (new object? [] { context, uri, "secret" }, call.Args);
 			Assert.IsAssignableFrom<IPdfDocument> (opened);
 			Assert.Equal (document, opened!.Handle);
+			var forms = JavaHost.NewJavaObject ("com/evvira/forms/FormProvider");
+			JavaHost.Answer ("com/evvira/document/PdfDocument", "getFormProvider", "()Lcom/evvira/forms/FormProvider;", c => forms);
+			Assert.Equal (forms, Assert.IsAssignableFrom<EvviRa.Forms.IFormProvider> (opened.FormProvider).Handle);
+			Assert.Same (opened, Single ("getFormProvider").Target);
 
 			var provider = new PlainProvider ();
 			var source = new DocumentSource (provider, "secret");
