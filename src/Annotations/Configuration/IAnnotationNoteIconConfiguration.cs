@@ -159,9 +159,12 @@ namespace EvviRa.Annotations.Configuration
                 // releases it. The result is typed as Object because the Java signature returns
                 // the builder's type parameter T, so cast it (for example with JavaCast) to keep
                 // chaining.
-                global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableIconNames_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef (native_p0);
-                return __ret;
+                try {
+                    global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableIconNames_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+                    return __ret;
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
 
             static Delegate cb_setDefaultIconName_Ljava_lang_String_;
