@@ -457,15 +457,18 @@ namespace EvviRa.Annotations {
 				// them earlier would hand Java dangling references.
 				IntPtr native_p1 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Annotation>.ToLocalJniHandle (p1);
 				IntPtr native_p2 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Annotation>.ToLocalJniHandle (p2);
-				// Three slots, in the order the JNI signature lists them: the int, then the first
-				// list, then the second list.
-				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue (p0);
-				__args [1] = new JValue (native_p1);
-				__args [2] = new JValue (native_p2);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationZOrderChanged_ILjava_util_List_Ljava_util_List_, __args);
-				JNIEnv.DeleteLocalRef (native_p1);
-				JNIEnv.DeleteLocalRef (native_p2);
+				try {
+					// Three slots, in the order the JNI signature lists them: the int, then the first
+					// list, then the second list.
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (native_p1);
+					__args [2] = new JValue (native_p2);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationZOrderChanged_ILjava_util_List_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
 			}
 
 			/// <summary>

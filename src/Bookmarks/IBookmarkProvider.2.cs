@@ -85,10 +85,13 @@ namespace EvviRa.Bookmarks {
 				if (id_onBookmarksChanged_Ljava_util_List_ == IntPtr.Zero)
 					id_onBookmarksChanged_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onBookmarksChanged", "(Ljava/util/List;)V");
 				IntPtr native_p0 = JavaList<EvviRa.Bookmarks.Bookmark>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (Handle, id_onBookmarksChanged_Ljava_util_List_, __args);
-				JNIEnv.DeleteLocalRef (native_p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					JNIEnv.CallVoidMethod (Handle, id_onBookmarksChanged_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 #pragma warning restore 0169
 

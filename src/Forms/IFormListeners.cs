@@ -376,14 +376,17 @@ namespace EvviRa.Forms
                 // after CallVoidMethod returns, so repeated calls from a long-running thread do
                 // not fill the local reference table.
                 IntPtr native_p2 = JNIEnv.NewString (p2);
-                JValue* __args = stackalloc JValue [3];
-                __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-                __args [2] = new JValue (native_p2);
-                JNIEnv.CallVoidMethod (Handle, id_onCustomOptionSet_Lcom_evvira_forms_ChoiceFormField_Lcom_evvira_forms_ChoiceFormElement_Ljava_lang_String_, __args);
-                // The Java callee has to take its own reference if it keeps the string. This local
-                // reference is not valid after this point.
-                JNIEnv.DeleteLocalRef (native_p2);
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                    __args [2] = new JValue (native_p2);
+                    JNIEnv.CallVoidMethod (Handle, id_onCustomOptionSet_Lcom_evvira_forms_ChoiceFormField_Lcom_evvira_forms_ChoiceFormElement_Ljava_lang_String_, __args);
+                } finally {
+                    // The Java callee has to take its own reference if it keeps the string. This local
+                    // reference is not valid after this point.
+                    JNIEnv.DeleteLocalRef (native_p2);
+                }
             }
 
             static Delegate? cb_onOptionSelected_Lcom_evvira_forms_ChoiceFormField_Lcom_evvira_forms_ChoiceFormElement_Ljava_util_List_;
@@ -416,12 +419,15 @@ namespace EvviRa.Forms
                 // reference is deleted once the call returns, as with the string in the other
                 // methods.
                 IntPtr native_p2 = global::Android.Runtime.JavaList<Java.Lang.Integer>.ToLocalJniHandle (p2);
-                JValue* __args = stackalloc JValue [3];
-                __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-                __args [2] = new JValue (native_p2);
-                JNIEnv.CallVoidMethod (Handle, id_onOptionSelected_Lcom_evvira_forms_ChoiceFormField_Lcom_evvira_forms_ChoiceFormElement_Ljava_util_List_, __args);
-                JNIEnv.DeleteLocalRef (native_p2);
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                    __args [2] = new JValue (native_p2);
+                    JNIEnv.CallVoidMethod (Handle, id_onOptionSelected_Lcom_evvira_forms_ChoiceFormField_Lcom_evvira_forms_ChoiceFormElement_Ljava_util_List_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p2);
+                }
             }
 
         }
@@ -1016,12 +1022,15 @@ namespace EvviRa.Forms
                 if (id_onRichTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_ == IntPtr.Zero)
                     id_onRichTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onRichTextChanged", "(Lcom/evvira/forms/TextFormField;Lcom/evvira/forms/TextFormElement;Ljava/lang/String;)V");
                 IntPtr native_p2 = JNIEnv.NewString (p2);
-                JValue* __args = stackalloc JValue [3];
-                __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-                __args [2] = new JValue (native_p2);
-                JNIEnv.CallVoidMethod (Handle, id_onRichTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_, __args);
-                JNIEnv.DeleteLocalRef (native_p2);
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                    __args [2] = new JValue (native_p2);
+                    JNIEnv.CallVoidMethod (Handle, id_onRichTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p2);
+                }
             }
 
             static Delegate? cb_onTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_;
@@ -1049,12 +1058,15 @@ namespace EvviRa.Forms
                 if (id_onTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_ == IntPtr.Zero)
                     id_onTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onTextChanged", "(Lcom/evvira/forms/TextFormField;Lcom/evvira/forms/TextFormElement;Ljava/lang/String;)V");
                 IntPtr native_p2 = JNIEnv.NewString (p2);
-                JValue* __args = stackalloc JValue [3];
-                __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-                __args [2] = new JValue (native_p2);
-                JNIEnv.CallVoidMethod (Handle, id_onTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_, __args);
-                JNIEnv.DeleteLocalRef (native_p2);
+                try {
+                    JValue* __args = stackalloc JValue [3];
+                    __args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                    __args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                    __args [2] = new JValue (native_p2);
+                    JNIEnv.CallVoidMethod (Handle, id_onTextChanged_Lcom_evvira_forms_TextFormField_Lcom_evvira_forms_TextFormElement_Ljava_lang_String_, __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p2);
+                }
             }
 
         }

@@ -341,17 +341,20 @@ namespace EvviRa.Forms {
                 id_addFormElementToPage_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_ = JNIEnv.GetMethodID (class_ref, "addFormElementToPage", "(Ljava/lang/String;Lcom/evvira/forms/FormElementConfiguration;)Lcom/evvira/forms/FormField;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
             IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
-            // The argument block lives on this stack frame only for the duration of the call. Its
-            // order must follow the Java parameter order, string first and configuration second.
-            JValue* __args = stackalloc JValue [2];
-            __args [0] = new JValue (native_p0);
-            __args [1] = new JValue (native_p1);
-            // GetObject with TransferLocalRef takes over the returned local reference. A null Java
-            // result comes back as null.
-            global::EvviRa.Forms.FormField __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormField> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementToPage_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __ret;
+            try {
+                // The argument block lives on this stack frame only for the duration of the call. Its
+                // order must follow the Java parameter order, string first and configuration second.
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                // GetObject with TransferLocalRef takes over the returned local reference. A null Java
+                // result comes back as null.
+                global::EvviRa.Forms.FormField __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormField> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementToPage_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         static Delegate cb_addFormElementToPageAsync_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_;
@@ -381,13 +384,16 @@ namespace EvviRa.Forms {
                 id_addFormElementToPageAsync_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_ = JNIEnv.GetMethodID (class_ref, "addFormElementToPageAsync", "(Ljava/lang/String;Lcom/evvira/forms/FormElementConfiguration;)Lio/reactivex/rxjava3/core/Single;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
             IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
-            JValue* __args = stackalloc JValue [2];
-            __args [0] = new JValue (native_p0);
-            __args [1] = new JValue (native_p1);
-            global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementToPageAsync_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementToPageAsync_Ljava_lang_String_Lcom_evvira_forms_FormElementConfiguration_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         static Delegate cb_addFormElementsToPage_Ljava_lang_String_Ljava_util_List_;
@@ -422,13 +428,16 @@ namespace EvviRa.Forms {
             // JavaList.ToLocalJniHandle yields a local java.util.List reference for p1. Like the
             // string reference, it is deleted after the call.
             IntPtr native_p1 = global::Android.Runtime.JavaList.ToLocalJniHandle (p1);
-            JValue* __args = stackalloc JValue [2];
-            __args [0] = new JValue (native_p0);
-            __args [1] = new JValue (native_p1);
-            global::EvviRa.Forms.FormField __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormField> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementsToPage_Ljava_lang_String_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                global::EvviRa.Forms.FormField __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormField> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementsToPage_Ljava_lang_String_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         static Delegate cb_addFormElementsToPageAsync_Ljava_lang_String_Ljava_util_List_;
@@ -458,13 +467,16 @@ namespace EvviRa.Forms {
                 id_addFormElementsToPageAsync_Ljava_lang_String_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "addFormElementsToPageAsync", "(Ljava/lang/String;Ljava/util/List;)Lio/reactivex/rxjava3/core/Single;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
             IntPtr native_p1 = global::Android.Runtime.JavaList.ToLocalJniHandle (p1);
-            JValue* __args = stackalloc JValue [2];
-            __args [0] = new JValue (native_p0);
-            __args [1] = new JValue (native_p1);
-            global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementsToPageAsync_Ljava_lang_String_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            JNIEnv.DeleteLocalRef (native_p1);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addFormElementsToPageAsync_Ljava_lang_String_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
         /// <summary>
@@ -692,11 +704,14 @@ namespace EvviRa.Forms {
             if (id_getFormElementWithName_Ljava_lang_String_ == IntPtr.Zero)
                 id_getFormElementWithName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFormElementWithName", "(Ljava/lang/String;)Lcom/evvira/forms/FormElement;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_p0);
-            global::EvviRa.Forms.FormElement __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormElement> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormElementWithName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                global::EvviRa.Forms.FormElement __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormElement> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormElementWithName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate cb_getFormElementWithNameAsync_Ljava_lang_String_;
@@ -724,11 +739,14 @@ namespace EvviRa.Forms {
             if (id_getFormElementWithNameAsync_Ljava_lang_String_ == IntPtr.Zero)
                 id_getFormElementWithNameAsync_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFormElementWithNameAsync", "(Ljava/lang/String;)Lio/reactivex/rxjava3/core/Maybe;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_p0);
-            global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormElementWithNameAsync_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormElementWithNameAsync_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate cb_getFormFieldWithFullyQualifiedName_Ljava_lang_String_;
@@ -756,11 +774,14 @@ namespace EvviRa.Forms {
             if (id_getFormFieldWithFullyQualifiedName_Ljava_lang_String_ == IntPtr.Zero)
                 id_getFormFieldWithFullyQualifiedName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFormFieldWithFullyQualifiedName", "(Ljava/lang/String;)Lcom/evvira/forms/FormField;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_p0);
-            global::EvviRa.Forms.FormField __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormField> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormFieldWithFullyQualifiedName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                global::EvviRa.Forms.FormField __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Forms.FormField> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormFieldWithFullyQualifiedName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate cb_getFormFieldWithFullyQualifiedNameAsync_Ljava_lang_String_;
@@ -788,11 +809,14 @@ namespace EvviRa.Forms {
             if (id_getFormFieldWithFullyQualifiedNameAsync_Ljava_lang_String_ == IntPtr.Zero)
                 id_getFormFieldWithFullyQualifiedNameAsync_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFormFieldWithFullyQualifiedNameAsync", "(Ljava/lang/String;)Lio/reactivex/rxjava3/core/Maybe;");
             IntPtr native_p0 = JNIEnv.NewString (p0);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_p0);
-            global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormFieldWithFullyQualifiedNameAsync_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFormFieldWithFullyQualifiedNameAsync_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate cb_removeFormElementFromPage_Lcom_evvira_forms_FormElement_;

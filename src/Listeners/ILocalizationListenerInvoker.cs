@@ -90,19 +90,22 @@ namespace EvviRa.Listeners {
 			if (id_getLocalizedQuantityString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_IarrayLjava_lang_Object_ == IntPtr.Zero)
 				id_getLocalizedQuantityString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_IarrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getLocalizedQuantityString", "(Landroid/content/Context;ILjava/util/Locale;Landroid/view/View;I[Ljava/lang/Object;)Ljava/lang/String;");
 			IntPtr native_p5 = JNIEnv.NewArray (p5);
-			JValue* __args = stackalloc JValue [6];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-			__args [4] = new JValue (p4);
-			__args [5] = new JValue (native_p5);
-			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLocalizedQuantityString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_IarrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-			if (p5 != null) {
-				JNIEnv.CopyArray (native_p5, p5);
-				JNIEnv.DeleteLocalRef (native_p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLocalizedQuantityString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_IarrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate? cb_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_;
@@ -164,18 +167,21 @@ namespace EvviRa.Listeners {
 			if (id_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ == IntPtr.Zero)
 				id_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getLocalizedString", "(Landroid/content/Context;ILjava/util/Locale;Landroid/view/View;[Ljava/lang/Object;)Ljava/lang/String;");
 			IntPtr native_p4 = JNIEnv.NewArray (p4);
-			JValue* __args = stackalloc JValue [5];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-			__args [4] = new JValue (native_p4);
-			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-			if (p4 != null) {
-				JNIEnv.CopyArray (native_p4, p4);
-				JNIEnv.DeleteLocalRef (native_p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [4] = new JValue (native_p4);
+				var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLocalizedString_Landroid_content_Context_ILjava_util_Locale_Landroid_view_View_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
 			}
-			return __ret;
 		}
 	}
 }

@@ -122,12 +122,15 @@ namespace EvviRa.Utils {
 				if (id_isLogged_ILjava_lang_String_ == IntPtr.Zero)
 					id_isLogged_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isLogged", "(ILjava/lang/String;)Z");
 				IntPtr native_tag = JNIEnv.NewString (tag);
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (priority);
-				__args [1] = new JValue (native_tag);
-				var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isLogged_ILjava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_tag);
-				return __ret;
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (priority);
+					__args [1] = new JValue (native_tag);
+					var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isLogged_ILjava_lang_String_, __args);
+					return __ret;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_tag);
+				}
 			}
 
 			static Delegate? cb_log_ILjava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -156,14 +159,17 @@ namespace EvviRa.Utils {
 					id_log_ILjava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "log", "(ILjava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 				IntPtr native_tag = JNIEnv.NewString (tag);
 				IntPtr native_message = JNIEnv.NewString (message);
-				JValue* __args = stackalloc JValue [4];
-				__args [0] = new JValue (priority);
-				__args [1] = new JValue (native_tag);
-				__args [2] = new JValue (native_message);
-				__args [3] = new JValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_log_ILjava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-				JNIEnv.DeleteLocalRef (native_tag);
-				JNIEnv.DeleteLocalRef (native_message);
+				try {
+					JValue* __args = stackalloc JValue [4];
+					__args [0] = new JValue (priority);
+					__args [1] = new JValue (native_tag);
+					__args [2] = new JValue (native_message);
+					__args [3] = new JValue ((throwable == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) throwable).Handle);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_log_ILjava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_tag);
+					JNIEnv.DeleteLocalRef (native_message);
+				}
 			}
 		}
 	}

@@ -68,15 +68,18 @@ public interface IAnnotationOverlayTextConfiguration : global::EvviRa.Annotation
 		if (id_setDefaultOverlayText_Ljava_lang_String_ == IntPtr.Zero)
 			id_setDefaultOverlayText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDefaultOverlayText", "(Ljava/lang/String;)Ljava/lang/Object;");
 		IntPtr native_p0 = JNIEnv.NewString (p0);
-		// There is one JValue slot per Java parameter. Stack memory suffices because the call
-		// completes before this frame returns.
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_p0);
-		var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setDefaultOverlayText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-		// The argument's local reference is deleted only after the call has returned. Deleting it
-		// earlier would hand Java a dead reference.
-		JNIEnv.DeleteLocalRef (native_p0);
-		return __rm;
+		try {
+			// There is one JValue slot per Java parameter. Stack memory suffices because the call
+			// completes before this frame returns.
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setDefaultOverlayText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rm;
+		} finally {
+			// The argument's local reference is deleted only after the call has returned. Deleting it
+			// earlier would hand Java a dead reference.
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 	static Delegate? cb_setDefaultRepeatOverlayTextSetting_Z;

@@ -149,16 +149,19 @@ namespace EvviRa.Annotations.Configuration
 				// Creates a new local reference for the list, which is deleted once the call
 				// returns. If Java keeps the list, it holds its own reference to it.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
-				// Holds one JValue per argument. Stack memory is enough because the Java call
-				// completes before this method returns.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// TransferLocalRef gives the returned local reference to the wrapper, which frees
-				// it, so it is not deleted here.
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				try {
+					// Holds one JValue per argument. Stack memory is enough because the Java call
+					// completes before this method returns.
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// TransferLocalRef gives the returned local reference to the wrapper, which frees
+					// it, so it is not deleted here.
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultLineEnds_Landroidx_core_util_Pair_;

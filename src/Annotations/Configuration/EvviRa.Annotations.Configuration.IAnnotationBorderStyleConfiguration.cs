@@ -163,15 +163,18 @@ namespace EvviRa.Annotations.Configuration
 				// A managed list is converted into a new Java local reference that this method
 				// owns, which is why it is deleted after the call.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The result arrives as a local reference and ownership passes to the wrapper, so
-				// it must not be deleted here.
-				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Deletion comes after the call because the Java method reads the list during
-				// CallObjectMethod; a null list gives a zero handle, which is passed as Java null.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The result arrives as a local reference and ownership passes to the wrapper, so
+					// it must not be deleted here.
+					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				} finally {
+					// Deletion comes after the call because the Java method reads the list during
+					// CallObjectMethod; a null list gives a zero handle, which is passed as Java null.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;

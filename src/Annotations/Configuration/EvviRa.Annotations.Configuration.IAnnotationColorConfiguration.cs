@@ -156,15 +156,18 @@ namespace EvviRa.Annotations.Configuration {
 				// A new Java list is created from the managed list and passed as a local
 				// reference. It is owned here and must be deleted after the call.
 				global::System.IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The result is wrapped before the argument is released. TransferLocalRef gives
-				// the returned reference to the wrapper.
-				global::Java.Lang.Object __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Deleting the argument's local reference prevents local-reference buildup when
-				// the builder is called many times in one frame.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __result;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The result is wrapped before the argument is released. TransferLocalRef gives
+					// the returned reference to the wrapper.
+					global::Java.Lang.Object __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __result;
+				} finally {
+					// Deleting the argument's local reference prevents local-reference buildup when
+					// the builder is called many times in one frame.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setCustomColorPickerEnabled_Z;

@@ -239,18 +239,21 @@ namespace EvviRa.Annotations.Configuration {
 				// Creates a local reference for the list that is needed only for the duration of
 				// this call.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				global::Java.Lang.Object __result;
-				// One JValue per Java argument. The stack memory is valid only inside this method,
-				// which is all CallObjectMethod needs.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The result is typed only as Java.Lang.Object. Callers must convert it to a
-				// builder type themselves before chaining further calls.
-				__result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableOutlineColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Deleted only after the result has been wrapped. Skipping this would leave one
-				// extra local reference in the current JNI frame for every call.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __result;
+				try {
+					global::Java.Lang.Object __result;
+					// One JValue per Java argument. The stack memory is valid only inside this method,
+					// which is all CallObjectMethod needs.
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The result is typed only as Java.Lang.Object. Callers must convert it to a
+					// builder type themselves before chaining further calls.
+					__result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableOutlineColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __result;
+				} finally {
+					// Deleted only after the result has been wrapped. Skipping this would leave one
+					// extra local reference in the current JNI frame for every call.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			IntPtr id_setDefaultOutlineColor_I;

@@ -362,16 +362,19 @@ public interface IStampAnnotationConfiguration : global::EvviRa.Annotations.Conf
 			// A null list gives IntPtr.Zero, which Java receives as null, and deleting a zero
 			// handle later does nothing.
 			IntPtr native_p0 = JavaList<global::EvviRa.Annotations.Stamps.StampPickerItem>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			// TransferLocalRef hands the returned local reference to the wrapper, so it must not
-			// be deleted here as well.
-			global::EvviRa.Annotations.Configuration.IStampAnnotationConfiguration.IBuilder __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IStampAnnotationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setAvailableStampPickerItems_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-			// The local reference made from p0 is owned here and must be deleted after the call
-			// returns, or every call leaks one slot of the JNI local reference table until the
-			// thread returns to Java.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				// TransferLocalRef hands the returned local reference to the wrapper, so it must not
+				// be deleted here as well.
+				global::EvviRa.Annotations.Configuration.IStampAnnotationConfiguration.IBuilder __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Configuration.IStampAnnotationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setAvailableStampPickerItems_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				// The local reference made from p0 is owned here and must be deleted after the call
+				// returns, or every call leaks one slot of the JNI local reference table until the
+				// thread returns to Java.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_disableProperty_Lcom_evvira_annotations_configuration_AnnotationProperty_;

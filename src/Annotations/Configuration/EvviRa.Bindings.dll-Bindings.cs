@@ -392,15 +392,18 @@ namespace EvviRa.Annotations.Configuration {
 				// ToLocalJniHandle creates a new local Java list reference that this method owns,
 				// unlike the borrowed handles passed for single objects.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The result is stored before the list reference is deleted, so the call completes
-				// while the argument is still valid.
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the temporary list reference. Without this, every call would leak one
-				// entry from the local reference table until the native frame ends.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The result is stored before the list reference is deleted, so the call completes
+					// while the argument is still valid.
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					// Frees the temporary list reference. Without this, every call would leak one
+					// entry from the local reference table until the native frame ends.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;
@@ -461,11 +464,14 @@ namespace EvviRa.Annotations.Configuration {
 				// The colour list is marshalled the same way as the presets list. A null list is
 				// converted to a null reference by the helper.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setCustomColorPickerEnabled_Z;
@@ -546,11 +552,14 @@ namespace EvviRa.Annotations.Configuration {
 				// Fill colours follow the same marshalling and release pattern as the stroke
 				// colours.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultFillColor_I;
@@ -605,11 +614,14 @@ namespace EvviRa.Annotations.Configuration {
 				// The font list is converted into a temporary local Java list and freed after the
 				// call, as with the other lists.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Fonts.Font>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableFonts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableFonts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultFont_Lcom_evvira_ui_fonts_Font_;
@@ -668,11 +680,14 @@ namespace EvviRa.Annotations.Configuration {
 				if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableLineEnds_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;");
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultLineEnds_Landroidx_core_util_Pair_;

@@ -463,15 +463,18 @@ namespace EvviRa.Annotations.Configuration {
 				// Converts the managed list into a Java list and returns a local reference that
 				// this method owns. It must outlive the call below and then be deleted.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The result is wrapped before the argument reference is freed, so the Java call
-				// still sees a valid list reference.
-				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the list reference created above. Skipping this leaks a local reference on
-				// every call, which matters in long-running native frames.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The result is wrapped before the argument reference is freed, so the Java call
+					// still sees a valid list reference.
+					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				} finally {
+					// Frees the list reference created above. Skipping this leaks a local reference on
+					// every call, which matters in long-running native frames.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;
@@ -531,13 +534,16 @@ namespace EvviRa.Annotations.Configuration {
 				// The color list follows the same rule as the border presets: build a local Java
 				// list, call, wrap the result, then delete the list reference.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the temporary list reference; the returned builder wrapper does not depend
-				// on it.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				} finally {
+					// Frees the temporary list reference; the returned builder wrapper does not depend
+					// on it.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setCustomColorPickerEnabled_Z;
@@ -624,12 +630,15 @@ namespace EvviRa.Annotations.Configuration {
 				// The temporary list reference is created here and must be deleted after the call,
 				// as for the other list setters.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Releases the fill color list reference once the result has been wrapped.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				} finally {
+					// Releases the fill color list reference once the result has been wrapped.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultFillColor_I;
@@ -687,13 +696,16 @@ namespace EvviRa.Annotations.Configuration {
 				// Line end values are turned into a Java list whose local reference must be
 				// deleted after the call.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the line end list reference; skipping this leaks a local reference per
-				// call.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __ret;
+				} finally {
+					// Frees the line end list reference; skipping this leaks a local reference per
+					// call.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultLineEnds_Landroidx_core_util_Pair_;

@@ -140,14 +140,17 @@ public partial interface IAnnotationFillColorConfiguration : global::EvviRa.Anno
 			// alive until CallObjectMethod returns and is deleted only afterwards. The returned
 			// reference is taken with TransferLocalRef, so the wrapper owns and frees it.
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			// The Java builder is generic in T, so every setter's JNI signature returns
-			// java.lang.Object. The value comes back untyped, and callers cast it to continue
-			// chaining.
-			global::Java.Lang.Object __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __retval;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				// The Java builder is generic in T, so every setter's JNI signature returns
+				// java.lang.Object. The value comes back untyped, and callers cast it to continue
+				// chaining.
+				global::Java.Lang.Object __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				return __retval;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setDefaultFillColor_I;

@@ -143,16 +143,19 @@ namespace EvviRa.Annotations.Configuration {
 				// The managed list becomes a new Java list local reference. This wrapper owns that
 				// reference, so it is deleted after the call.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Fonts.Font>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The Java method returns its generic type parameter, which Java erases to Object,
-				// so the result comes back untyped. TransferLocalRef hands the returned local
-				// reference to the wrapper, which frees it.
-				global::Java.Lang.Object __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setAvailableFonts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-				// Deleted only after CallObjectMethod returns, because Java must still be able to
-				// read the argument while the call runs.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __result;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The Java method returns its generic type parameter, which Java erases to Object,
+					// so the result comes back untyped. TransferLocalRef hands the returned local
+					// reference to the wrapper, which frees it.
+					global::Java.Lang.Object __result = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setAvailableFonts_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __result;
+				} finally {
+					// Deleted only after CallObjectMethod returns, because Java must still be able to
+					// read the argument while the call runs.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultFont_Lcom_evvira_ui_fonts_Font_;

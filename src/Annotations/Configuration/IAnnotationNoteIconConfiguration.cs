@@ -193,11 +193,14 @@ namespace EvviRa.Annotations.Configuration
                 // A null name becomes a null Java string. The local reference is deleted after the
                 // call, once the result has been wrapped.
                 IntPtr native_p0 = JNIEnv.NewString (p0);
-                JValue* __args = stackalloc JValue [1];
-                __args [0] = new JValue (native_p0);
-                global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultIconName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef (native_p0);
-                return __ret;
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (native_p0);
+                    global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultIconName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                    return __ret;
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_p0);
+                }
             }
 
             static Delegate cb_build;

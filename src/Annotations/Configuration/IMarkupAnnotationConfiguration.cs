@@ -397,13 +397,16 @@ public interface IMarkupAnnotationConfiguration : global::EvviRa.Annotations.Con
 			// Turns the managed list into a new Java local reference, which has to be deleted once
 			// the call returns.
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-			// Deleted only after the call, because Java reads the list during it. If
-			// CallObjectMethod throws, this line is skipped and the reference is not released.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Deleted only after the call, because Java reads the list during it. If
+				// CallObjectMethod throws, this line is skipped and the reference is not released.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setCustomColorPickerEnabled_Z;

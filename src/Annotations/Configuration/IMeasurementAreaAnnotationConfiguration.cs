@@ -425,12 +425,15 @@ namespace EvviRa.Annotations.Configuration
                     id_setBorderStylePresets_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "setBorderStylePresets", "(Ljava/util/List;)Ljava/lang/Object;");
                 // A null list produces a null handle, and Java receives null.
                 IntPtr native_p0 = global::Android.Runtime.JavaList<EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle(p0);
-                global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setBorderStylePresets_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
-                // The local reference is released right away, without waiting for the native frame
-                // to unwind. Repeated calls from a long-running managed loop therefore do not
-                // build up references.
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __ret;
+                try {
+                    global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setBorderStylePresets_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
+                    return __ret;
+                } finally {
+                    // The local reference is released right away, without waiting for the native frame
+                    // to unwind. Repeated calls from a long-running managed loop therefore do not
+                    // build up references.
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;
@@ -487,9 +490,12 @@ namespace EvviRa.Annotations.Configuration
                 if (id_setAvailableColors_Ljava_util_List_ == IntPtr.Zero)
                     id_setAvailableColors_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "setAvailableColors", "(Ljava/util/List;)Ljava/lang/Object;");
                 IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle(p0);
-                global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableColors_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __ret;
+                try {
+                    global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableColors_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
+                    return __ret;
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate cb_setCustomColorPickerEnabled_Z;
@@ -569,9 +575,12 @@ namespace EvviRa.Annotations.Configuration
                 if (id_setAvailableFillColors_Ljava_util_List_ == IntPtr.Zero)
                     id_setAvailableFillColors_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "setAvailableFillColors", "(Ljava/util/List;)Ljava/lang/Object;");
                 IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle(p0);
-                global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableFillColors_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __ret;
+                try {
+                    global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableFillColors_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
+                    return __ret;
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate cb_setDefaultFillColor_I;
@@ -624,9 +633,12 @@ namespace EvviRa.Annotations.Configuration
                 if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero)
                     id_setAvailableLineEnds_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;");
                 IntPtr native_p0 = global::Android.Runtime.JavaList<LineEndType>.ToLocalJniHandle(p0);
-                global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableLineEnds_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __ret;
+                try {
+                    global::Java.Lang.Object __ret = Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableLineEnds_Ljava_util_List_, new JValue(native_p0)), JniHandleOwnership.TransferLocalRef);
+                    return __ret;
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate cb_setDefaultLineEnds_Landroidx_core_util_Pair_;

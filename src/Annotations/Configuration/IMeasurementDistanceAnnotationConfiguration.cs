@@ -419,14 +419,17 @@ namespace EvviRa.Annotations.Configuration
 				// Builds a Java list from the managed one and returns a local reference that this
 				// method owns. That reference has to be deleted after the call below.
 				IntPtr native_presets = global::Android.Runtime.JavaList<global::EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle (presets);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_presets);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Deletes the list reference only after CallObjectMethod has returned, because
-				// Java may still read the list during the call. Deleting it earlier would pass a
-				// dangling reference.
-				JNIEnv.DeleteLocalRef (native_presets);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_presets);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					// Deletes the list reference only after CallObjectMethod has returned, because
+					// Java may still read the list during the call. Deleting it earlier would pass a
+					// dangling reference.
+					JNIEnv.DeleteLocalRef (native_presets);
+				}
 			}
 
 			static Delegate? cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;
@@ -482,13 +485,16 @@ namespace EvviRa.Annotations.Configuration
 				// reference for the length of this call, and the colours are boxed as
 				// java.lang.Integer elements.
 				IntPtr native_colors = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (colors);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_colors);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the temporary colour list once Java has returned. The builder keeps
-				// whatever it copied or stored; the managed IList is not tied to it afterwards.
-				JNIEnv.DeleteLocalRef (native_colors);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_colors);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					// Frees the temporary colour list once Java has returned. The builder keeps
+					// whatever it copied or stored; the managed IList is not tied to it afterwards.
+					JNIEnv.DeleteLocalRef (native_colors);
+				}
 			}
 
 			static Delegate? cb_setCustomColorPickerEnabled_Z;
@@ -572,11 +578,14 @@ namespace EvviRa.Annotations.Configuration
 				// A separate list from the stroke colours. Fill colours travel the same way, as a
 				// temporary Java list of boxed integers that is released after the call.
 				IntPtr native_colors = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (colors);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_colors);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_colors);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_colors);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_colors);
+				}
 			}
 
 			static Delegate? cb_setDefaultFillColor_I;
@@ -628,11 +637,14 @@ namespace EvviRa.Annotations.Configuration
 				if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableLineEnds_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;");
 				IntPtr native_lineEnds = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (lineEnds);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_lineEnds);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_lineEnds);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_lineEnds);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_lineEnds);
+				}
 			}
 
 			static Delegate? cb_setDefaultLineEnds_Landroidx_core_util_Pair_;

@@ -430,15 +430,18 @@ namespace EvviRa.Annotations.Configuration
 				// Returns a local reference to a Java list holding the elements of p0, owned by
 				// this method until it is deleted below.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The Java call and the wrapping of its result both finish while native_p0 is
-				// still valid. Only after that is the argument reference deleted.
-				var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Releasing the local reference here keeps repeated calls from filling the local
-				// reference table.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The Java call and the wrapping of its result both finish while native_p0 is
+					// still valid. Only after that is the argument reference deleted.
+					var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					// Releasing the local reference here keeps repeated calls from filling the local
+					// reference table.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;
@@ -497,11 +500,14 @@ namespace EvviRa.Annotations.Configuration
 				if (id_setAvailableColors_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableColors_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableColors", "(Ljava/util/List;)Ljava/lang/Object;");
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setCustomColorPickerEnabled_Z;
@@ -585,11 +591,14 @@ namespace EvviRa.Annotations.Configuration
 				if (id_setAvailableFillColors_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableFillColors_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableFillColors", "(Ljava/util/List;)Ljava/lang/Object;");
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultFillColor_I;
@@ -647,11 +656,14 @@ namespace EvviRa.Annotations.Configuration
 				if (id_setAvailableLineEnds_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableLineEnds_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableLineEnds", "(Ljava/util/List;)Ljava/lang/Object;");
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.LineEndType>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setAvailableLineEnds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setDefaultLineEnds_Landroidx_core_util_Pair_;

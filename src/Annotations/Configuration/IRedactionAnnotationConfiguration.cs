@@ -194,14 +194,17 @@ namespace EvviRa.Annotations.Configuration {
 				// The managed list is copied into a new Java list and passed as a local reference;
 				// a null list is passed on as a null reference.
 				IntPtr native_p0 = JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-				// The temporary Java list is deleted only after the call and after the result is
-				// wrapped; deleting it earlier would hand the Java method a reference that is no
-				// longer valid.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					// The temporary Java list is deleted only after the call and after the result is
+					// wrapped; deleting it earlier would hand the Java method a reference that is no
+					// longer valid.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setCustomColorPickerEnabled_Z;
@@ -407,11 +410,14 @@ namespace EvviRa.Annotations.Configuration {
 				if (id_setAvailableFillColors_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableFillColors_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableFillColors", "(Ljava/util/List;)Ljava/lang/Object;");
 				IntPtr native_p0 = JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultFillColor_I;
@@ -463,11 +469,14 @@ namespace EvviRa.Annotations.Configuration {
 				if (id_setAvailableOutlineColors_Ljava_util_List_ == IntPtr.Zero)
 					id_setAvailableOutlineColors_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableOutlineColors", "(Ljava/util/List;)Lcom/evvira/annotations/configuration/AnnotationConfiguration$Builder;");
 				IntPtr native_p0 = JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableOutlineColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableOutlineColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultOutlineColor_I;
@@ -523,13 +532,16 @@ namespace EvviRa.Annotations.Configuration {
 				// The managed string is copied into a new Java string; a null string is passed as
 				// a null reference.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultOverlayText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-				// The temporary Java string is released after the call, the same way as the list
-				// arguments, so the local reference table does not grow with each call.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultOverlayText_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					// The temporary Java string is released after the call, the same way as the list
+					// arguments, so the local reference table does not grow with each call.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultRepeatOverlayTextSetting_Z;

@@ -404,16 +404,19 @@ namespace EvviRa.Annotations.Configuration
                 // A managed list is converted to a new local Java list ref that this method owns,
                 // unlike the object arguments elsewhere.
                 IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Inspector.Views.BorderStylePreset>.ToLocalJniHandle(p0);
-                JValue* __args = stackalloc JValue[1];
-                __args[0] = new JValue(native_p0);
-                // The result is wrapped before the argument ref is deleted, so the returned handle
-                // is taken while the JNI frame is in a known state.
-                var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-                // The temporary list ref is freed here; skipping it leaks a local ref per call. It
-                // is not in a finally block, so an exception from the call leaves it to be freed
-                // when the JNI frame ends.
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __rm;
+                try {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_p0);
+                    // The result is wrapped before the argument ref is deleted, so the returned handle
+                    // is taken while the JNI frame is in a known state.
+                    var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setBorderStylePresets_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+                    return __rm;
+                } finally {
+                    // The temporary list ref is freed here; skipping it leaks a local ref per call. It
+                    // is not in a finally block, so an exception from the call leaves it to be freed
+                    // when the JNI frame ends.
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate? cb_setDefaultBorderStylePreset_Lcom_evvira_ui_inspector_views_BorderStylePreset_;
@@ -470,11 +473,14 @@ namespace EvviRa.Annotations.Configuration
                 // Same ownership rule as SetBorderStylePresets: this local list ref is created
                 // here and must be deleted after the call.
                 IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle(p0);
-                JValue* __args = stackalloc JValue[1];
-                __args[0] = new JValue(native_p0);
-                var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __rm;
+                try {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_p0);
+                    var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+                    return __rm;
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate? cb_setCustomColorPickerEnabled_Z;
@@ -557,11 +563,14 @@ namespace EvviRa.Annotations.Configuration
                 // Same as SetAvailableColors: the converted list ref belongs to this method and is
                 // deleted once Java returns.
                 IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle(p0);
-                JValue* __args = stackalloc JValue[1];
-                __args[0] = new JValue(native_p0);
-                var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-                JNIEnv.DeleteLocalRef(native_p0);
-                return __rm;
+                try {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_p0);
+                    var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_setAvailableFillColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+                    return __rm;
+                } finally {
+                    JNIEnv.DeleteLocalRef(native_p0);
+                }
             }
 
             static Delegate? cb_setDefaultFillColor_I;

@@ -243,15 +243,18 @@ namespace EvviRa.Annotations.Configuration
 				// Converts the managed list into a Java list through a new local reference. This
 				// reference must be deleted after the call, as below.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Java.Lang.Integer?>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				// The result is wrapped before native_p0 is deleted. The wrapper owns the returned
-				// reference, while the argument reference is released separately.
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the temporary Java list. Without this, local references build up each time
-				// the method is called from a long native frame.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					// The result is wrapped before native_p0 is deleted. The wrapper owns the returned
+					// reference, while the argument reference is released separately.
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableColors_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					// Frees the temporary Java list. Without this, local references build up each time
+					// the method is called from a long native frame.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setCustomColorPickerEnabled_Z;
@@ -455,11 +458,14 @@ namespace EvviRa.Annotations.Configuration
 					id_setAvailableIconNames_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setAvailableIconNames", "(Ljava/util/List;)Ljava/lang/Object;");
 				// Builds a temporary Java list of names, which is freed after the call below.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<string?>.ToLocalJniHandle (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableIconNames_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setAvailableIconNames_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate cb_setDefaultIconName_Ljava_lang_String_;
@@ -490,13 +496,16 @@ namespace EvviRa.Annotations.Configuration
 				// Creates a new Java string as a local reference. It is deleted once the call
 				// returns, after the result has been wrapped.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultIconName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the temporary string reference. The wrapped return value keeps its own
-				// reference.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					global::Java.Lang.Object? __retval = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_setDefaultIconName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					// Frees the temporary string reference. The wrapped return value keeps its own
+					// reference.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 	}

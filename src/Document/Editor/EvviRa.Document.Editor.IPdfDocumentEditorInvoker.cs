@@ -240,16 +240,19 @@ namespace EvviRa.Document.Editor {
 			// Builds a Java list from the managed list as a new local reference that this method
 			// owns.
 			IntPtr native_p1 = global::Android.Runtime.JavaList<global::EvviRa.Document.Processor.NewPage>.ToLocalJniHandle (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (native_p1);
-			// The result is captured before the list reference is freed, because the Java call
-			// must see a live argument.
-			global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addPages_ILjava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-			// Freed after the call. Leaving it would hold the list in the local table until the
-			// thread returns to Java, which in a long loop could overflow the table.
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				// The result is captured before the list reference is freed, because the Java call
+				// must see a live argument.
+				global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_addPages_ILjava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				// Freed after the call. Leaving it would hold the list in the local table until the
+				// thread returns to Java, which in a long loop could overflow the table.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 		
 		static Delegate? cb_beginTransaction;
@@ -420,11 +423,14 @@ namespace EvviRa.Document.Editor {
 				id_duplicatePages_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "duplicatePages", "(Ljava/util/Set;)Lio/reactivex/rxjava3/core/Single;");
 			// New local reference to a Java Set built from p0. It is freed once the call returns.
 			IntPtr native_p0 = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_duplicatePages_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_duplicatePages_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 		static Delegate? cb_exportPages_Landroid_content_Context_Ljava_io_OutputStream_Ljava_util_Set_Lcom_evvira_document_DocumentSaveOptions_;
@@ -461,17 +467,20 @@ namespace EvviRa.Document.Editor {
 			// Completable writes to it later, so the stream must stay open until it finishes.
 			IntPtr native_p1 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p1);
 			IntPtr native_p2 = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (p2);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (native_p2);
-			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-			global::ReactiveX.RxJava3.Core.Completable __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_exportPages_Landroid_content_Context_Ljava_io_OutputStream_Ljava_util_Set_Lcom_evvira_document_DocumentSaveOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
-			// Only the references created in this method are freed. The context and options
-			// handles belong to their managed wrappers.
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				global::ReactiveX.RxJava3.Core.Completable __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_exportPages_Landroid_content_Context_Ljava_io_OutputStream_Ljava_util_Set_Lcom_evvira_document_DocumentSaveOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				// Only the references created in this method are freed. The context and options
+				// handles belong to their managed wrappers.
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 		
 		static Delegate? cb_getRotatedPageSize_I;
@@ -569,12 +578,15 @@ namespace EvviRa.Document.Editor {
 			// Same ownership as in the other set-taking methods: the Set is created here, used by
 			// the call, and then freed.
 			IntPtr native_p0 = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_movePages_Ljava_util_Set_I, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_movePages_Ljava_util_Set_I, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 		static Delegate? cb_redo;
@@ -630,11 +642,14 @@ namespace EvviRa.Document.Editor {
 			if (id_removePages_Ljava_util_Set_ == IntPtr.Zero)
 				id_removePages_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "removePages", "(Ljava/util/Set;)Lio/reactivex/rxjava3/core/Single;");
 			IntPtr native_p0 = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_removePages_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_removePages_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 		static Delegate? cb_renderPageToBitmap_ILandroid_graphics_Bitmap_Lcom_evvira_configuration_rendering_PageRenderConfiguration_;
@@ -701,12 +716,15 @@ namespace EvviRa.Document.Editor {
 			// The set reference is owned here and freed after the call, like the other set
 			// arguments.
 			IntPtr native_p0 = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_rotatePages_Ljava_util_Set_I, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				global::ReactiveX.RxJava3.Core.Single __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Single> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_rotatePages_Ljava_util_Set_I, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 		static Delegate? cb_saveDocument_Landroid_content_Context_Lcom_evvira_document_DocumentSaveOptions_;
@@ -771,13 +789,16 @@ namespace EvviRa.Document.Editor {
 			// The managed stream is adapted to a Java OutputStream as a new local reference that
 			// this method frees after the call.
 			IntPtr native_p1 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p1);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			global::ReactiveX.RxJava3.Core.Completable __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_saveDocument_Landroid_content_Context_Ljava_io_OutputStream_Lcom_evvira_document_DocumentSaveOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				global::ReactiveX.RxJava3.Core.Completable __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_saveDocument_Landroid_content_Context_Ljava_io_OutputStream_Lcom_evvira_document_DocumentSaveOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 		
 		static Delegate? cb_setPageLabel_ILjava_lang_String_;
@@ -806,13 +827,16 @@ namespace EvviRa.Document.Editor {
 				id_setPageLabel_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPageLabel", "(ILjava/lang/String;)V");
 			// Creates a Java string as a local reference owned by this method.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPageLabel_ILjava_lang_String_, __args);
-			// Freed after the void call, because Java has no further use of the local reference
-			// once setPageLabel returns.
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPageLabel_ILjava_lang_String_, __args);
+			} finally {
+				// Freed after the void call, because Java has no further use of the local reference
+				// once setPageLabel returns.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 		
 		static Delegate? cb_undo;

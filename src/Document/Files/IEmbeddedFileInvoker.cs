@@ -263,10 +263,13 @@ namespace EvviRa.Document.Files {
 			if (id_writeToStream_Ljava_io_OutputStream_ == IntPtr.Zero)
 				id_writeToStream_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "writeToStream", "(Ljava/io/OutputStream;)V");
 			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_writeToStream_Ljava_io_OutputStream_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_writeToStream_Ljava_io_OutputStream_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_writeToStreamAsync_Ljava_io_OutputStream_;
@@ -292,11 +295,14 @@ namespace EvviRa.Document.Files {
 			if (id_writeToStreamAsync_Ljava_io_OutputStream_ == IntPtr.Zero)
 				id_writeToStreamAsync_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "writeToStreamAsync", "(Ljava/io/OutputStream;)Lio/reactivex/rxjava3/core/Completable;");
 			IntPtr native_p0 = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			var __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_writeToStreamAsync_Ljava_io_OutputStream_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				var __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_writeToStreamAsync_Ljava_io_OutputStream_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

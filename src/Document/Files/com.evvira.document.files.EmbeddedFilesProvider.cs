@@ -117,14 +117,17 @@ namespace EvviRa.Document.Files {
 			// The Java string is a local reference. It must outlive the call and is deleted only
 			// after CallObjectMethod returns.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			// TransferLocalRef lets the returned wrapper take ownership of the result's local
-			// reference, so it is not deleted here.
-			global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getEmbeddedFileWithFileNameAsync_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				// TransferLocalRef lets the returned wrapper take ownership of the result's local
+				// reference, so it is not deleted here.
+				global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getEmbeddedFileWithFileNameAsync_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_getEmbeddedFileWithIdAsync_Ljava_lang_String_Z;
@@ -151,12 +154,15 @@ namespace EvviRa.Document.Files {
 			if (id_getEmbeddedFileWithIdAsync_Ljava_lang_String_Z == IntPtr.Zero)
 				id_getEmbeddedFileWithIdAsync_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "getEmbeddedFileWithIdAsync", "(Ljava/lang/String;Z)Lio/reactivex/rxjava3/core/Maybe;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getEmbeddedFileWithIdAsync_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				global::ReactiveX.RxJava3.Core.Maybe __ret = global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Maybe> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getEmbeddedFileWithIdAsync_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_getEmbeddedFiles_Z;

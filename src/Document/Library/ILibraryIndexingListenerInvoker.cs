@@ -107,11 +107,14 @@ namespace EvviRa.Document.Library {
 			if (id_onFinishIndexingDocument_Ljava_lang_String_Z == IntPtr.Zero)
 				id_onFinishIndexingDocument_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onFinishIndexingDocument", "(Ljava/lang/String;Z)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFinishIndexingDocument_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFinishIndexingDocument_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onPageIndexed_Ljava_lang_String_ILjava_lang_String_;
@@ -139,13 +142,16 @@ namespace EvviRa.Document.Library {
 				id_onPageIndexed_Ljava_lang_String_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onPageIndexed", "(Ljava/lang/String;ILjava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (native_p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPageIndexed_Ljava_lang_String_ILjava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPageIndexed_Ljava_lang_String_ILjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate? cb_onStartIndexingDocument_Ljava_lang_String_;
@@ -171,10 +177,13 @@ namespace EvviRa.Document.Library {
 			if (id_onStartIndexingDocument_Ljava_lang_String_ == IntPtr.Zero)
 				id_onStartIndexingDocument_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onStartIndexingDocument", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStartIndexingDocument_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStartIndexingDocument_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

@@ -85,12 +85,15 @@ namespace EvviRa.Document.Library {
 				id_onSearchCompleted_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onSearchCompleted", "(Ljava/lang/String;Ljava/util/Map;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.ICollection<global::Java.Lang.Integer>>.ToLocalJniHandle (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSearchCompleted_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSearchCompleted_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onSearchPreviewsGenerated_Ljava_lang_String_Ljava_util_Map_;
@@ -118,12 +121,15 @@ namespace EvviRa.Document.Library {
 				id_onSearchPreviewsGenerated_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onSearchPreviewsGenerated", "(Ljava/lang/String;Ljava/util/Map;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.ICollection<global::EvviRa.Document.Library.QueryPreviewResult>>.ToLocalJniHandle (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSearchPreviewsGenerated_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSearchPreviewsGenerated_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }

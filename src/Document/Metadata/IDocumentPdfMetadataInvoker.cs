@@ -106,10 +106,13 @@ namespace EvviRa.Document.Metadata {
 				if (id_setAuthor_Ljava_lang_String_ == IntPtr.Zero)
 					id_setAuthor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAuthor", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAuthor_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAuthor_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -210,10 +213,13 @@ namespace EvviRa.Document.Metadata {
 				if (id_setCreator_Ljava_lang_String_ == IntPtr.Zero)
 					id_setCreator_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCreator", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCreator_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCreator_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -288,10 +294,13 @@ namespace EvviRa.Document.Metadata {
 				if (id_setKeywords_Ljava_util_List_ == IntPtr.Zero)
 					id_setKeywords_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setKeywords", "(Ljava/util/List;)V");
 				IntPtr native_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setKeywords_Ljava_util_List_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setKeywords_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -418,10 +427,13 @@ namespace EvviRa.Document.Metadata {
 				if (id_setProducer_Ljava_lang_String_ == IntPtr.Zero)
 					id_setProducer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setProducer", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setProducer_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setProducer_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -471,10 +483,13 @@ namespace EvviRa.Document.Metadata {
 				if (id_setSubject_Ljava_lang_String_ == IntPtr.Zero)
 					id_setSubject_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSubject", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSubject_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSubject_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -524,10 +539,13 @@ namespace EvviRa.Document.Metadata {
 				if (id_setTitle_Ljava_lang_String_ == IntPtr.Zero)
 					id_setTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/String;)V");
 				IntPtr native_value = JNIEnv.NewString (value);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitle_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitle_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -554,11 +572,14 @@ namespace EvviRa.Document.Metadata {
 			if (id_get_Ljava_lang_String_ == IntPtr.Zero)
 				id_get_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/String;)Lcom/evvira/document/PdfValue;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			var __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Document.PdfValue> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				var __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Document.PdfValue> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_set_Ljava_lang_String_Lcom_evvira_document_PdfValue_;
@@ -585,11 +606,14 @@ namespace EvviRa.Document.Metadata {
 			if (id_set_Ljava_lang_String_Lcom_evvira_document_PdfValue_ == IntPtr.Zero)
 				id_set_Ljava_lang_String_Lcom_evvira_document_PdfValue_ = JNIEnv.GetMethodID (class_ref, "set", "(Ljava/lang/String;Lcom/evvira/document/PdfValue;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_set_Ljava_lang_String_Lcom_evvira_document_PdfValue_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_set_Ljava_lang_String_Lcom_evvira_document_PdfValue_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

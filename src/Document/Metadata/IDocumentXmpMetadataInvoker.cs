@@ -110,13 +110,16 @@ namespace EvviRa.Document.Metadata {
 				id_get_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/String;Ljava/lang/String;)Lcom/evvira/document/PdfValue;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			var __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Document.PdfValue> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				var __ret = global::Java.Lang.Object.GetObject<global::EvviRa.Document.PdfValue> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_get_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_set_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -148,16 +151,19 @@ namespace EvviRa.Document.Metadata {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
 			IntPtr native_p3 = JNIEnv.NewString (p3);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (native_p2);
-			__args [3] = new JValue (native_p3);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_set_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
-			JNIEnv.DeleteLocalRef (native_p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_set_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 	}
 }

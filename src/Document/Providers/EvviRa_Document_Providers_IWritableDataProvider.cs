@@ -381,17 +381,20 @@ namespace EvviRa.Document.Providers
 			// Copies all of data into a fresh Java array for the call. Until the copy back below,
 			// the managed array and this copy can differ.
 			IntPtr native_data = JNIEnv.NewArray (data);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_data);
-			var __ret = JNIEnv.CallBooleanMethod (Handle, id_write_arrayB, __args);
-			// Java arrays are separate copies of managed arrays, so bytes the Java write method
-			// changes in place reach the caller's data only through this copy back. The temporary
-			// Java array made above is freed right after.
-			if (data != null) {
-				JNIEnv.CopyArray (native_data, data);
-				JNIEnv.DeleteLocalRef (native_data);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_data);
+				var __ret = JNIEnv.CallBooleanMethod (Handle, id_write_arrayB, __args);
+				return __ret;
+			} finally {
+				// Java arrays are separate copies of managed arrays, so bytes the Java write method
+				// changes in place reach the caller's data only through this copy back. The temporary
+				// Java array made above is freed right after.
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate? cb_getSize;

@@ -134,12 +134,15 @@ namespace EvviRa.Document.Providers {
 			if (id_write_arrayB == IntPtr.Zero)
 				id_write_arrayB = JNIEnv.GetMethodID (class_ref, "write", "([B)V");
 			IntPtr native_data = JNIEnv.NewArray (data);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_data);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_arrayB, __args);
-			if (data != null) {
-				JNIEnv.CopyArray (native_data, data);
-				JNIEnv.DeleteLocalRef (native_data);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_data);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_arrayB, __args);
+			} finally {
+				if (data != null) {
+					JNIEnv.CopyArray (native_data, data);
+					JNIEnv.DeleteLocalRef (native_data);
+				}
 			}
 		}
 	}

@@ -137,10 +137,13 @@ namespace EvviRa.Signatures.Storage
 			if (id_addSignatures_Ljava_util_List_ == IntPtr.Zero)
 				id_addSignatures_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "addSignatures", "(Ljava/util/List;)V");
 			IntPtr native_signatures = global::Android.Runtime.JavaList<global::EvviRa.Signatures.Signature>.ToLocalJniHandle (signatures);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_signatures);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addSignatures_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_signatures);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_signatures);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addSignatures_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_signatures);
+			}
 		}
 
 		static Delegate? cb_clear;
@@ -217,10 +220,13 @@ namespace EvviRa.Signatures.Storage
 			if (id_removeSignatures_Ljava_util_List_ == IntPtr.Zero)
 				id_removeSignatures_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "removeSignatures", "(Ljava/util/List;)V");
 			IntPtr native_signatures = global::Android.Runtime.JavaList<global::EvviRa.Signatures.Signature>.ToLocalJniHandle (signatures);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_signatures);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeSignatures_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_signatures);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_signatures);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeSignatures_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_signatures);
+			}
 		}
 	}
 }

@@ -111,10 +111,13 @@ namespace EvviRa.UI.Fonts {
 				id_getFontByName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFontByName", "(Ljava/lang/String;)Lcom/evvira/ui/fonts/Font;");
 			JValue* __args = stackalloc JValue [1];
 			IntPtr native_name = JNIEnv.NewString (name);
-			__args [0] = new JValue (native_name);
-			var __ret = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Fonts.Font> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFontByName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_name);
-			return __ret;
+			try {
+				__args [0] = new JValue (native_name);
+				var __ret = global::Java.Lang.Object.GetObject<global::EvviRa.UI.Fonts.Font> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFontByName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
 		}
 	}
 }

@@ -163,11 +163,14 @@ internal partial class IPropertyInspectorControllerInvoker : global::Java.Lang.O
 		if (id_showDetailView_Landroid_view_View_Ljava_lang_String_Z == IntPtr.Zero)
 			id_showDetailView_Landroid_view_View_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "showDetailView", "(Landroid/view/View;Ljava/lang/String;Z)V");
 		IntPtr native_title = JNIEnv.NewString (title);
-		JValue* __args = stackalloc JValue [3];
-		__args [0] = new JValue (view);
-		__args [1] = new JValue (native_title);
-		__args [2] = new JValue (animate);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_showDetailView_Landroid_view_View_Ljava_lang_String_Z, __args);
-		JNIEnv.DeleteLocalRef (native_title);
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (view);
+			__args [1] = new JValue (native_title);
+			__args [2] = new JValue (animate);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_showDetailView_Landroid_view_View_Ljava_lang_String_Z, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_title);
+		}
 	}
 }

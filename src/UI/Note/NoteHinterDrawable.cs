@@ -29,8 +29,11 @@ namespace EvviRa.UI.Note {
 				// its own reference once set, so the temporary local reference must be deleted
 				// afterwards. Each set without the delete would leak one local slot.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_annotation, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_annotation, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -108,8 +111,11 @@ namespace EvviRa.UI.Note {
 				if (__id_noteIcon == IntPtr.Zero)
 					__id_noteIcon = JNIEnv.GetFieldID (class_ref, "noteIcon", "Landroid/graphics/drawable/Drawable;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_noteIcon, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_noteIcon, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -125,8 +131,11 @@ namespace EvviRa.UI.Note {
 				if (__id_pdfBoundingBox == IntPtr.Zero)
 					__id_pdfBoundingBox = JNIEnv.GetFieldID (class_ref, "pdfBoundingBox", "Landroid/graphics/RectF;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_pdfBoundingBox, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_pdfBoundingBox, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -142,8 +151,11 @@ namespace EvviRa.UI.Note {
 				if (__id_pdfPoint == IntPtr.Zero)
 					__id_pdfPoint = JNIEnv.GetFieldID (class_ref, "pdfPoint", "Landroid/graphics/PointF;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_pdfPoint, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_pdfPoint, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -159,8 +171,11 @@ namespace EvviRa.UI.Note {
 				if (__id_viewBoundingBox == IntPtr.Zero)
 					__id_viewBoundingBox = JNIEnv.GetFieldID (class_ref, "viewBoundingBox", "Landroid/graphics/RectF;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_viewBoundingBox, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_viewBoundingBox, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -176,8 +191,11 @@ namespace EvviRa.UI.Note {
 				if (__id_viewBoundingBoxRounded == IntPtr.Zero)
 					__id_viewBoundingBoxRounded = JNIEnv.GetFieldID (class_ref, "viewBoundingBoxRounded", "Landroid/graphics/Rect;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_viewBoundingBoxRounded, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_viewBoundingBoxRounded, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -193,8 +211,11 @@ namespace EvviRa.UI.Note {
 				if (__id_viewPoint == IntPtr.Zero)
 					__id_viewPoint = JNIEnv.GetFieldID (class_ref, "viewPoint", "Landroid/graphics/PointF;");
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				JNIEnv.SetField (Handle, __id_viewPoint, native_value);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.SetField (Handle, __id_viewPoint, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 

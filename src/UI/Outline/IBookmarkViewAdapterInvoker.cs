@@ -162,11 +162,14 @@ namespace EvviRa.UI.Outline {
 			if (id_onBookmarkNameSet_Lcom_evvira_bookmarks_Bookmark_Ljava_lang_String_ == IntPtr.Zero)
 				id_onBookmarkNameSet_Lcom_evvira_bookmarks_Bookmark_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onBookmarkNameSet", "(Lcom/evvira/bookmarks/Bookmark;Ljava/lang/String;)V");
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBookmarkNameSet_Lcom_evvira_bookmarks_Bookmark_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBookmarkNameSet_Lcom_evvira_bookmarks_Bookmark_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_onBookmarkPositionSet_Lcom_evvira_bookmarks_Bookmark_I;

@@ -165,10 +165,13 @@ namespace EvviRa.UI.Search {
 				// the call, because repeated calls from one long native frame would otherwise fill
 				// the local reference table.
 				IntPtr native_p0 = global::Android.Runtime.JavaList<EvviRa.Document.Search.SearchResult>.ToLocalJniHandle(p0);
-				JValue* __args = stackalloc JValue[1];
-				__args[0] = new JValue(native_p0);
-				JNIEnv.CallVoidMethod(Handle, id_onMoreSearchResults_Ljava_util_List_, __args);
-				JNIEnv.DeleteLocalRef(native_p0);
+				try {
+					JValue* __args = stackalloc JValue[1];
+					__args[0] = new JValue(native_p0);
+					JNIEnv.CallVoidMethod(Handle, id_onMoreSearchResults_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef(native_p0);
+				}
 			}
 
 			static Delegate cb_onSearchCleared;
@@ -301,10 +304,13 @@ namespace EvviRa.UI.Search {
 				// JNIEnv.NewString allocates a new local Java string. It is released after the
 				// call for the same reason as the list argument above.
 				IntPtr native_p0 = JNIEnv.NewString(p0);
-				JValue* __args = stackalloc JValue[1];
-				__args[0] = new JValue(native_p0);
-				JNIEnv.CallVoidMethod(Handle, id_onSearchStarted_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef(native_p0);
+				try {
+					JValue* __args = stackalloc JValue[1];
+					__args[0] = new JValue(native_p0);
+					JNIEnv.CallVoidMethod(Handle, id_onSearchStarted_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef(native_p0);
+				}
 			}
 		}
 		#endregion Listener

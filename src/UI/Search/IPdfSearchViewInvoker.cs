@@ -132,11 +132,14 @@ namespace EvviRa.UI.Search {
 			if (id_setInputFieldText_Ljava_lang_String_Z == IntPtr.Zero)
 				id_setInputFieldText_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setInputFieldText", "(Ljava/lang/String;Z)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setInputFieldText_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setInputFieldText_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setSearchConfiguration_Lcom_evvira_configuration_search_SearchConfiguration_;

@@ -559,10 +559,13 @@ namespace EvviRa.UI.Thumbnail {
 			if (id_setDrawableProviders_Ljava_util_List_ == IntPtr.Zero)
 				id_setDrawableProviders_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setDrawableProviders", "(Ljava/util/List;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Drawable.PdfDrawableProvider>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDrawableProviders_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDrawableProviders_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setOnPageChangedListener_Lcom_evvira_ui_PdfThumbnailBar_OnPageChangedListener_;

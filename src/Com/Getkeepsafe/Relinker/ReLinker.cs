@@ -125,24 +125,27 @@ namespace Com.Getkeepsafe.Relinker {
 					id_installLibrary_Landroid_content_Context_arrayLjava_lang_String_Ljava_lang_String_Ljava_io_File_Lcom_getkeepsafe_relinker_ReLinkerInstance_ = JNIEnv.GetMethodID (class_ref, "installLibrary", "(Landroid/content/Context;[Ljava/lang/String;Ljava/lang/String;Ljava/io/File;Lcom/getkeepsafe/relinker/ReLinkerInstance;)V");
 				IntPtr native_abis = JNIEnv.NewArray (abis);
 				IntPtr native_mappedLibraryName = JNIEnv.NewString (mappedLibraryName);
-				// Arguments must follow the order of the JNI signature: Context, String[], String,
-				// File, ReLinkerInstance.
-				JValue* __args = stackalloc JValue [5];
-				// A null managed object is passed to Java as a null reference.
-				__args [0] = new JValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__args [1] = new JValue (native_abis);
-				__args [2] = new JValue (native_mappedLibraryName);
-				__args [3] = new JValue (destination == null ? IntPtr.Zero : ((global::Java.Lang.Object) destination).Handle);
-				__args [4] = new JValue (logger == null ? IntPtr.Zero : ((global::Java.Lang.Object) logger).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_installLibrary_Landroid_content_Context_arrayLjava_lang_String_Ljava_lang_String_Ljava_io_File_Lcom_getkeepsafe_relinker_ReLinkerInstance_, __args);
-				// Copies any changes Java made to the array back into abis, then releases the Java
-				// array. Both steps run only for a non-null abis, because no Java array was
-				// created otherwise.
-				if (abis != null) {
-					JNIEnv.CopyArray (native_abis, abis);
-					JNIEnv.DeleteLocalRef (native_abis);
+				try {
+					// Arguments must follow the order of the JNI signature: Context, String[], String,
+					// File, ReLinkerInstance.
+					JValue* __args = stackalloc JValue [5];
+					// A null managed object is passed to Java as a null reference.
+					__args [0] = new JValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+					__args [1] = new JValue (native_abis);
+					__args [2] = new JValue (native_mappedLibraryName);
+					__args [3] = new JValue (destination == null ? IntPtr.Zero : ((global::Java.Lang.Object) destination).Handle);
+					__args [4] = new JValue (logger == null ? IntPtr.Zero : ((global::Java.Lang.Object) logger).Handle);
+					JNIEnv.CallVoidMethod  (Handle, id_installLibrary_Landroid_content_Context_arrayLjava_lang_String_Ljava_lang_String_Ljava_io_File_Lcom_getkeepsafe_relinker_ReLinkerInstance_, __args);
+				} finally {
+					// Copies any changes Java made to the array back into abis, then releases the Java
+					// array. Both steps run only for a non-null abis, because no Java array was
+					// created otherwise.
+					if (abis != null) {
+						JNIEnv.CopyArray (native_abis, abis);
+						JNIEnv.DeleteLocalRef (native_abis);
+					}
+					JNIEnv.DeleteLocalRef (native_mappedLibraryName);
 				}
-				JNIEnv.DeleteLocalRef (native_mappedLibraryName);
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/getkeepsafe/relinker/ReLinker$LibraryInstaller", typeof (ILibraryInstallerInvoker));
@@ -249,10 +252,13 @@ namespace Com.Getkeepsafe.Relinker {
 				if (id_loadLibrary_Ljava_lang_String_ == IntPtr.Zero)
 					id_loadLibrary_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadLibrary", "(Ljava/lang/String;)V");
 				IntPtr native_libraryName = JNIEnv.NewString (libraryName);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_libraryName);
-				JNIEnv.CallVoidMethod (Handle, id_loadLibrary_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_libraryName);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_libraryName);
+					JNIEnv.CallVoidMethod (Handle, id_loadLibrary_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_libraryName);
+				}
 			}
 
 			static Delegate? cb_loadPath_Ljava_lang_String_;
@@ -278,10 +284,13 @@ namespace Com.Getkeepsafe.Relinker {
 				if (id_loadPath_Ljava_lang_String_ == IntPtr.Zero)
 					id_loadPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadPath", "(Ljava/lang/String;)V");
 				IntPtr native_libraryPath = JNIEnv.NewString (libraryPath);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_libraryPath);
-				JNIEnv.CallVoidMethod (Handle, id_loadPath_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_libraryPath);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_libraryPath);
+					JNIEnv.CallVoidMethod (Handle, id_loadPath_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_libraryPath);
+				}
 			}
 
 			static Delegate? cb_mapLibraryName_Ljava_lang_String_;
@@ -309,17 +318,20 @@ namespace Com.Getkeepsafe.Relinker {
 				if (id_mapLibraryName_Ljava_lang_String_ == IntPtr.Zero)
 					id_mapLibraryName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "mapLibraryName", "(Ljava/lang/String;)Ljava/lang/String;");
 				IntPtr native_libraryName = JNIEnv.NewString (libraryName);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_libraryName);
-				var __rm = JNIEnv.CallObjectMethod  (Handle, id_mapLibraryName_Ljava_lang_String_, __args);
-				// TransferLocalRef lets GetString free the returned local reference. A null Java
-				// string gives null.
-				string? __retval = JNIEnv.GetString (__rm, JniHandleOwnership.TransferLocalRef);
-				// The argument's local reference is released right after the call. Otherwise,
-				// repeated calls on one thread without returning to Java would pile up local
-				// references.
-				JNIEnv.DeleteLocalRef (native_libraryName);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_libraryName);
+					var __rm = JNIEnv.CallObjectMethod  (Handle, id_mapLibraryName_Ljava_lang_String_, __args);
+					// TransferLocalRef lets GetString free the returned local reference. A null Java
+					// string gives null.
+					string? __retval = JNIEnv.GetString (__rm, JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					// The argument's local reference is released right after the call. Otherwise,
+					// repeated calls on one thread without returning to Java would pile up local
+					// references.
+					JNIEnv.DeleteLocalRef (native_libraryName);
+				}
 			}
 
 			static Delegate? cb_supportedAbis;
@@ -373,12 +385,15 @@ namespace Com.Getkeepsafe.Relinker {
 				if (id_unmapLibraryName_Ljava_lang_String_ == IntPtr.Zero)
 					id_unmapLibraryName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "unmapLibraryName", "(Ljava/lang/String;)Ljava/lang/String;");
 				IntPtr native_mappedLibraryName = JNIEnv.NewString (mappedLibraryName);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_mappedLibraryName);
-				var __rm = JNIEnv.CallObjectMethod  (Handle, id_unmapLibraryName_Ljava_lang_String_, __args);
-				string? __retval = JNIEnv.GetString (__rm, JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_mappedLibraryName);
-				return __retval;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_mappedLibraryName);
+					var __rm = JNIEnv.CallObjectMethod  (Handle, id_unmapLibraryName_Ljava_lang_String_, __args);
+					string? __retval = JNIEnv.GetString (__rm, JniHandleOwnership.TransferLocalRef);
+					return __retval;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_mappedLibraryName);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/getkeepsafe/relinker/ReLinker$LibraryLoader", typeof (ILibraryLoaderInvoker));
@@ -660,10 +675,13 @@ namespace Com.Getkeepsafe.Relinker {
 				if (id_log_Ljava_lang_String_ == IntPtr.Zero)
 					id_log_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "log", "(Ljava/lang/String;)V");
 				IntPtr native_message = JNIEnv.NewString (message);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_message);
-				JNIEnv.CallVoidMethod (Handle, id_log_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_message);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_message);
+					JNIEnv.CallVoidMethod (Handle, id_log_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_message);
+				}
 			}
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/getkeepsafe/relinker/ReLinker$Logger", typeof (ILoggerInvoker));

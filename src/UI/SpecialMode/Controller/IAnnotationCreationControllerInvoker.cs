@@ -813,10 +813,13 @@ internal partial class IAnnotationCreationControllerInvoker : global::Java.Lang.
 			if (id_setOverlayText_Ljava_lang_String_ == IntPtr.Zero)
 				id_setOverlayText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setOverlayText", "(Ljava/lang/String;)V");
 			IntPtr native_value = JNIEnv.NewString (value);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOverlayText_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_value);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOverlayText_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 	}
 

@@ -260,11 +260,14 @@ internal partial class IAnnotationEditingControllerInvoker : global::Java.Lang.O
 		if (id_isCopyEnabled_Ljava_util_List_ == IntPtr.Zero)
 			id_isCopyEnabled_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "isCopyEnabled", "(Ljava/util/List;)Z");
 		IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Annotation>.ToLocalJniHandle (p0);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_p0);
-		var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isCopyEnabled_Ljava_util_List_, __args);
-		JNIEnv.DeleteLocalRef (native_p0);
-		return __ret;
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isCopyEnabled_Ljava_util_List_, __args);
+			return __ret;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 	static Delegate? cb_isDeleteEnabled_Ljava_util_List_;
@@ -290,11 +293,14 @@ internal partial class IAnnotationEditingControllerInvoker : global::Java.Lang.O
 		if (id_isDeleteEnabled_Ljava_util_List_ == IntPtr.Zero)
 			id_isDeleteEnabled_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "isDeleteEnabled", "(Ljava/util/List;)Z");
 		IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Annotation>.ToLocalJniHandle (p0);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_p0);
-		var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isDeleteEnabled_Ljava_util_List_, __args);
-		JNIEnv.DeleteLocalRef (native_p0);
-		return __ret;
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isDeleteEnabled_Ljava_util_List_, __args);
+			return __ret;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 	static Delegate? cb_recordAnnotationZIndexEdit_Lcom_evvira_annotations_Annotation_II;

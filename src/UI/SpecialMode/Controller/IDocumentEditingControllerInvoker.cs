@@ -449,10 +449,13 @@ internal partial class IDocumentEditingControllerInvoker : global::Java.Lang.Obj
 			if (id_setSelectedPages_Ljava_util_Set_ == IntPtr.Zero)
 				id_setSelectedPages_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "setSelectedPages", "(Ljava/util/Set;)V");
 			IntPtr native_value = global::Android.Runtime.JavaSet<global::Java.Lang.Integer>.ToLocalJniHandle (value);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSelectedPages_Ljava_util_Set_, __args);
-			JNIEnv.DeleteLocalRef (native_value);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSelectedPages_Ljava_util_Set_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 	}
 

@@ -260,10 +260,13 @@ namespace EvviRa.UI.SpecialMode.Controller
 				// NewString creates a local reference that is deleted right after the call. The
 				// one-slot argument array matches the single String parameter.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod  (Handle, id_onSearchSelectedText_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					JNIEnv.CallVoidMethod  (Handle, id_onSearchSelectedText_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			/// <summary>

@@ -1277,15 +1277,18 @@ namespace EvviRa.UI.SpecialMode.Manager {
 				// NewString makes a local reference that this method owns. It is released after
 				// the call so repeated callbacks do not fill the local reference table.
 				IntPtr native_p1 = JNIEnv.NewString (p1);
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				// The string is passed second, after the FormElement, in the order of the JNI
-				// signature.
-				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFormElementValidationFailed_Lcom_evvira_forms_FormElement_Ljava_lang_String_, __args);
-				// Deletes only the string reference created above. The handles of p0 and this are
-				// still owned by their wrappers.
-				JNIEnv.DeleteLocalRef (native_p1);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					// The string is passed second, after the FormElement, in the order of the JNI
+					// signature.
+					__args [1] = new JValue (native_p1);
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onFormElementValidationFailed_Lcom_evvira_forms_FormElement_Ljava_lang_String_, __args);
+				} finally {
+					// Deletes only the string reference created above. The handles of p0 and this are
+					// still owned by their wrappers.
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
 			}
 
 			static Delegate? cb_onFormElementValidationSuccess_Lcom_evvira_forms_FormElement_;

@@ -131,15 +131,18 @@ namespace EvviRa.UI.Toolbar.Grouping {
 			if (id_groupMenuItems_Ljava_util_List_I == IntPtr.Zero)
 				id_groupMenuItems_Ljava_util_List_I = JNIEnv.GetMethodID (class_ref, "groupMenuItems", "(Ljava/util/List;I)Ljava/util/List;");
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			// The returned Java list is taken over by the wrapper; a null return gives null.
-			global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? __ret = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_groupMenuItems_Ljava_util_List_I, __args), JniHandleOwnership.TransferLocalRef);
-			// Deleted only after the call; if the call throws, this local reference is left for
-			// the JNI frame to release.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				// The returned Java list is taken over by the wrapper; a null return gives null.
+				global::System.Collections.Generic.IList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>? __ret = global::Android.Runtime.JavaList<global::EvviRa.UI.Toolbar.ContextualToolbarMenuItem>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_groupMenuItems_Ljava_util_List_I, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Deleted only after the call; if the call throws, this local reference is left for
+				// the JNI frame to release.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evvira/ui/toolbar/grouping/MenuItemGroupingRule", typeof (IMenuItemGroupingRuleInvoker));
