@@ -74,7 +74,7 @@ namespace EvviRa.Tests
 			public override bool ShouldUseGeneratorForAnnotation (Annotation annotation) { Asked = annotation; return true; }
 		}
 
-		static IntPtr Java (string javaClass) => JavaHost.NewJavaObject (javaClass);
+		static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
 
 		// --- J6 ---
 
@@ -91,8 +91,8 @@ namespace EvviRa.Tests
 			Assert.Equal ("(Lcom/evvira/annotations/Annotation;I)V", add.Signature);
 			Assert.Equal (new object? [] { square, 5 }, add.Args);
 
-			var kind = Java ("com/evvira/annotations/AnnotationType");
-			JavaHost.Answer (null, "getAnnotations", "(I)Ljava/util/List;", c => new List<IntPtr> { Java ("com/evvira/annotations/LineAnnotation"), Java ("com/evvira/annotations/PolygonAnnotation") });
+			var kind = NewJavaObject ("com/evvira/annotations/AnnotationType");
+			JavaHost.Answer (null, "getAnnotations", "(I)Ljava/util/List;", c => new List<IntPtr> { NewJavaObject ("com/evvira/annotations/LineAnnotation"), NewJavaObject ("com/evvira/annotations/PolygonAnnotation") });
 			JavaHost.Answer (null, "getType", "()Lcom/evvira/annotations/AnnotationType;", c => kind);
 			var read = provider.GetAnnotations (2);
 			Assert.Equal (2, Single ("getAnnotations").Args [0]);
@@ -102,7 +102,7 @@ namespace EvviRa.Tests
 			Assert.Equal ("com/evvira/annotations/Annotation", JavaHost.Calls [^1].Class);
 
 			var accepted = JavaObject<AuthorState> ("com/evvira/annotations/note/AuthorState");
-			JavaHost.Answer (null, "getReviewSummary", "(Lcom/evvira/annotations/Annotation;Ljava/lang/String;)Lcom/evvira/annotations/note/AnnotationReviewSummary;", c => Java ("com/evvira/annotations/note/AnnotationReviewSummary"));
+			JavaHost.Answer (null, "getReviewSummary", "(Lcom/evvira/annotations/Annotation;Ljava/lang/String;)Lcom/evvira/annotations/note/AnnotationReviewSummary;", c => NewJavaObject ("com/evvira/annotations/note/AnnotationReviewSummary"));
 			JavaHost.Answer (null, "getReviewNames", "()Ljava/util/Map;", c => new Dictionary<AuthorState, List<string>> { [accepted] = new List<string> { "Ada", "Grace" } });
 			Assert.Equal (new [] { "Ada", "Grace" }, provider.GetReviewSummary (square, "Ada")!.ReviewNames [accepted]);
 		}
@@ -115,9 +115,9 @@ namespace EvviRa.Tests
 			provider.AddOnAnnotationUpdatedListener (listener);
 			Assert.Same (listener, Single ("addOnAnnotationUpdatedListener").Args [0]);
 
-			JavaHost.CallFromJava (listener, "onAnnotationCreated", AnnotationSig, Java ("com/evvira/annotations/CircleAnnotation"));
+			JavaHost.CallFromJava (listener, "onAnnotationCreated", AnnotationSig, NewJavaObject ("com/evvira/annotations/CircleAnnotation"));
 			Assert.IsType<CircleAnnotation> (listener.Created);
-			var line = Java ("com/evvira/annotations/LineAnnotation");
+			var line = NewJavaObject ("com/evvira/annotations/LineAnnotation");
 			JavaHost.CallFromJava (listener, "onAnnotationZOrderChanged", "(ILjava/util/List;Ljava/util/List;)V", 3, new List<IntPtr> { line }, new List<IntPtr> ());
 			Assert.Equal (3, listener.Moved!.Value.Page);
 			Assert.Equal (line, Assert.Single (listener.Moved.Value.Old).Handle);
@@ -169,7 +169,7 @@ namespace EvviRa.Tests
 			text.SetRotation (90, size, true);
 			Assert.Equal (new object? [] { 90, size, true }, Single ("setRotation").Args);
 
-			JavaHost.Answer (null, "getTextJustification", "()Lcom/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification;", c => Java ("com/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification"));
+			JavaHost.Answer (null, "getTextJustification", "()Lcom/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification;", c => NewJavaObject ("com/evvira/annotations/FreeTextAnnotation$FreeTextTextJustification"));
 			Assert.IsType<FreeTextAnnotation.FreeTextTextJustification> (text.TextJustification);
 		}
 
@@ -178,10 +178,10 @@ namespace EvviRa.Tests
 		{
 			var widget = JavaObject<WidgetAnnotation> ("com/evvira/annotations/WidgetAnnotation");
 			var trigger = JavaObject<AnnotationTriggerEvent> ("com/evvira/annotations/actions/AnnotationTriggerEvent");
-			JavaHost.Answer (null, "getAdditionalAction", "(Lcom/evvira/annotations/actions/AnnotationTriggerEvent;)Lcom/evvira/annotations/actions/Action;", c => Java ("com/evvira/annotations/actions/NamedAction"));
+			JavaHost.Answer (null, "getAdditionalAction", "(Lcom/evvira/annotations/actions/AnnotationTriggerEvent;)Lcom/evvira/annotations/actions/Action;", c => NewJavaObject ("com/evvira/annotations/actions/NamedAction"));
 			Assert.IsType<NamedAction> (widget.GetAdditionalAction (trigger));
 			Assert.Same (trigger, Single ("getAdditionalAction").Args [0]);
-			JavaHost.Answer (null, "getFormElement", "()Lcom/evvira/forms/FormElement;", c => Java ("com/evvira/forms/TextFormElement"));
+			JavaHost.Answer (null, "getFormElement", "()Lcom/evvira/forms/FormElement;", c => NewJavaObject ("com/evvira/forms/TextFormElement"));
 			Assert.IsType<EvviRa.Forms.TextFormElement> (widget.FormElement);
 		}
 
@@ -193,7 +193,7 @@ namespace EvviRa.Tests
 			var init = Single ("<init>");
 			Assert.Equal ("(Landroid/content/Context;)V", init.Signature);
 			Assert.Same (context, init.Args [0]);
-			var link = Java ("com/evvira/annotations/LinkAnnotation");
+			var link = NewJavaObject ("com/evvira/annotations/LinkAnnotation");
 			JavaHost.CallFromJava (highlighter, "setLinkAnnotation", "(Lcom/evvira/annotations/LinkAnnotation;)V", link);
 			Assert.Equal (link, highlighter.Link!.Handle);
 		}
@@ -227,9 +227,9 @@ namespace EvviRa.Tests
 			Assert.Same (print, init.Args [0]);
 			Assert.Equal (new object? [] { sub }, (IList<object?>) init.Args [1]!);
 
-			var kind = Java ("com/evvira/annotations/actions/ActionType");
+			var kind = NewJavaObject ("com/evvira/annotations/actions/ActionType");
 			JavaHost.Answer ("com/evvira/annotations/actions/NamedAction", "getType", "()Lcom/evvira/annotations/actions/ActionType;", c => kind);
-			JavaHost.Answer (null, "getSubActions", "()Ljava/util/List;", c => new List<IntPtr> { Java ("com/evvira/annotations/actions/NamedAction") });
+			JavaHost.Answer (null, "getSubActions", "()Ljava/util/List;", c => new List<IntPtr> { NewJavaObject ("com/evvira/annotations/actions/NamedAction") });
 			Assert.Equal (kind, action.Type.Handle);
 			Assert.IsType<NamedAction> (Assert.Single (action.SubActions!));
 		}
@@ -261,14 +261,14 @@ namespace EvviRa.Tests
 			var resolver = new Resolver ();
 			JavaHost.CallFromJava (resolver, "executeAction", withSender, action.Handle, sender.Handle);
 			Assert.Same (sender, resolver.Sender);
-			JavaHost.CallFromJava (resolver, "executeAction", "(Lcom/evvira/annotations/actions/Action;)V", Java ("com/evvira/annotations/actions/ResetFormAction"));
+			JavaHost.CallFromJava (resolver, "executeAction", "(Lcom/evvira/annotations/actions/Action;)V", NewJavaObject ("com/evvira/annotations/actions/ResetFormAction"));
 			Assert.IsType<ResetFormAction> (resolver.Ran);
 		}
 
 		[Fact]
 		public void ActionAccessorsAndFormActionsReachJava ()
 		{
-			JavaHost.Answer (null, "createHideAction", "(ZLjava/util/List;)Lcom/evvira/annotations/actions/HideAction;", c => Java ("com/evvira/annotations/actions/HideAction"));
+			JavaHost.Answer (null, "createHideAction", "(ZLjava/util/List;)Lcom/evvira/annotations/actions/HideAction;", c => NewJavaObject ("com/evvira/annotations/actions/HideAction"));
 			Assert.IsType<HideAction> (ActionAccessors.CompanionField.CreateHideAction (true, null));
 			Assert.Equal (new object? [] { true, null }, Single ("createHideAction").Args);
 
@@ -287,11 +287,11 @@ namespace EvviRa.Tests
 		public void StampPickerItemIsBuiltThroughItsBuilder ()
 		{
 			var context = Context ();
-			var builder = Java ("com/evvira/annotations/stamps/StampPickerItem$Builder");
+			var builder = NewJavaObject ("com/evvira/annotations/stamps/StampPickerItem$Builder");
 			JavaHost.Answer (null, "fromTitle", "(Landroid/content/Context;Ljava/lang/String;)Lcom/evvira/annotations/stamps/StampPickerItem$Builder;", c => builder);
 			JavaHost.Answer (null, "withSize", "(FF)Lcom/evvira/annotations/stamps/StampPickerItem$Builder;", c => builder);
-			JavaHost.Answer (null, "build", "()Lcom/evvira/annotations/stamps/StampPickerItem;", c => Java ("com/evvira/annotations/stamps/StampPickerItem"));
-			JavaHost.Answer (null, "createStampAnnotation", "(I)Lcom/evvira/annotations/StampAnnotation;", c => Java ("com/evvira/annotations/StampAnnotation"));
+			JavaHost.Answer (null, "build", "()Lcom/evvira/annotations/stamps/StampPickerItem;", c => NewJavaObject ("com/evvira/annotations/stamps/StampPickerItem"));
+			JavaHost.Answer (null, "createStampAnnotation", "(I)Lcom/evvira/annotations/StampAnnotation;", c => NewJavaObject ("com/evvira/annotations/StampAnnotation"));
 
 			var item = StampPickerItem.FromTitle (context, "Approved")!.WithSize (210, 70).Build ();
 			Assert.Equal (new object? [] { context, "Approved" }, Single ("fromTitle").Args);
@@ -373,7 +373,7 @@ namespace EvviRa.Tests
 		public void WavWriterWritesIntoAManagedStream ()
 		{
 			var sound = JavaObject<SoundAnnotation> ("com/evvira/annotations/SoundAnnotation");
-			JavaHost.Answer (null, "forAnnotation", "(Lcom/evvira/annotations/SoundAnnotation;)Lcom/evvira/annotations/sound/WavWriter;", c => Java ("com/evvira/annotations/sound/WavWriter"));
+			JavaHost.Answer (null, "forAnnotation", "(Lcom/evvira/annotations/SoundAnnotation;)Lcom/evvira/annotations/sound/WavWriter;", c => NewJavaObject ("com/evvira/annotations/sound/WavWriter"));
 			JavaHost.Answer (null, "writeToStream", "(Ljava/io/OutputStream;)V", c => { ((Stream) c.Args [0]!).Write (new byte [] { 0x52, 0x49 }); return null; });
 			var writer = WavWriter.ForAnnotation (sound)!;
 			Assert.Same (sound, Single ("forAnnotation").Args [0]);

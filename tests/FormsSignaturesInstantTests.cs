@@ -79,7 +79,7 @@ namespace EvviRa.Tests
 			public void OnBookmarkAdded (Bookmark? bookmark) => Added = bookmark;
 		}
 
-		static IntPtr Java (string javaClass) => JavaHost.NewJavaObject (javaClass);
+		static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
 
 		// --- J12 ---
 
@@ -93,7 +93,7 @@ namespace EvviRa.Tests
 			Assert.Equal (new object? [] { 3, box }, init.Args);
 
 			JavaHost.Answer (null, "select", "()Lcom/evvira/forms/CheckBoxFormConfiguration$Builder;", c => c.Target);
-			JavaHost.Answer (null, "build", "()Lcom/evvira/forms/CheckBoxFormConfiguration;", c => Java ("com/evvira/forms/CheckBoxFormConfiguration"));
+			JavaHost.Answer (null, "build", "()Lcom/evvira/forms/CheckBoxFormConfiguration;", c => NewJavaObject ("com/evvira/forms/CheckBoxFormConfiguration"));
 			Assert.Same (builder, builder.Select ());
 			Assert.IsType<CheckBoxFormConfiguration> (builder.Build ());
 			Assert.Equal ("build", JavaHost.Calls [^1].Name);
@@ -104,8 +104,8 @@ namespace EvviRa.Tests
 		{
 			var provider = JavaObject<IFormProvider> ("com/evvira/forms/FormProvider");
 			var config = JavaObject<FormElementConfiguration> ("com/evvira/forms/TextFormConfiguration");
-			JavaHost.Answer (null, "addFormElementToPage", "(Ljava/lang/String;Lcom/evvira/forms/FormElementConfiguration;)Lcom/evvira/forms/FormField;", c => Java ("com/evvira/forms/TextFormField"));
-			JavaHost.Answer (null, "getFormElementWithName", "(Ljava/lang/String;)Lcom/evvira/forms/FormElement;", c => Java ("com/evvira/forms/TextFormElement"));
+			JavaHost.Answer (null, "addFormElementToPage", "(Ljava/lang/String;Lcom/evvira/forms/FormElementConfiguration;)Lcom/evvira/forms/FormField;", c => NewJavaObject ("com/evvira/forms/TextFormField"));
+			JavaHost.Answer (null, "getFormElementWithName", "(Ljava/lang/String;)Lcom/evvira/forms/FormElement;", c => NewJavaObject ("com/evvira/forms/TextFormElement"));
 			Assert.IsType<TextFormField> (provider.AddFormElementToPage ("name", config));
 			Assert.Equal (new object? [] { "name", config }, Single ("addFormElementToPage").Args);
 			Assert.IsType<TextFormElement> (provider.GetFormElementWithName ("name"));
@@ -126,8 +126,8 @@ namespace EvviRa.Tests
 		public void TextFormFieldListenerHearsJava ()
 		{
 			var listener = new TextListener ();
-			var field = Java ("com/evvira/forms/TextFormField");
-			JavaHost.CallFromJava (listener, "onTextChanged", TextSig, field, Java ("com/evvira/forms/TextFormElement"), "hello");
+			var field = NewJavaObject ("com/evvira/forms/TextFormField");
+			JavaHost.CallFromJava (listener, "onTextChanged", TextSig, field, NewJavaObject ("com/evvira/forms/TextFormElement"), "hello");
 			var (f, e, text) = listener.Text!.Value;
 			Assert.Equal (field, f.Handle);
 			Assert.IsType<TextFormElement> (e);
@@ -139,7 +139,7 @@ namespace EvviRa.Tests
 		[Fact]
 		public void AFormElementOfAnUnboundClassStillReadsItsTypeFromJava ()
 		{
-			var type = Java ("com/evvira/forms/FormType");
+			var type = NewJavaObject ("com/evvira/forms/FormType");
 			JavaHost.Answer (null, "getType", "()Lcom/evvira/forms/FormType;", c => type);
 			var unknown = JavaObject<FormElement> ("com/evvira/forms/UnknownFormElement");
 			Assert.IsType<UnknownFormElement> (unknown);
@@ -155,10 +155,10 @@ namespace EvviRa.Tests
 		public void ValidatorHandsTheSignatureToJavaAndReadsTheResult ()
 		{
 			var info = JavaObject<DigitalSignatureInfo> ("com/evvira/signatures/DigitalSignatureInfo");
-			var problem = Java ("com/evvira/signatures/DigitalSignatureValidationResult$ValidationProblem");
+			var problem = NewJavaObject ("com/evvira/signatures/DigitalSignatureValidationResult$ValidationProblem");
 			JavaHost.Answer ("com/evvira/signatures/DigitalSignatureValidator", "validateSignature", "(Lcom/evvira/signatures/DigitalSignatureInfo;)Lcom/evvira/signatures/DigitalSignatureValidationResult;",
-				c => Java ("com/evvira/signatures/DigitalSignatureValidationResult"));
-			JavaHost.Answer (null, "getValidationStatus", "()Lcom/evvira/signatures/ValidationStatus;", c => Java ("com/evvira/signatures/ValidationStatus"));
+				c => NewJavaObject ("com/evvira/signatures/DigitalSignatureValidationResult"));
+			JavaHost.Answer (null, "getValidationStatus", "()Lcom/evvira/signatures/ValidationStatus;", c => NewJavaObject ("com/evvira/signatures/ValidationStatus"));
 			JavaHost.Answer (null, "getProblems", "()Ljava/util/List;", c => new List<IntPtr> { problem });
 
 			var result = DigitalSignatureValidator.ValidateSignature (info);
@@ -175,7 +175,7 @@ namespace EvviRa.Tests
 			var field = JavaObject<SignatureFormField> ("com/evvira/forms/SignatureFormField");
 			var output = Android.Net.Uri.Parse ("file:///signed.pdf");
 			JavaHost.Answer (null, "setType", "(Lcom/evvira/signatures/DigitalSignatureType;)Lcom/evvira/signatures/SignerOptions$Builder;", c => c.Target);
-			JavaHost.Answer (null, "build", "()Lcom/evvira/signatures/SignerOptions;", c => Java ("com/evvira/signatures/SignerOptions"));
+			JavaHost.Answer (null, "build", "()Lcom/evvira/signatures/SignerOptions;", c => NewJavaObject ("com/evvira/signatures/SignerOptions"));
 			var options = new SignerOptions.Builder (field, output).SetType (DigitalSignatureType.Cades).Build ();
 			Assert.Equal (new object? [] { field, output }, Assert.Single (JavaHost.CallsTo ("<init>"), c => c.Class == "com/evvira/signatures/SignerOptions$Builder").Args);
 			Assert.Same (DigitalSignatureType.Cades, Single ("setType").Args [0]);
@@ -193,7 +193,7 @@ namespace EvviRa.Tests
 		[Fact]
 		public void SignatureAppearanceBuiltInJavaAnswersThroughItsInvoker ()
 		{
-			JavaHost.Answer (null, "build", "()Lcom/evvira/signatures/SignatureAppearance;", c => Java ("com/evvira/signatures/SignatureAppearance"));
+			JavaHost.Answer (null, "build", "()Lcom/evvira/signatures/SignatureAppearance;", c => NewJavaObject ("com/evvira/signatures/SignatureAppearance"));
 			JavaHost.Answer (null, "showSignerName", "()Z", c => true);
 			var appearance = new SignatureAppearance.Builder ().Build ();
 			Assert.True (appearance.ShowSignerName ());
@@ -222,7 +222,7 @@ namespace EvviRa.Tests
 		public void SignatureStorageWorksBothWays ()
 		{
 			var storage = JavaObject<ISignatureStorage> ("com/evvira/signatures/storage/SignatureStorage");
-			var stored = Java ("com/evvira/signatures/Signature");
+			var stored = NewJavaObject ("com/evvira/signatures/Signature");
 			JavaHost.Answer (null, "getSignatures", "()Ljava/util/List;", c => new List<IntPtr> { stored });
 			Assert.Equal (stored, Assert.Single (storage.Signatures).Handle);
 			var signature = JavaObject<Signature> ("com/evvira/signatures/Signature");
@@ -240,7 +240,7 @@ namespace EvviRa.Tests
 		public void SignaturePickedListenerHearsJava ()
 		{
 			var listener = new PickedListener ();
-			var signature = Java ("com/evvira/signatures/Signature");
+			var signature = NewJavaObject ("com/evvira/signatures/Signature");
 			JavaHost.CallFromJava (listener, "onSignaturePicked", SignatureSig, signature);
 			Assert.Equal (signature, listener.Picked!.Handle);
 			JavaHost.CallFromJava (listener, "onSignatureCreated", "(Lcom/evvira/signatures/Signature;Z)V", signature, true);
@@ -253,7 +253,7 @@ namespace EvviRa.Tests
 		[Fact]
 		public void SignatureColorOptionsComeFromJavaAndAnswerPerContext ()
 		{
-			JavaHost.Answer (null, "fromColorInt", "(III)Lcom/evvira/configuration/signatures/SignatureColorOptions;", c => Java ("com/evvira/configuration/signatures/SignatureColorOptions"));
+			JavaHost.Answer (null, "fromColorInt", "(III)Lcom/evvira/configuration/signatures/SignatureColorOptions;", c => NewJavaObject ("com/evvira/configuration/signatures/SignatureColorOptions"));
 			JavaHost.Answer (null, "option2", "(Landroid/content/Context;)I", c => 0x00ff00);
 			var options = ISignatureColorOptions.FromColorInt (1, 2, 3);
 			Assert.Equal (new object? [] { 1, 2, 3 }, Single ("fromColorInt").Args);
@@ -268,9 +268,9 @@ namespace EvviRa.Tests
 		public void InstantClientOpensDocumentsThroughJava ()
 		{
 			var context = Context ();
-			JavaHost.Answer (null, "create", "(Landroid/content/Context;Ljava/lang/String;)Lcom/evvira/instant/client/InstantClient;", c => Java ("com/evvira/instant/client/InstantClient"));
-			JavaHost.Answer (null, "openDocument", "(Ljava/lang/String;)Lcom/evvira/instant/document/InstantPdfDocument;", c => Java ("com/evvira/instant/document/InstantPdfDocument"));
-			JavaHost.Answer (null, "getInstantDocumentDescriptorForJwt", "(Ljava/lang/String;)Lcom/evvira/instant/client/InstantDocumentDescriptor;", c => Java ("com/evvira/instant/client/InstantDocumentDescriptor"));
+			JavaHost.Answer (null, "create", "(Landroid/content/Context;Ljava/lang/String;)Lcom/evvira/instant/client/InstantClient;", c => NewJavaObject ("com/evvira/instant/client/InstantClient"));
+			JavaHost.Answer (null, "openDocument", "(Ljava/lang/String;)Lcom/evvira/instant/document/InstantPdfDocument;", c => NewJavaObject ("com/evvira/instant/document/InstantPdfDocument"));
+			JavaHost.Answer (null, "getInstantDocumentDescriptorForJwt", "(Ljava/lang/String;)Lcom/evvira/instant/client/InstantDocumentDescriptor;", c => NewJavaObject ("com/evvira/instant/client/InstantDocumentDescriptor"));
 			JavaHost.Answer (null, "isDownloaded", "()Z", c => true);
 
 			var client = InstantClient.Create (context, "https://instant.example");
@@ -286,8 +286,8 @@ namespace EvviRa.Tests
 		public void InstantActivityIntentIsBuiltInJava ()
 		{
 			var context = Context ();
-			JavaHost.Answer (null, "fromInstantDocument", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Lcom/evvira/instant/ui/InstantPdfActivityIntentBuilder;", c => Java ("com/evvira/instant/ui/InstantPdfActivityIntentBuilder"));
-			JavaHost.Answer (null, "build", "()Landroid/content/Intent;", c => Java ("android/content/Intent"));
+			JavaHost.Answer (null, "fromInstantDocument", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Lcom/evvira/instant/ui/InstantPdfActivityIntentBuilder;", c => NewJavaObject ("com/evvira/instant/ui/InstantPdfActivityIntentBuilder"));
+			JavaHost.Answer (null, "build", "()Landroid/content/Intent;", c => NewJavaObject ("android/content/Intent"));
 			var intent = InstantPdfActivityIntentBuilder.FromInstantDocument (context, "https://instant.example", "jwt")!.Build ();
 			Assert.Equal (new object? [] { context, "https://instant.example", "jwt" }, Single ("fromInstantDocument").Args);
 			Assert.IsType<Android.Content.Intent> (intent);
@@ -297,8 +297,8 @@ namespace EvviRa.Tests
 		public void InstantDocumentListenersHearJava ()
 		{
 			var listener = new SyncListener ();
-			var document = Java ("com/evvira/instant/document/InstantPdfDocument");
-			var error = Java ("com/evvira/instant/exceptions/InstantException");
+			var document = NewJavaObject ("com/evvira/instant/document/InstantPdfDocument");
+			var error = NewJavaObject ("com/evvira/instant/exceptions/InstantException");
 			JavaHost.CallFromJava (listener, "onSyncError", "(Lcom/evvira/instant/document/InstantPdfDocument;Lcom/evvira/instant/exceptions/InstantException;)V", document, error);
 			Assert.Equal (document, listener.Document!.Handle);
 			Assert.Equal (error, listener.Error!.Handle);

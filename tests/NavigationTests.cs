@@ -20,7 +20,7 @@ namespace EvviRa.Tests
 	/// <summary>J18 (outline, bookmarks, thumbnails and scroll bar views), J17 (search views and their listeners), the note hinter drawables of J6.</summary>
 	public class NavigationTests : HostTest
 	{
-		static IntPtr Java (string javaClass) => JavaHost.NewJavaObject (javaClass);
+		static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
 
 		sealed class OutlineListener : DefaultOutlineViewListener
 		{
@@ -97,7 +97,7 @@ namespace EvviRa.Tests
 			adapter.OnBookmarkNameSet (bookmark, "Intro");
 			Assert.Equal (new object? [] { bookmark, "Intro" }, Single ("onBookmarkNameSet").Args);
 
-			JavaHost.Answer (null, "getBookmarks", "()Ljava/util/List;", c => new List<IntPtr> { Java ("com/evvira/bookmarks/Bookmark") });
+			JavaHost.Answer (null, "getBookmarks", "()Ljava/util/List;", c => new List<IntPtr> { NewJavaObject ("com/evvira/bookmarks/Bookmark") });
 			Assert.IsType<Bookmark> (Assert.Single (adapter.Bookmarks));
 			Assert.Throws<InvalidCastException> (() => JavaObject<IBookmarkViewAdapter> ("com/evvira/bookmarks/Bookmark"));
 		}
@@ -113,7 +113,7 @@ namespace EvviRa.Tests
 			var set = Single ("setOnOutlineElementTapListener");
 			Assert.Equal ("(Lcom/evvira/ui/PdfOutlineView$OnOutlineElementTapListener;)V", set.Signature);
 
-			var element = Java ("com/evvira/document/OutlineElement");
+			var element = NewJavaObject ("com/evvira/document/OutlineElement");
 			JavaHost.CallFromJava ((Java.Lang.Object) set.Args [0]!, "onOutlineElementTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/document/OutlineElement;)V", view, element);
 			Assert.Same (view, Assert.Single (taps).P0);
 			Assert.Equal (element, taps [0].P1.Handle);
@@ -127,7 +127,7 @@ namespace EvviRa.Tests
 		{
 			var listener = new OutlineListener ();
 			var view = JavaObject<PdfOutlineView> ("com/evvira/ui/PdfOutlineView");
-			var element = Java ("com/evvira/document/OutlineElement");
+			var element = NewJavaObject ("com/evvira/document/OutlineElement");
 			JavaHost.CallFromJava (listener, "onOutlineElementTap", "(Lcom/evvira/ui/PdfOutlineView;Lcom/evvira/document/OutlineElement;)V", view, element);
 			Assert.Same (view, listener.Tapped!.Value.View);
 			Assert.Equal (element, listener.Tapped.Value.Element!.Handle);
@@ -155,8 +155,8 @@ namespace EvviRa.Tests
 			bar.PageChanged += (s, e) => changed.Add ((e.P0, e.P1));
 			var barListener = (Java.Lang.Object) Single ("setOnPageChangedListener").Args [0]!;
 			const string sig = "(Lcom/evvira/ui/thumbnail/PdfThumbnailBarController;I)V";
-			JavaHost.CallFromJava (barListener, "onPageChanged", sig, Java ("com/evvira/ui/thumbnail/PdfStaticThumbnailBar"), 2);
-			JavaHost.CallFromJava (barListener, "onPageChanged", sig, Java ("com/evvira/ui/thumbnail/PdfThumbnailBarController"), 3);
+			JavaHost.CallFromJava (barListener, "onPageChanged", sig, NewJavaObject ("com/evvira/ui/thumbnail/PdfStaticThumbnailBar"), 2);
+			JavaHost.CallFromJava (barListener, "onPageChanged", sig, NewJavaObject ("com/evvira/ui/thumbnail/PdfThumbnailBarController"), 3);
 			Assert.IsType<PdfStaticThumbnailBar> (changed [0].Controller);
 			Assert.Equal (3, changed [1].Page);
 			changed [1].Controller.ThumbnailHeight = 40;
@@ -179,7 +179,7 @@ namespace EvviRa.Tests
 			Assert.Equal ("(Lcom/evvira/ui/search/PdfSearchView$Listener;)V", set.Signature);
 			var listener = (Java.Lang.Object) set.Args [0]!;
 
-			var thrown = Java ("java/lang/Throwable");
+			var thrown = NewJavaObject ("java/lang/Throwable");
 			JavaHost.CallFromJava (listener, "onSearchError", "(Ljava/lang/Throwable;)V", thrown);
 			JavaHost.CallFromJava (listener, "onSearchStarted", "(Ljava/lang/String;)V", "needle");
 			Assert.Equal (thrown, error!.Handle);
@@ -216,9 +216,9 @@ namespace EvviRa.Tests
 		public void SearchViewsFromJavaComeBackAsTheirTypes ()
 		{
 			var lazy = JavaObject<PdfSearchViewLazy> ("com/evvira/ui/search/PdfSearchViewLazy");
-			JavaHost.Answer (null, "getSearchView", "()Lcom/evvira/ui/search/PdfSearchView;", c => Java ("com/evvira/ui/search/PdfSearchViewModular"));
+			JavaHost.Answer (null, "getSearchView", "()Lcom/evvira/ui/search/PdfSearchView;", c => NewJavaObject ("com/evvira/ui/search/PdfSearchViewModular"));
 			Assert.IsType<PdfSearchViewModular> (lazy.SearchView);
-			JavaHost.Answer (null, "getSearchView", "()Lcom/evvira/ui/search/PdfSearchView;", c => Java ("com/evvira/ui/search/PdfSearchView"));
+			JavaHost.Answer (null, "getSearchView", "()Lcom/evvira/ui/search/PdfSearchView;", c => NewJavaObject ("com/evvira/ui/search/PdfSearchView"));
 			var other = lazy.SearchView;
 			other.ClearSearch ();
 			Assert.Equal ("()V", Single ("clearSearch").Signature);
@@ -240,7 +240,7 @@ namespace EvviRa.Tests
 			Assert.Equal ("(Landroid/graphics/drawable/Drawable;Lcom/evvira/annotations/Annotation;Lcom/evvira/ui/note/AnnotationNoteHinterThemeConfiguration;)V", init.Signature);
 			Assert.Equal (new object? [] { null, annotation, null }, init.Args);
 
-			var canvas = Java ("android/graphics/Canvas");
+			var canvas = NewJavaObject ("android/graphics/Canvas");
 			JavaHost.CallFromJava (hinter, "draw", "(Landroid/graphics/Canvas;)V", canvas);
 			Assert.Equal (canvas, hinter.Drawn!.Handle);
 
@@ -255,7 +255,7 @@ namespace EvviRa.Tests
 			var hinter = new AnnotationNoteHinter (Context ());
 			var document = JavaObject<IPdfDocument> ("com/evvira/document/PdfDocument");
 			JavaHost.Answer (null, "getDrawablesForPage", "(Landroid/content/Context;Lcom/evvira/document/PdfDocument;I)Ljava/util/List;",
-				c => new List<IntPtr> { Java ("com/evvira/ui/note/NoteLineAnnotationHinterDrawable"), Java ("com/evvira/ui/note/NoteHinterDrawable") });
+				c => new List<IntPtr> { NewJavaObject ("com/evvira/ui/note/NoteLineAnnotationHinterDrawable"), NewJavaObject ("com/evvira/ui/note/NoteHinterDrawable") });
 			var drawables = hinter.GetDrawablesForPage (Context (), document, 4);
 			Assert.Equal (4, Single ("getDrawablesForPage").Args [2]);
 			Assert.IsType<NoteLineAnnotationHinterDrawable> (drawables! [0]);
