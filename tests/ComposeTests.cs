@@ -72,8 +72,6 @@ namespace EvviRa.Tests
 			public EvviRa.Utils.Size GetPageSize (int index) => null!;
 		}
 
-		static T Fn<T> (string javaClass) where T : class, Android.Runtime.IJavaObject => JavaObject<T> (javaClass);
-
 		// --- J22 ---
 
 		[Fact]
@@ -90,7 +88,7 @@ namespace EvviRa.Tests
 			Assert.IsType<AnnotationListener> (manager.AnnotationListener);
 			Assert.Equal ("com/evvira/jetpack/compose/interactors/DocumentManager", Single ("getUiListener").Class);
 
-			var scroll = Fn<IFunction1> ("kotlin/jvm/functions/Function1");
+			var scroll = JavaObject<IFunction1> ("kotlin/jvm/functions/Function1");
 			JavaHost.Answer (null, "getOnDocumentScroll", "()Lkotlin/jvm/functions/Function1;", c => scroll);
 			Assert.Same (scroll, manager.UiListener.OnDocumentScroll);
 		}
@@ -126,7 +124,7 @@ namespace EvviRa.Tests
 			Assert.True (state.IsDraggingLeft);
 			Assert.False (state.IsDraggingRight);
 
-			var continuation = Fn<IContinuation> ("kotlin/coroutines/Continuation");
+			var continuation = JavaObject<IContinuation> ("kotlin/coroutines/Continuation");
 			state.SelectWordAtPoint (4, 1.5f, 2.5f, 8f, continuation);
 			var call = Single ("selectWordAtPoint");
 			Assert.Equal ("(IFFFLkotlin/coroutines/Continuation;)Ljava/lang/Object;", call.Signature);
@@ -143,7 +141,7 @@ namespace EvviRa.Tests
 		public void DragChangesAndDragHandlesReachJava ()
 		{
 			var change = JavaObject<ITextSelectionDragChange> ("com/evvira/compose/state/TextSelectionDragChange");
-			var continuation = Fn<IContinuation> ("kotlin/coroutines/Continuation");
+			var continuation = JavaObject<IContinuation> ("kotlin/coroutines/Continuation");
 			change.OnDragChanged (ITextSelectionState.DragHandle.Right, continuation);
 			Assert.Equal (new object? [] { ITextSelectionState.DragHandle.Right, continuation }, Single ("onDragChanged").Args);
 
@@ -156,10 +154,10 @@ namespace EvviRa.Tests
 		[Fact]
 		public void ListenersHandTheirCallbacksInSignatureOrder ()
 		{
-			IFunction1 f1 () => Fn<IFunction1> ("kotlin/jvm/functions/Function1");
-			IFunction2 f2 () => Fn<IFunction2> ("kotlin/jvm/functions/Function2");
-			var a = new object [] { f1 (), f1 (), f2 (), f1 (), f2 (), f1 (), Fn<IFunction5> ("kotlin/jvm/functions/Function5"),
-				Fn<IFunction0> ("kotlin/jvm/functions/Function0"), f2 (), Fn<IFunction3> ("kotlin/jvm/functions/Function3"), f2 () };
+			IFunction1 f1 () => JavaObject<IFunction1> ("kotlin/jvm/functions/Function1");
+			IFunction2 f2 () => JavaObject<IFunction2> ("kotlin/jvm/functions/Function2");
+			var a = new object [] { f1 (), f1 (), f2 (), f1 (), f2 (), f1 (), JavaObject<IFunction5> ("kotlin/jvm/functions/Function5"),
+				JavaObject<IFunction0> ("kotlin/jvm/functions/Function0"), f2 (), JavaObject<IFunction3> ("kotlin/jvm/functions/Function3"), f2 () };
 			var listener = new DocumentListener ((IFunction1) a [0], (IFunction1) a [1], (IFunction2) a [2], (IFunction1) a [3], (IFunction2) a [4],
 				(IFunction1) a [5], (IFunction5) a [6], (IFunction0) a [7], (IFunction2) a [8], (IFunction3) a [9], (IFunction2) a [10]);
 			var call = Single ("<init>");
@@ -169,7 +167,7 @@ namespace EvviRa.Tests
 
 			JavaHost.Reset ();
 			JavaHost.Start (typeof (DocumentListener).Assembly);
-			var prepare = Fn<IFunction3> ("kotlin/jvm/functions/Function3");
+			var prepare = JavaObject<IFunction3> ("kotlin/jvm/functions/Function3");
 			var b = new [] { f2 (), f2 (), f2 () };
 			new AnnotationListener (prepare, b [0], b [1], b [2]);
 			Assert.Equal (new object [] { prepare, b [0], b [1], b [2] }, Single ("<init>").Args);
