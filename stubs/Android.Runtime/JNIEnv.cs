@@ -31,8 +31,7 @@ namespace Android.Runtime
 			if (array_ptr == IntPtr.Zero)
 				return null;
 			if (element_type == null) {
-				var value = VM.ToManaged (array_ptr, typeof (object));
-				return value as Array;
+				return VM.ToManaged (array_ptr, typeof (object)) as Array;
 			}
 			return VM.GetArray (array_ptr, element_type);
 		}
