@@ -40,7 +40,7 @@ namespace EvviRa.UI.Dialog {
 			AndroidX.AppCompat.App.AppCompatDialogFragment __this = global::Java.Lang.Object.GetObject<global::AndroidX.AppCompat.App.AppCompatDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The managed Configuration value is returned to Java as a new local reference; the
 			// cast fails if the instance is not a BaseDocumentPrintDialog.
-			return JNIEnv.ToLocalJniHandle((Android.Runtime.IJavaObject)(((global::EvviRa.UI.Dialog.BaseDocumentPrintDialog)__this).Configuration));
+			return JNIEnv.ToLocalJniHandle(((global::EvviRa.UI.Dialog.BaseDocumentPrintDialog)__this).Configuration);
 		}
 
 		public virtual unsafe global::EvviRa.UI.Dialog.DocumentSharingDialogConfiguration Configuration {
@@ -67,7 +67,7 @@ namespace EvviRa.UI.Dialog {
 			AndroidX.AppCompat.App.AppCompatDialogFragment __this = global::Java.Lang.Object.GetObject<global::AndroidX.AppCompat.App.AppCompatDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The managed Listener is handed back to Java as a local reference created for this
 			// call.
-			return JNIEnv.ToLocalJniHandle((Android.Runtime.IJavaObject)(((global::EvviRa.UI.Dialog.BaseDocumentPrintDialog)__this).Listener));
+			return JNIEnv.ToLocalJniHandle(((global::EvviRa.UI.Dialog.BaseDocumentPrintDialog)__this).Listener);
 		}
 
 		public virtual unsafe global::EvviRa.UI.Dialog.DocumentPrintDialog.IPrintDialogListener Listener {

@@ -43,7 +43,7 @@ namespace EvviRa.UI.Dialog {
 			AndroidX.AppCompat.App.AppCompatDialogFragment __this = global::Java.Lang.Object.GetObject<global::AndroidX.AppCompat.App.AppCompatDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Casting to BaseDocumentSharingDialog fails if Java calls this on an instance of
 			// another type; the result is returned as a fresh local reference.
-			return JNIEnv.ToLocalJniHandle((Android.Runtime.IJavaObject)(((global::EvviRa.UI.Dialog.BaseDocumentSharingDialog)__this).Configuration));
+			return JNIEnv.ToLocalJniHandle(((global::EvviRa.UI.Dialog.BaseDocumentSharingDialog)__this).Configuration);
 		}
 
 		public virtual unsafe global::EvviRa.UI.Dialog.DocumentSharingDialogConfiguration Configuration {
@@ -69,7 +69,7 @@ namespace EvviRa.UI.Dialog {
 		static IntPtr n_GetListener(IntPtr jnienv, IntPtr native__this) {
 			AndroidX.AppCompat.App.AppCompatDialogFragment __this = global::Java.Lang.Object.GetObject<global::AndroidX.AppCompat.App.AppCompatDialogFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns the managed Listener to Java as a local reference created for this call.
-			return JNIEnv.ToLocalJniHandle((Android.Runtime.IJavaObject)(((global::EvviRa.UI.Dialog.BaseDocumentSharingDialog)__this).Listener));
+			return JNIEnv.ToLocalJniHandle(((global::EvviRa.UI.Dialog.BaseDocumentSharingDialog)__this).Listener);
 		}
 
 		public virtual unsafe global::EvviRa.UI.Dialog.DocumentSharingDialog.ISharingDialogListener Listener {

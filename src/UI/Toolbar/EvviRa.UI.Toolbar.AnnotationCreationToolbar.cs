@@ -21,7 +21,7 @@ namespace EvviRa.UI.Toolbar {
 			// works when obj is a plain Java.Lang.Object wrapper around a Java controller. It
 			// throws InvalidCastException when the Java object does not implement the controller
 			// interface.
-			BindController (global::Android.Runtime.Extensions.JavaCast<global::EvviRa.UI.SpecialMode.Controller.IAnnotationCreationController> ((global::Android.Runtime.IJavaObject?) obj));
+			BindController (global::Android.Runtime.Extensions.JavaCast<global::EvviRa.UI.SpecialMode.Controller.IAnnotationCreationController> (obj));
 		}
 
 		/// <summary>

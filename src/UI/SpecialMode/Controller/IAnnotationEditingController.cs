@@ -353,7 +353,7 @@ namespace EvviRa.UI.SpecialMode.Controller
 			// DoNotTransfer is used because the list handle belongs to the Java caller. If Java
 			// passes null, p0 is null, and the `!` on the next line only silences the nullable
 			// warning without checking.
-			global::System.Collections.Generic.IList<global::EvviRa.Annotations.Annotation>? p0 = (global::System.Collections.Generic.IList<global::EvviRa.Annotations.Annotation>?) global::Android.Runtime.JavaList<global::EvviRa.Annotations.Annotation>.FromJniHandle (native_annotations, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::EvviRa.Annotations.Annotation>? p0 = global::Android.Runtime.JavaList<global::EvviRa.Annotations.Annotation>.FromJniHandle (native_annotations, JniHandleOwnership.DoNotTransfer);
 			return __this.InvokeIsCutEnabled (p0!);
 		}
 #pragma warning restore 0169
