@@ -88,7 +88,7 @@ namespace EvviRa.UI.ContentEditing
 			/// creates one through the no-argument Java constructor. If a handle is already
 			/// present, the Java object came first and creation is skipped.
 			/// </summary>
-			public unsafe IOnContentEditingBarLifecycleListenerImplementor (object sender) : base ((global::System.IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe IOnContentEditingBarLifecycleListenerImplementor (object sender) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;
