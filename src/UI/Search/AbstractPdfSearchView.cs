@@ -461,9 +461,8 @@ public abstract class AbstractPdfSearchView : global::Android.Widget.FrameLayout
 	public virtual unsafe void AddOnVisibilityChangedListener (global::EvviRa.Listeners.IOnVisibilityChangedListener? listener)
 	{
 		try {
-			var __a0 = listener;
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((__a0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) __a0).Handle);
+			__args [0] = new JniArgumentValue ((listener == null) ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("addOnVisibilityChangedListener.(Lcom/evvira/listeners/OnVisibilityChangedListener;)V", this, __args);
 		} finally {
 			global::System.GC.KeepAlive (listener);
