@@ -58,10 +58,10 @@ namespace EvviRa.UI.Dialog {
 			try {
 				// Allocates the Java object before its constructor runs so the managed peer is
 				// registered when the constructor calls back.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference from creation is handed over and promoted, so it must not be
 				// deleted here.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// Runs the Java no-argument constructor on the already allocated object.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {

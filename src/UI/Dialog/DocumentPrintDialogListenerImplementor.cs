@@ -37,8 +37,8 @@ namespace EvviRa.UI.Dialog {
 				if (Handle != IntPtr.Zero)
 					return;
 
-				var __id = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				// The sender is passed to every handler so that subscribers can see which object
 				// raised the event.

@@ -473,10 +473,10 @@ namespace EvviRa.UI.Toolbar {
 			// Passing false for animate asks Java to hide the items without animation.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (animate);
-			var __id = (_members.InstanceMethods).InvokeVirtualObjectMethod ("hideMenuItems.(Z)Lio/reactivex/rxjava3/core/Completable;", this, __args);
+			var __rm = (_members.InstanceMethods).InvokeVirtualObjectMethod ("hideMenuItems.(Z)Lio/reactivex/rxjava3/core/Completable;", this, __args);
 			// Callers must subscribe to the Completable to learn when hiding finishes. RxJava
 			// defers work to subscription unless the Java side has already started it.
-			return global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.toolbar']/class[@name='ContextualToolbarMenuBar']/method[@name='onLayout' and count(parameter)=5 and parameter[1][@type='boolean'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
@@ -542,10 +542,10 @@ namespace EvviRa.UI.Toolbar {
 			// Passing true for animate asks Java to show the items with animation.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (animate);
-			var __id = (_members.InstanceMethods).InvokeVirtualObjectMethod ("showMenuItems.(Z)Lio/reactivex/rxjava3/core/Completable;", this, __args);
+			var __rm = (_members.InstanceMethods).InvokeVirtualObjectMethod ("showMenuItems.(Z)Lio/reactivex/rxjava3/core/Completable;", this, __args);
 			// The Completable signals when showing is done. Chain further UI work after it rather
 			// than straight after this call.
-			return global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (__id.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::ReactiveX.RxJava3.Core.Completable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}

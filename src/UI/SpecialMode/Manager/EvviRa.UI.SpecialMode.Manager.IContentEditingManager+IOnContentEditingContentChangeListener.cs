@@ -388,10 +388,10 @@ namespace EvviRa.UI.SpecialMode.Manager {
 					return;
 
 				const string __id = "()V";
-				var __this = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 				// Takes ownership of the new local reference before the Java constructor finishes,
 				// so callbacks made during construction can find this peer.
-				SetHandle (__this.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 
 				// sender becomes the sender argument of every event raised from this object.

@@ -67,10 +67,10 @@ namespace EvviRa.UI.SpecialMode.Manager {
 					return;
 
 				const string __id = "()V";
-				var __this = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 				// Ownership of the new local reference passes to this object before construction
 				// finishes.
-				SetHandle (__this.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 
 				this.sender = sender;

@@ -30,7 +30,7 @@ namespace EvviRa.UI.Toolbar.Grouping {
 				// The value is turned into a temporary local reference only for the store, and
 				// that reference is deleted even if the store throws; a null value stores a null
 				// field.
-				var __id = JNIEnv.ToLocalJniHandle (value); try { _members.InstanceFields.SetValue ("context.Landroid/content/Context;", this, new JniObjectReference (__id)); } finally { JNIEnv.DeleteLocalRef (__id); }
+				var native_value = JNIEnv.ToLocalJniHandle (value); try { _members.InstanceFields.SetValue ("context.Landroid/content/Context;", this, new JniObjectReference (native_value)); } finally { JNIEnv.DeleteLocalRef (native_value); }
 			}
 		}
 
