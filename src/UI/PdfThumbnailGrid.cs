@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using g = System;
 
 namespace EvviRa.UI {
 	[global::Android.Runtime.Register ("com/evvira/ui/PdfThumbnailGrid", DoNotGenerateAcw=true)]
@@ -25,9 +24,9 @@ namespace EvviRa.UI {
 		/// Created on first use and kept in a static field. The delegate therefore stays alive for
 		/// as long as native code may call through its pointer.
 		/// </summary>
-		static g.Delegate? cb_getBackgroundColor;
+		static Delegate? cb_getBackgroundColor;
 #pragma warning disable 0169
-		static g.Delegate GetGetBackgroundColorHandler ()
+		static Delegate GetGetBackgroundColorHandler ()
 		{
 			// The null check and the assignment are not atomic. Two threads may each build a
 			// delegate; whichever is stored last is returned from then on.
@@ -60,9 +59,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getDefaultNewPageDialogCallback;
+		static Delegate? cb_getDefaultNewPageDialogCallback;
 #pragma warning disable 0169
-		static g.Delegate GetGetDefaultNewPageDialogCallbackHandler ()
+		static Delegate GetGetDefaultNewPageDialogCallbackHandler ()
 		{
 			if (cb_getDefaultNewPageDialogCallback == null)
 				cb_getDefaultNewPageDialogCallback = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDefaultNewPageDialogCallback);
@@ -89,9 +88,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getDocumentEditor;
+		static Delegate? cb_getDocumentEditor;
 #pragma warning disable 0169
-		static g.Delegate GetGetDocumentEditorHandler ()
+		static Delegate GetGetDocumentEditorHandler ()
 		{
 			if (cb_getDocumentEditor == null)
 				cb_getDocumentEditor = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDocumentEditor);
@@ -130,9 +129,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_isDocumentEditorEnabled;
+		static Delegate? cb_isDocumentEditorEnabled;
 #pragma warning disable 0169
-		static g.Delegate GetIsDocumentEditorEnabledHandler ()
+		static Delegate GetIsDocumentEditorEnabledHandler ()
 		{
 			if (cb_isDocumentEditorEnabled == null)
 				cb_isDocumentEditorEnabled = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsDocumentEditorEnabled);
@@ -146,9 +145,9 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		static g.Delegate? cb_setDocumentEditorEnabled_Z;
+		static Delegate? cb_setDocumentEditorEnabled_Z;
 #pragma warning disable 0169
-		static g.Delegate GetSetDocumentEditorEnabled_ZHandler ()
+		static Delegate GetSetDocumentEditorEnabled_ZHandler ()
 		{
 			if (cb_setDocumentEditorEnabled_Z == null)
 				cb_setDocumentEditorEnabled_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetDocumentEditorEnabled_Z);
@@ -193,9 +192,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getFilePicker;
+		static Delegate? cb_getFilePicker;
 #pragma warning disable 0169
-		static g.Delegate GetGetFilePickerHandler ()
+		static Delegate GetGetFilePickerHandler ()
 		{
 			if (cb_getFilePicker == null)
 				cb_getFilePicker = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetFilePicker);
@@ -209,9 +208,9 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		static g.Delegate? cb_setFilePicker_Lcom_evvira_document_editor_FilePicker_;
+		static Delegate? cb_setFilePicker_Lcom_evvira_document_editor_FilePicker_;
 #pragma warning disable 0169
-		static g.Delegate GetSetFilePicker_Lcom_evvira_document_editor_FilePicker_Handler ()
+		static Delegate GetSetFilePicker_Lcom_evvira_document_editor_FilePicker_Handler ()
 		{
 			if (cb_setFilePicker_Lcom_evvira_document_editor_FilePicker_ == null)
 				cb_setFilePicker_Lcom_evvira_document_editor_FilePicker_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetFilePicker_Lcom_evvira_document_editor_FilePicker_);
@@ -242,9 +241,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_isDisplayed;
+		static Delegate? cb_isDisplayed;
 #pragma warning disable 0169
-		static g.Delegate GetIsDisplayedHandler ()
+		static Delegate GetIsDisplayedHandler ()
 		{
 			if (cb_isDisplayed == null)
 				cb_isDisplayed = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsDisplayed);
@@ -283,9 +282,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getItemLabelBackground;
+		static Delegate? cb_getItemLabelBackground;
 #pragma warning disable 0169
-		static g.Delegate GetGetItemLabelBackgroundHandler ()
+		static Delegate GetGetItemLabelBackgroundHandler ()
 		{
 			if (cb_getItemLabelBackground == null)
 				cb_getItemLabelBackground = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetItemLabelBackground);
@@ -299,9 +298,9 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		static g.Delegate? cb_setItemLabelBackground_I;
+		static Delegate? cb_setItemLabelBackground_I;
 #pragma warning disable 0169
-		static g.Delegate GetSetItemLabelBackground_IHandler ()
+		static Delegate GetSetItemLabelBackground_IHandler ()
 		{
 			if (cb_setItemLabelBackground_I == null)
 				cb_setItemLabelBackground_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetItemLabelBackground_I);
@@ -344,9 +343,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getItemLabelTextStyle;
+		static Delegate? cb_getItemLabelTextStyle;
 #pragma warning disable 0169
-		static g.Delegate GetGetItemLabelTextStyleHandler ()
+		static Delegate GetGetItemLabelTextStyleHandler ()
 		{
 			if (cb_getItemLabelTextStyle == null)
 				cb_getItemLabelTextStyle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetItemLabelTextStyle);
@@ -360,9 +359,9 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		static g.Delegate? cb_setItemLabelTextStyle_I;
+		static Delegate? cb_setItemLabelTextStyle_I;
 #pragma warning disable 0169
-		static g.Delegate GetSetItemLabelTextStyle_IHandler ()
+		static Delegate GetSetItemLabelTextStyle_IHandler ()
 		{
 			if (cb_setItemLabelTextStyle_I == null)
 				cb_setItemLabelTextStyle_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetItemLabelTextStyle_I);
@@ -389,9 +388,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getPSPDFViewType;
+		static Delegate? cb_getPSPDFViewType;
 #pragma warning disable 0169
-		static g.Delegate GetGetPSPDFViewTypeHandler ()
+		static Delegate GetGetPSPDFViewTypeHandler ()
 		{
 			if (cb_getPSPDFViewType == null)
 				cb_getPSPDFViewType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetPSPDFViewType);
@@ -430,9 +429,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_isRedactionAnnotationPreviewEnabled;
+		static Delegate? cb_isRedactionAnnotationPreviewEnabled;
 #pragma warning disable 0169
-		static g.Delegate GetIsRedactionAnnotationPreviewEnabledHandler ()
+		static Delegate GetIsRedactionAnnotationPreviewEnabledHandler ()
 		{
 			if (cb_isRedactionAnnotationPreviewEnabled == null)
 				cb_isRedactionAnnotationPreviewEnabled = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsRedactionAnnotationPreviewEnabled);
@@ -446,9 +445,9 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		static g.Delegate? cb_setRedactionAnnotationPreviewEnabled_Z;
+		static Delegate? cb_setRedactionAnnotationPreviewEnabled_Z;
 #pragma warning disable 0169
-		static g.Delegate GetSetRedactionAnnotationPreviewEnabled_ZHandler ()
+		static Delegate GetSetRedactionAnnotationPreviewEnabled_ZHandler ()
 		{
 			if (cb_setRedactionAnnotationPreviewEnabled_Z == null)
 				cb_setRedactionAnnotationPreviewEnabled_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetRedactionAnnotationPreviewEnabled_Z);
@@ -479,9 +478,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_getSelectedPages;
+		static Delegate? cb_getSelectedPages;
 #pragma warning disable 0169
-		static g.Delegate GetGetSelectedPagesHandler ()
+		static Delegate GetGetSelectedPagesHandler ()
 		{
 			if (cb_getSelectedPages == null)
 				cb_getSelectedPages = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetSelectedPages);
@@ -518,9 +517,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_isShowPageLabels;
+		static Delegate? cb_isShowPageLabels;
 #pragma warning disable 0169
-		static g.Delegate GetIsShowPageLabelsHandler ()
+		static Delegate GetIsShowPageLabelsHandler ()
 		{
 			if (cb_isShowPageLabels == null)
 				cb_isShowPageLabels = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsShowPageLabels);
@@ -534,9 +533,9 @@ namespace EvviRa.UI {
 		}
 #pragma warning restore 0169
 
-		static g.Delegate? cb_setShowPageLabels_Z;
+		static Delegate? cb_setShowPageLabels_Z;
 #pragma warning disable 0169
-		static g.Delegate GetSetShowPageLabels_ZHandler ()
+		static Delegate GetSetShowPageLabels_ZHandler ()
 		{
 			if (cb_setShowPageLabels_Z == null)
 				cb_setShowPageLabels_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetShowPageLabels_Z);
@@ -554,9 +553,9 @@ namespace EvviRa.UI {
 		/// Connector for Java code calling addDrawableProvider on a managed subclass. It routes to
 		/// the virtual method so overrides run.
 		/// </summary>
-		static g.Delegate? cb_addDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_;
+		static Delegate? cb_addDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_;
 #pragma warning disable 0169
-		static g.Delegate GetAddDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_Handler ()
+		static Delegate GetAddDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_Handler ()
 		{
 			if (cb_addDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_ == null)
 				cb_addDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_);
@@ -590,9 +589,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_addOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_;
+		static Delegate? cb_addOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_;
 #pragma warning disable 0169
-		static g.Delegate GetAddOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_Handler ()
+		static Delegate GetAddOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_Handler ()
 		{
 			if (cb_addOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_ == null)
 				cb_addOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_);
@@ -629,9 +628,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_addOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_;
+		static Delegate? cb_addOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_;
 #pragma warning disable 0169
-		static g.Delegate GetAddOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_Handler ()
+		static Delegate GetAddOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_Handler ()
 		{
 			if (cb_addOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_ == null)
 				cb_addOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_);
@@ -662,9 +661,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_clearDocument;
+		static Delegate? cb_clearDocument;
 #pragma warning disable 0169
-		static g.Delegate GetClearDocumentHandler ()
+		static Delegate GetClearDocumentHandler ()
 		{
 			if (cb_clearDocument == null)
 				cb_clearDocument = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ClearDocument);
@@ -696,9 +695,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_enterDocumentEditingMode;
+		static Delegate? cb_enterDocumentEditingMode;
 #pragma warning disable 0169
-		static g.Delegate GetEnterDocumentEditingModeHandler ()
+		static Delegate GetEnterDocumentEditingModeHandler ()
 		{
 			if (cb_enterDocumentEditingMode == null)
 				cb_enterDocumentEditingMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_EnterDocumentEditingMode);
@@ -726,9 +725,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_exitDocumentEditingMode;
+		static Delegate? cb_exitDocumentEditingMode;
 #pragma warning disable 0169
-		static g.Delegate GetExitDocumentEditingModeHandler ()
+		static Delegate GetExitDocumentEditingModeHandler ()
 		{
 			if (cb_exitDocumentEditingMode == null)
 				cb_exitDocumentEditingMode = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_ExitDocumentEditingMode);
@@ -756,9 +755,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_hide;
+		static Delegate? cb_hide;
 #pragma warning disable 0169
-		static g.Delegate GetHideHandler ()
+		static Delegate GetHideHandler ()
 		{
 			if (cb_hide == null)
 				cb_hide = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Hide);
@@ -786,9 +785,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentClick;
+		static Delegate? cb_onDocumentClick;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentClickHandler ()
+		static Delegate GetOnDocumentClickHandler ()
 		{
 			if (cb_onDocumentClick == null)
 				cb_onDocumentClick = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_OnDocumentClick);
@@ -816,9 +815,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentExported_Landroid_net_Uri_;
+		static Delegate? cb_onDocumentExported_Landroid_net_Uri_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentExported_Landroid_net_Uri_Handler ()
+		static Delegate GetOnDocumentExported_Landroid_net_Uri_Handler ()
 		{
 			if (cb_onDocumentExported_Landroid_net_Uri_ == null)
 				cb_onDocumentExported_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDocumentExported_Landroid_net_Uri_);
@@ -851,9 +850,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentLoadFailed_Ljava_lang_Throwable_;
+		static Delegate? cb_onDocumentLoadFailed_Ljava_lang_Throwable_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentLoadFailed_Ljava_lang_Throwable_Handler ()
+		static Delegate GetOnDocumentLoadFailed_Ljava_lang_Throwable_Handler ()
 		{
 			if (cb_onDocumentLoadFailed_Ljava_lang_Throwable_ == null)
 				cb_onDocumentLoadFailed_Ljava_lang_Throwable_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDocumentLoadFailed_Ljava_lang_Throwable_);
@@ -886,9 +885,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentLoaded_Lcom_evvira_document_PdfDocument_;
+		static Delegate? cb_onDocumentLoaded_Lcom_evvira_document_PdfDocument_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentLoaded_Lcom_evvira_document_PdfDocument_Handler ()
+		static Delegate GetOnDocumentLoaded_Lcom_evvira_document_PdfDocument_Handler ()
 		{
 			if (cb_onDocumentLoaded_Lcom_evvira_document_PdfDocument_ == null)
 				cb_onDocumentLoaded_Lcom_evvira_document_PdfDocument_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDocumentLoaded_Lcom_evvira_document_PdfDocument_);
@@ -921,9 +920,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_;
+		static Delegate? cb_onDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_Handler ()
+		static Delegate GetOnDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_Handler ()
 		{
 			if (cb_onDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_ == null)
 				cb_onDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_OnDocumentSave_Lcom_evvira_document_PdfDocument_Lcom_evvira_document_DocumentSaveOptions_);
@@ -963,9 +962,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_;
+		static Delegate? cb_onDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_Handler ()
+		static Delegate GetOnDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_Handler ()
 		{
 			if (cb_onDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_ == null)
 				cb_onDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDocumentSaveCancelled_Lcom_evvira_document_PdfDocument_);
@@ -997,9 +996,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_;
+		static Delegate? cb_onDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_Handler ()
+		static Delegate GetOnDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_Handler ()
 		{
 			if (cb_onDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_ == null)
 				cb_onDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnDocumentSaveFailed_Lcom_evvira_document_PdfDocument_Ljava_lang_Throwable_);
@@ -1037,9 +1036,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentSaved;
+		static Delegate? cb_onDocumentSaved;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentSavedHandler ()
+		static Delegate GetOnDocumentSavedHandler ()
 		{
 			if (cb_onDocumentSaved == null)
 				cb_onDocumentSaved = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnDocumentSaved);
@@ -1067,9 +1066,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentSaved_Lcom_evvira_document_PdfDocument_;
+		static Delegate? cb_onDocumentSaved_Lcom_evvira_document_PdfDocument_;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentSaved_Lcom_evvira_document_PdfDocument_Handler ()
+		static Delegate GetOnDocumentSaved_Lcom_evvira_document_PdfDocument_Handler ()
 		{
 			if (cb_onDocumentSaved_Lcom_evvira_document_PdfDocument_ == null)
 				cb_onDocumentSaved_Lcom_evvira_document_PdfDocument_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDocumentSaved_Lcom_evvira_document_PdfDocument_);
@@ -1102,9 +1101,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onDocumentZoomed_Lcom_evvira_document_PdfDocument_IF;
+		static Delegate? cb_onDocumentZoomed_Lcom_evvira_document_PdfDocument_IF;
 #pragma warning disable 0169
-		static g.Delegate GetOnDocumentZoomed_Lcom_evvira_document_PdfDocument_IFHandler ()
+		static Delegate GetOnDocumentZoomed_Lcom_evvira_document_PdfDocument_IFHandler ()
 		{
 			if (cb_onDocumentZoomed_Lcom_evvira_document_PdfDocument_IF == null)
 				cb_onDocumentZoomed_Lcom_evvira_document_PdfDocument_IF = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIF_V) n_OnDocumentZoomed_Lcom_evvira_document_PdfDocument_IF);
@@ -1141,9 +1140,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onPageChanged_Lcom_evvira_document_PdfDocument_I;
+		static Delegate? cb_onPageChanged_Lcom_evvira_document_PdfDocument_I;
 #pragma warning disable 0169
-		static g.Delegate GetOnPageChanged_Lcom_evvira_document_PdfDocument_IHandler ()
+		static Delegate GetOnPageChanged_Lcom_evvira_document_PdfDocument_IHandler ()
 		{
 			if (cb_onPageChanged_Lcom_evvira_document_PdfDocument_I == null)
 				cb_onPageChanged_Lcom_evvira_document_PdfDocument_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_OnPageChanged_Lcom_evvira_document_PdfDocument_I);
@@ -1173,9 +1172,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_;
+		static Delegate? cb_onPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_;
 #pragma warning disable 0169
-		static g.Delegate GetOnPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_Handler ()
+		static Delegate GetOnPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_Handler ()
 		{
 			if (cb_onPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_ == null)
 				cb_onPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLILLL_Z) n_OnPageClick_Lcom_evvira_document_PdfDocument_ILandroid_view_MotionEvent_Landroid_graphics_PointF_Lcom_evvira_annotations_Annotation_);
@@ -1222,9 +1221,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_onPageUpdated_Lcom_evvira_document_PdfDocument_I;
+		static Delegate? cb_onPageUpdated_Lcom_evvira_document_PdfDocument_I;
 #pragma warning disable 0169
-		static g.Delegate GetOnPageUpdated_Lcom_evvira_document_PdfDocument_IHandler ()
+		static Delegate GetOnPageUpdated_Lcom_evvira_document_PdfDocument_IHandler ()
 		{
 			if (cb_onPageUpdated_Lcom_evvira_document_PdfDocument_I == null)
 				cb_onPageUpdated_Lcom_evvira_document_PdfDocument_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_OnPageUpdated_Lcom_evvira_document_PdfDocument_I);
@@ -1261,9 +1260,9 @@ namespace EvviRa.UI {
 		/// <summary>
 		/// Connector cache for removeDrawableProvider. Like all the others, it is filled lazily.
 		/// </summary>
-		static g.Delegate? cb_removeDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_;
+		static Delegate? cb_removeDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_;
 #pragma warning disable 0169
-		static g.Delegate GetRemoveDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_Handler ()
+		static Delegate GetRemoveDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_Handler ()
 		{
 			if (cb_removeDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_ == null)
 				cb_removeDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveDrawableProvider_Lcom_evvira_ui_drawable_PdfDrawableProvider_);
@@ -1292,9 +1291,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_;
+		static Delegate? cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_;
 #pragma warning disable 0169
-		static g.Delegate GetRemoveOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_Handler ()
+		static Delegate GetRemoveOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_Handler ()
 		{
 			if (cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_ == null)
 				cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnDocumentSavedListener_);
@@ -1331,9 +1330,9 @@ namespace EvviRa.UI {
 		/// Registered under the same Java method name, but with a signature taking
 		/// OnPageClickListener. The two overloads are told apart only by that signature.
 		/// </summary>
-		static g.Delegate? cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_;
+		static Delegate? cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_;
 #pragma warning disable 0169
-		static g.Delegate GetRemoveOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_Handler ()
+		static Delegate GetRemoveOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_Handler ()
 		{
 			if (cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_ == null)
 				cb_removeOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveOnDocumentSavedListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_);
@@ -1366,9 +1365,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_removeOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_;
+		static Delegate? cb_removeOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_;
 #pragma warning disable 0169
-		static g.Delegate GetRemoveOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_Handler ()
+		static Delegate GetRemoveOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_Handler ()
 		{
 			if (cb_removeOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_ == null)
 				cb_removeOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnVisibilityChangedListener_Lcom_evvira_listeners_OnVisibilityChangedListener_);
@@ -1400,9 +1399,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_setDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_;
+		static Delegate? cb_setDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_;
 #pragma warning disable 0169
-		static g.Delegate GetSetDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_Handler ()
+		static Delegate GetSetDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_Handler ()
 		{
 			if (cb_setDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_ == null)
 				cb_setDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_SetDocument_Lcom_evvira_document_PdfDocument_Lcom_evvira_configuration_PdfConfiguration_);
@@ -1439,9 +1438,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_setDocumentEditorExportEnabled_Z;
+		static Delegate? cb_setDocumentEditorExportEnabled_Z;
 #pragma warning disable 0169
-		static g.Delegate GetSetDocumentEditorExportEnabled_ZHandler ()
+		static Delegate GetSetDocumentEditorExportEnabled_ZHandler ()
 		{
 			if (cb_setDocumentEditorExportEnabled_Z == null)
 				cb_setDocumentEditorExportEnabled_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetDocumentEditorExportEnabled_Z);
@@ -1470,9 +1469,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_setDocumentEditorSaveAsEnabled_Z;
+		static Delegate? cb_setDocumentEditorSaveAsEnabled_Z;
 #pragma warning disable 0169
-		static g.Delegate GetSetDocumentEditorSaveAsEnabled_ZHandler ()
+		static Delegate GetSetDocumentEditorSaveAsEnabled_ZHandler ()
 		{
 			if (cb_setDocumentEditorSaveAsEnabled_Z == null)
 				cb_setDocumentEditorSaveAsEnabled_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetDocumentEditorSaveAsEnabled_Z);
@@ -1520,9 +1519,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_setOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_;
+		static Delegate? cb_setOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_;
 #pragma warning disable 0169
-		static g.Delegate GetSetOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_Handler ()
+		static Delegate GetSetOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_Handler ()
 		{
 			if (cb_setOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_ == null)
 				cb_setOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOnPageClickListener_Lcom_evvira_ui_PdfThumbnailGrid_OnPageClickListener_);
@@ -1557,9 +1556,9 @@ namespace EvviRa.UI {
 			}
 		}
 
-		static g.Delegate? cb_show;
+		static Delegate? cb_show;
 #pragma warning disable 0169
-		static g.Delegate GetShowHandler ()
+		static Delegate GetShowHandler ()
 		{
 			if (cb_show == null)
 				cb_show = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Show);
@@ -1965,9 +1964,9 @@ namespace EvviRa.UI {
 				return Java.Lang.Object.GetObject<IOnDocumentSavedListener> (handle, transfer);
 			}
 
-			static g.Delegate? cb_onDocumentExported_Landroid_net_Uri_;
+			static Delegate? cb_onDocumentExported_Landroid_net_Uri_;
 
-			static g.Delegate GetOnDocumentExported_Landroid_net_Uri_Handler ()
+			static Delegate GetOnDocumentExported_Landroid_net_Uri_Handler ()
 			{
 				if (cb_onDocumentExported_Landroid_net_Uri_ == null)
 					cb_onDocumentExported_Landroid_net_Uri_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDocumentExported_Landroid_net_Uri_);
@@ -1998,9 +1997,9 @@ namespace EvviRa.UI {
 				JNIEnv.CallVoidMethod  (Handle, id_onDocumentExported_Landroid_net_Uri_, __args);
 			}
 
-			static g.Delegate? cb_onDocumentSaved;
+			static Delegate? cb_onDocumentSaved;
 
-			static g.Delegate GetOnDocumentSavedHandler ()
+			static Delegate GetOnDocumentSavedHandler ()
 			{
 				if (cb_onDocumentSaved == null)
 					cb_onDocumentSaved = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnDocumentSaved);
@@ -2158,9 +2157,9 @@ namespace EvviRa.UI {
 				return Java.Lang.Object.GetObject<IOnPageClickListener> (handle, transfer);
 			}
 
-			static g.Delegate? cb_onPageClick_Lcom_evvira_ui_PdfThumbnailGrid_I;
+			static Delegate? cb_onPageClick_Lcom_evvira_ui_PdfThumbnailGrid_I;
 
-			static g.Delegate GetOnPageClick_Lcom_evvira_ui_PdfThumbnailGrid_IHandler ()
+			static Delegate GetOnPageClick_Lcom_evvira_ui_PdfThumbnailGrid_IHandler ()
 			{
 				if (cb_onPageClick_Lcom_evvira_ui_PdfThumbnailGrid_I == null)
 					cb_onPageClick_Lcom_evvira_ui_PdfThumbnailGrid_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_OnPageClick_Lcom_evvira_ui_PdfThumbnailGrid_I);
