@@ -1,5 +1,0 @@
-using Android.Runtime;
-using Java.Interop;
-
-namespace EvviRa.Annotations.Configuration {
-}
