@@ -597,8 +597,8 @@ namespace EvviRa.Annotations {
 				// ownership of the returned local reference, and FinishCreateInstance runs the
 				// no-argument Java constructor. The three calls must stay in this order, because
 				// the handle has to be attached before the constructor runs against it.
-				JniObjectReference native__this = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (native__this.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				this.sender = sender;
 			}

@@ -16,9 +16,9 @@ namespace EvviRa.Media {
 			// sender is then left unset, so handlers receive null as sender.
 			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;
-			global::Java.Interop.JniObjectReference jniArgs = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// Ownership of the local reference passes to this object.
-			SetHandle (jniArgs.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			this.sender = sender;
 		}

@@ -72,9 +72,9 @@ namespace EvviRa.Annotations.Configuration {
 		/// </summary>
 		public IEraserToolConfigurationInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr value = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (value);
-			JNIEnv.DeleteLocalRef (value);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		private static Delegate cb_isPreviewEnabled;

@@ -90,9 +90,9 @@ namespace EvviRa.Annotations.Configuration {
 			/// </summary>
 			public IBuilderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr value = JNIEnv.GetObjectClass (Handle);
-				class_ref = JNIEnv.NewGlobalRef (value);
-				JNIEnv.DeleteLocalRef (value);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			private static Delegate cb_build;

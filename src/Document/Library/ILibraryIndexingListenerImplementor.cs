@@ -26,9 +26,9 @@ namespace EvviRa.Document.Library {
 
 			try {
 
-				var __id = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The new local reference is handed to this object, which takes over its lifetime.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				// Sender is set only when the peer is created here, so a pre-existing handle
 				// leaves it null.

@@ -70,10 +70,10 @@ namespace EvviRa.Document.Processor {
 			try {
 				// Java instance creation is split into start, handle assignment and finish so that
 				// the managed peer owns the handle before the Java constructor finishes.
-				var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// TransferLocalRef hands the JNI local reference to this peer, which turns it into
 				// its own reference; the caller must not release it afterwards.
-				SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -215,8 +215,8 @@ namespace EvviRa.Document.Processor {
 			if (Handle != global::System.IntPtr.Zero)
 				return;
 
-			var __ret = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+			var __r = JniPeerMembers.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			JniPeerMembers.InstanceMethods.FinishCreateInstance (__id, this, null);
 			// The sender is stored only when the Java object is created from managed code; a peer
 			// activated from Java keeps a null sender.

@@ -435,8 +435,8 @@ namespace EvviRa.Document.Sharing {
 				// The early return follows the same reasoning as the outer constructor.
 				if (Handle != IntPtr.Zero)
 					return;
-				global::Java.Interop.JniObjectReference __claims = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (__claims.Handle, JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference __r = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				// sender is passed unchanged as the first argument of every Handler call.
 				this.sender = sender;
