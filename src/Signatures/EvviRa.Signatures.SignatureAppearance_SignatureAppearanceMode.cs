@@ -43,37 +43,37 @@ namespace EvviRa.Signatures {
 		/// locked, but the ID for a loaded class is the same whichever thread stores it.
 		/// </summary>
 		static IntPtr id_values;
-		static IntPtr DESCRIPTION_ONLY;
+		static IntPtr DESCRIPTION_ONLY_jfieldId;
 
 		[Register ("DESCRIPTION_ONLY")]
 		public static global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode? DescriptionOnly {
 			get {
-				if (DESCRIPTION_ONLY == IntPtr.Zero)
-					DESCRIPTION_ONLY = JNIEnv.GetStaticFieldID (class_ref, "DESCRIPTION_ONLY", "Lcom/evvira/signatures/SignatureAppearance$SignatureAppearanceMode;");
+				if (DESCRIPTION_ONLY_jfieldId == IntPtr.Zero)
+					DESCRIPTION_ONLY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "DESCRIPTION_ONLY", "Lcom/evvira/signatures/SignatureAppearance$SignatureAppearanceMode;");
 				// Each read fetches the static field again; only the field ID is cached.
-				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode> (JNIEnv.GetStaticObjectField (class_ref, DESCRIPTION_ONLY), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode> (JNIEnv.GetStaticObjectField (class_ref, DESCRIPTION_ONLY_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static IntPtr SIGNATURE_AND_DESCRIPTION;
+		static IntPtr SIGNATURE_AND_DESCRIPTION_jfieldId;
 
 		[Register ("SIGNATURE_AND_DESCRIPTION")]
 		public static global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode? SignatureAndDescription {
 			get {
-				if (SIGNATURE_AND_DESCRIPTION == IntPtr.Zero)
-					SIGNATURE_AND_DESCRIPTION = JNIEnv.GetStaticFieldID (class_ref, "SIGNATURE_AND_DESCRIPTION", "Lcom/evvira/signatures/SignatureAppearance$SignatureAppearanceMode;");
-				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode> (JNIEnv.GetStaticObjectField (class_ref, SIGNATURE_AND_DESCRIPTION), JniHandleOwnership.TransferLocalRef);
+				if (SIGNATURE_AND_DESCRIPTION_jfieldId == IntPtr.Zero)
+					SIGNATURE_AND_DESCRIPTION_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SIGNATURE_AND_DESCRIPTION", "Lcom/evvira/signatures/SignatureAppearance$SignatureAppearanceMode;");
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode> (JNIEnv.GetStaticObjectField (class_ref, SIGNATURE_AND_DESCRIPTION_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static IntPtr SIGNATURE_ONLY;
+		static IntPtr SIGNATURE_ONLY_jfieldId;
 
 		[Register ("SIGNATURE_ONLY")]
 		public static global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode? SignatureOnly {
 			get {
-				if (SIGNATURE_ONLY == IntPtr.Zero)
-					SIGNATURE_ONLY = JNIEnv.GetStaticFieldID (class_ref, "SIGNATURE_ONLY", "Lcom/evvira/signatures/SignatureAppearance$SignatureAppearanceMode;");
-				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode> (JNIEnv.GetStaticObjectField (class_ref, SIGNATURE_ONLY), JniHandleOwnership.TransferLocalRef);
+				if (SIGNATURE_ONLY_jfieldId == IntPtr.Zero)
+					SIGNATURE_ONLY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SIGNATURE_ONLY", "Lcom/evvira/signatures/SignatureAppearance$SignatureAppearanceMode;");
+				return global::Java.Lang.Object.GetObject<global::EvviRa.Signatures.SignatureAppearance.SignatureAppearanceMode> (JNIEnv.GetStaticObjectField (class_ref, SIGNATURE_ONLY_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 #pragma warning restore 0169
