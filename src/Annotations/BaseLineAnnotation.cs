@@ -143,7 +143,7 @@ public abstract class BaseLineAnnotation : global::EvviRa.Annotations.ShapeAnnot
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null style is sent as a Java null.
-				__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLineStyle.(Lcom/evvira/annotations/BorderStyle;)V", this, __args);
 			} finally {
 				GC.KeepAlive (value);
@@ -182,8 +182,8 @@ public abstract class BaseLineAnnotation : global::EvviRa.Annotations.ShapeAnnot
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((object) lineEnd1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineEnd1).Handle);
-			__args [1] = new JniArgumentValue ((object) lineEnd2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineEnd2).Handle);
+			__args [0] = new JniArgumentValue ((lineEnd1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineEnd1).Handle);
+			__args [1] = new JniArgumentValue ((lineEnd2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineEnd2).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("setLineEnds.(Lcom/evvira/annotations/LineEndType;Lcom/evvira/annotations/LineEndType;)V", this, __args);
 		} finally {
 			// Keeps both arguments reachable until Java has finished with their handles.

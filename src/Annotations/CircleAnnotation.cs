@@ -92,7 +92,7 @@ public class CircleAnnotation : global::EvviRa.Annotations.ShapeAnnotation {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (pageIndex);
 			// A null rect is sent as a Java null.
-			__args [1] = new JniArgumentValue ((object) rect == null ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
+			__args [1] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
 			// Passing GetType() lets a managed subclass get an instance of its own Java class.
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 			// The handle is bound before FinishCreateInstance runs the Java constructor, so
@@ -116,9 +116,9 @@ public class CircleAnnotation : global::EvviRa.Annotations.ShapeAnnotation {
 			// Arguments follow the Java parameter order: page index, rect, scale, precision.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 			__args [0] = new JniArgumentValue (pageIndex);
-			__args [1] = new JniArgumentValue ((object) rect == null ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-			__args [2] = new JniArgumentValue ((object) scale == null ? IntPtr.Zero : scale.Handle);
-			__args [3] = new JniArgumentValue ((object) precision == null ? IntPtr.Zero : ((global::Java.Lang.Object) precision).Handle);
+			__args [1] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
+			__args [2] = new JniArgumentValue ((scale == null) ? IntPtr.Zero : scale.Handle);
+			__args [3] = new JniArgumentValue ((precision == null) ? IntPtr.Zero : ((global::Java.Lang.Object) precision).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

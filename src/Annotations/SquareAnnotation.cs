@@ -84,7 +84,7 @@ namespace EvviRa.Annotations {
 				__args [0] = new JniArgumentValue (pageIndex);
 				// A null rect reaches Java as a null reference; this wrapper does not check for
 				// it.
-				__args [1] = new JniArgumentValue ((object?) rect == null ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
+				__args [1] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(ILandroid/graphics/RectF;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(ILandroid/graphics/RectF;)V", this, __args);
@@ -107,9 +107,9 @@ namespace EvviRa.Annotations {
 				__args [0] = new JniArgumentValue (pageIndex);
 				// A null rect, scale or precision is passed to Java as null, and the Java
 				// constructor decides how to handle it.
-				__args [1] = new JniArgumentValue ((object?) rect == null ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
-				__args [2] = new JniArgumentValue ((object?) scale == null ? IntPtr.Zero : ((global::Java.Lang.Object) scale).Handle);
-				__args [3] = new JniArgumentValue ((object?) precision == null ? IntPtr.Zero : ((global::Java.Lang.Object) precision).Handle);
+				__args [1] = new JniArgumentValue ((rect == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rect).Handle);
+				__args [2] = new JniArgumentValue ((scale == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scale).Handle);
+				__args [3] = new JniArgumentValue ((precision == null) ? IntPtr.Zero : ((global::Java.Lang.Object) precision).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(ILandroid/graphics/RectF;Lcom/evvira/annotations/measurements/Scale;Lcom/evvira/annotations/measurements/MeasurementPrecision;)V", this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(ILandroid/graphics/RectF;Lcom/evvira/annotations/measurements/Scale;Lcom/evvira/annotations/measurements/MeasurementPrecision;)V", this, __args);

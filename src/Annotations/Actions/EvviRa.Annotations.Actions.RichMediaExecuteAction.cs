@@ -121,9 +121,8 @@ namespace EvviRa.Annotations.Actions {
 		static IntPtr n_GetRichMediaAnnotationAsync_Lcom_evvira_document_PdfDocument_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pdfDocument)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Actions.RichMediaExecuteAction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// A null document pointer from Java yields a null managed argument, and the cast
-			// passes it through.
-			var pdfDocument = (global::EvviRa.Document.IPdfDocument?) global::Java.Lang.Object.GetObject<global::EvviRa.Document.IPdfDocument> (native_pdfDocument, JniHandleOwnership.DoNotTransfer);
+			// A null document pointer from Java yields a null managed argument.
+			var pdfDocument = global::Java.Lang.Object.GetObject<global::EvviRa.Document.IPdfDocument> (native_pdfDocument, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetRichMediaAnnotationAsync (pdfDocument));
 		}
 

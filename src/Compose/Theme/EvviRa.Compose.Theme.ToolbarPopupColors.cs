@@ -50,7 +50,7 @@ namespace EvviRa.Compose.Theme {
 				__args [0] = new JniArgumentValue (backgroundColor);
 				// A null marker is sent as a Java null. Kotlin's synthetic constructor takes the
 				// marker only to keep its signature distinct.
-				__args [1] = new JniArgumentValue ((object) _constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+				__args [1] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(JLkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
 				// The handle must be set before FinishCreateInstance, which runs the Java
 				// constructor against this instance. The local reference from StartCreateInstance

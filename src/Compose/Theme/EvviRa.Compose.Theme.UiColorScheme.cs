@@ -48,9 +48,9 @@ namespace EvviRa.Compose.Theme {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null argument is sent as a Java null reference. Any null check happens on the
 				// Java side, not here.
-				__args [0] = new JniArgumentValue ((object) mainToolbar == null ? IntPtr.Zero : ((global::Java.Lang.Object) mainToolbar).Handle);
-				__args [1] = new JniArgumentValue ((object) settingsColorScheme == null ? IntPtr.Zero : ((global::Java.Lang.Object) settingsColorScheme).Handle);
-				__args [2] = new JniArgumentValue ((object) documentInfoColorScheme == null ? IntPtr.Zero : ((global::Java.Lang.Object) documentInfoColorScheme).Handle);
+				__args [0] = new JniArgumentValue ((mainToolbar == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mainToolbar).Handle);
+				__args [1] = new JniArgumentValue ((settingsColorScheme == null) ? IntPtr.Zero : ((global::Java.Lang.Object) settingsColorScheme).Handle);
+				__args [2] = new JniArgumentValue ((documentInfoColorScheme == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentInfoColorScheme).Handle);
 				// This descriptor is repeated in FinishCreateInstance and must match the Java
 				// constructor exactly. Both copies have to change together.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/evvira/compose/theme/MainToolbarColors;Lcom/evvira/compose/theme/SettingsColorScheme;Lcom/evvira/compose/theme/DocumentInfoColorScheme;)V", this.GetType (), __args);
@@ -139,9 +139,9 @@ namespace EvviRa.Compose.Theme {
 			const string __id = "copy.(Lcom/evvira/compose/theme/MainToolbarColors;Lcom/evvira/compose/theme/SettingsColorScheme;Lcom/evvira/compose/theme/DocumentInfoColorScheme;)Lcom/evvira/compose/theme/UiColorScheme;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object) mainToolbar == null ? IntPtr.Zero : ((global::Java.Lang.Object) mainToolbar).Handle);
-				__args [1] = new JniArgumentValue ((object) settingsColorScheme == null ? IntPtr.Zero : ((global::Java.Lang.Object) settingsColorScheme).Handle);
-				__args [2] = new JniArgumentValue ((object) documentInfoColorScheme == null ? IntPtr.Zero : ((global::Java.Lang.Object) documentInfoColorScheme).Handle);
+				__args [0] = new JniArgumentValue ((mainToolbar == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mainToolbar).Handle);
+				__args [1] = new JniArgumentValue ((settingsColorScheme == null) ? IntPtr.Zero : ((global::Java.Lang.Object) settingsColorScheme).Handle);
+				__args [2] = new JniArgumentValue ((documentInfoColorScheme == null) ? IntPtr.Zero : ((global::Java.Lang.Object) documentInfoColorScheme).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// The result is a new wrapper that takes over the returned local reference.
 				return global::Java.Lang.Object.GetObject<global::EvviRa.Compose.Theme.UiColorScheme> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
