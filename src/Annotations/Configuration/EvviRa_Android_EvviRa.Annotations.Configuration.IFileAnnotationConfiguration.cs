@@ -77,7 +77,7 @@ namespace EvviRa.Annotations.Configuration {
 			
 			protected override void Dispose (bool disposing)
 			{
-				if (this.class_ref != (IntPtr) 0) {
+				if (this.class_ref != IntPtr.Zero) {
 					JNIEnv.DeleteGlobalRef (class_ref);
 				}
 				class_ref = IntPtr.Zero;
