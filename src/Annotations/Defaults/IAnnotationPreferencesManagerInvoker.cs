@@ -827,12 +827,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setAlpha_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F;
 		}
 
-		static void n_SetAlpha_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float native_p2)
+		static void n_SetAlpha_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetAlpha (p0, p1, p2);
 		}
 		#pragma warning restore 0169
@@ -858,11 +857,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setAlpha_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F;
 		}
 
-		static void n_SetAlpha_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float native_p1)
+		static void n_SetAlpha_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetAlpha (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -947,12 +945,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I;
 		}
 
-		static void n_SetColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int native_p2)
+		static void n_SetColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetColor (p0, p1, p2);
 		}
 		#pragma warning restore 0169
@@ -978,11 +975,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I;
 		}
 
-		static void n_SetColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+		static void n_SetColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetColor (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -1007,12 +1003,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setFillColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I;
 		}
 
-		static void n_SetFillColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int native_p2)
+		static void n_SetFillColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetFillColor (p0, p1, p2);
 		}
 		#pragma warning restore 0169
@@ -1038,11 +1033,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setFillColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I;
 		}
 
-		static void n_SetFillColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+		static void n_SetFillColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetFillColor (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -1261,12 +1255,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setOutlineColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I;
 		}
 
-		static void n_SetOutlineColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int native_p2)
+		static void n_SetOutlineColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetOutlineColor (p0, p1, p2);
 		}
 		#pragma warning restore 0169
@@ -1292,11 +1285,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setOutlineColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I;
 		}
 
-		static void n_SetOutlineColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int native_p1)
+		static void n_SetOutlineColor_Lcom_evvira_ui_special_mode_controller_AnnotationTool_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetOutlineColor (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -1391,11 +1383,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setRepeatOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Z;
 		}
 
-		static void n_SetRepeatOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool native_p1)
+		static void n_SetRepeatOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetRepeatOverlayText (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -1420,12 +1411,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setRepeatOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_Z;
 		}
 
-		static void n_SetRepeatOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, bool native_p2)
+		static void n_SetRepeatOverlayText_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, bool p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetRepeatOverlayText (p0, p1, p2);
 		}
 		#pragma warning restore 0169
@@ -1451,11 +1441,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setTextSize_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F;
 		}
 
-		static void n_SetTextSize_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float native_p1)
+		static void n_SetTextSize_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetTextSize (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -1480,12 +1469,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setTextSize_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F;
 		}
 
-		static void n_SetTextSize_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float native_p2)
+		static void n_SetTextSize_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetTextSize (p0, p1, p2);
 		}
 		#pragma warning restore 0169
@@ -1511,11 +1499,10 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setThickness_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F;
 		}
 
-		static void n_SetThickness_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float native_p1)
+		static void n_SetThickness_Lcom_evvira_ui_special_mode_controller_AnnotationTool_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = native_p1;
 			__this.SetThickness (p0, p1);
 		}
 		#pragma warning restore 0169
@@ -1540,12 +1527,11 @@ namespace EvviRa.Annotations.Defaults {
 			return cb_setThickness_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F;
 		}
 
-		static void n_SetThickness_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float native_p2)
+		static void n_SetThickness_Lcom_evvira_ui_special_mode_controller_AnnotationTool_Lcom_evvira_ui_special_mode_controller_AnnotationToolVariant_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, float p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::EvviRa.Annotations.Defaults.IAnnotationPreferencesManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationTool> (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::EvviRa.UI.SpecialMode.Controller.AnnotationToolVariant> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = native_p2;
 			__this.SetThickness (p0, p1, p2);
 		}
 		#pragma warning restore 0169
