@@ -123,7 +123,7 @@ namespace EvviRa.UI
 				// configuration is declared non-nullable, yet a null still goes to Java as
 				// IntPtr.Zero. The cast to object makes this a plain reference comparison, so no
 				// user-defined equality operator can run.
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newImageInstance.(Landroid/net/Uri;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns and releases it. Deleting __rm.Handle again after this line would free the
@@ -144,7 +144,7 @@ namespace EvviRa.UI
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) source) == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newImageInstance.(Lcom/evvira/document/DocumentSource;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -163,7 +163,7 @@ namespace EvviRa.UI
 				// InvalidCastException for an implementation that does not derive from
 				// Java.Lang.Object. A null source skips the cast and is sent as IntPtr.Zero.
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) source) == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newImageInstance.(Lcom/evvira/document/providers/DataProvider;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -179,7 +179,7 @@ namespace EvviRa.UI
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) documentUri) == null ? IntPtr.Zero : ((global::Java.Lang.Object) documentUri).Handle);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Landroid/net/Uri;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -199,7 +199,7 @@ namespace EvviRa.UI
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) documentUri) == null ? IntPtr.Zero : ((global::Java.Lang.Object) documentUri).Handle);
 				__args [1] = new JniArgumentValue (native_password);
-				__args [2] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [2] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Landroid/net/Uri;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -224,7 +224,7 @@ namespace EvviRa.UI
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) documentUri) == null ? IntPtr.Zero : ((global::Java.Lang.Object) documentUri).Handle);
 				__args [1] = new JniArgumentValue (native_password);
 				__args [2] = new JniArgumentValue (native_contentSignature);
-				__args [3] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [3] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Landroid/net/Uri;Ljava/lang/String;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -244,7 +244,7 @@ namespace EvviRa.UI
 				// IPdfDocument is an interface as well. An implementation that is not a
 				// Java.Lang.Object makes this cast throw before any call reaches Java.
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) document) == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Lcom/evvira/document/PdfDocument;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				// The null-forgiving operator only silences the nullable warning and has no effect
 				// at run time. If Java returns null, callers receive null despite the non-nullable
@@ -267,7 +267,7 @@ namespace EvviRa.UI
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) source) == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
 				__args [1] = new JniArgumentValue (native_password);
-				__args [2] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [2] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Lcom/evvira/document/providers/DataProvider;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -290,7 +290,7 @@ namespace EvviRa.UI
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) source) == null ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
 				__args [1] = new JniArgumentValue (native_password);
 				__args [2] = new JniArgumentValue (native_contentSignature);
-				__args [3] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [3] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Lcom/evvira/document/providers/DataProvider;Ljava/lang/String;Ljava/lang/String;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -310,7 +310,7 @@ namespace EvviRa.UI
 				// The fragment argument is an existing viewer instance. Only its handle is passed,
 				// and KeepAlive holds the managed wrapper until the call returns.
 				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) fragment) == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragment).Handle);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Lcom/evvira/ui/PdfFragment;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -329,7 +329,7 @@ namespace EvviRa.UI
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_documentUris);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -353,7 +353,7 @@ namespace EvviRa.UI
 				// The Java signature takes the password list as a second, separate List, so its
 				// slot must stay directly after the Uri list.
 				__args [1] = new JniArgumentValue (native_documentPasswords);
-				__args [2] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [2] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Ljava/util/List;Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -379,7 +379,7 @@ namespace EvviRa.UI
 				__args [0] = new JniArgumentValue (native_documentUris);
 				__args [1] = new JniArgumentValue (native_documentPasswords);
 				__args [2] = new JniArgumentValue (native_documentContentSignatures);
-				__args [3] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [3] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstance.(Ljava/util/List;Ljava/util/List;Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -404,7 +404,7 @@ namespace EvviRa.UI
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_sources);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				// This descriptor is identical to the one used by NewInstance with a Uri list. The
 				// method name alone tells Java which one to run, so the names must not be swapped.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstanceFromDocumentSources.(Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
@@ -427,7 +427,7 @@ namespace EvviRa.UI
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_sources);
-				__args [1] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [1] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstanceFromSources.(Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -449,7 +449,7 @@ namespace EvviRa.UI
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_sources);
 				__args [1] = new JniArgumentValue (native_passwords);
-				__args [2] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [2] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstanceFromSources.(Ljava/util/List;Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
@@ -477,7 +477,7 @@ namespace EvviRa.UI
 				__args [2] = new JniArgumentValue (native_contentSignatures);
 				// The configuration is always the last argument in these factories, matching its
 				// position at the end of every descriptor.
-				__args [3] = new JniArgumentValue ((object?) configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
+				__args [3] = new JniArgumentValue (configuration == null ? IntPtr.Zero : ((global::Java.Lang.Object) configuration).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newInstanceFromSources.(Ljava/util/List;Ljava/util/List;Ljava/util/List;Lcom/evvira/configuration/PdfConfiguration;)Lcom/evvira/ui/PdfFragment;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.PdfFragment> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {

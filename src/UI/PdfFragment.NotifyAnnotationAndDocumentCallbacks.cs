@@ -60,7 +60,7 @@ namespace EvviRa.UI {
 				// call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null annotation is sent as IntPtr.Zero, which Java sees as null.
-				__args [0] = new JniArgumentValue ((object?) annotation == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
+				__args [0] = new JniArgumentValue (annotation == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed peer reachable until Java returns. Without it the GC could
@@ -167,7 +167,7 @@ namespace EvviRa.UI {
 				// Two slots, in the order of the Java signature: first the annotation handle, then
 				// the flag.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object?) annotation == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
+				__args [0] = new JniArgumentValue (annotation == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
 				__args [1] = new JniArgumentValue (reselected);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -197,7 +197,7 @@ namespace EvviRa.UI {
 			const string __id = "onAnnotationSelected.(Lcom/evvira/annotations/Annotation;Z)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object?) annotation == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
+				__args [0] = new JniArgumentValue (annotation == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotation).Handle);
 				__args [1] = new JniArgumentValue (annotationCreated);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
@@ -382,7 +382,7 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentLoadFailed.(Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
+				__args [0] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (exception);
@@ -413,7 +413,7 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentLoaded.(Lcom/evvira/document/PdfDocument;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
+				__args [0] = new JniArgumentValue (document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (document);
@@ -447,8 +447,8 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentSave.(Lcom/evvira/document/PdfDocument;Lcom/evvira/document/DocumentSaveOptions;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object?) document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
-				__args [1] = new JniArgumentValue ((object?) saveOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) saveOptions).Handle);
+				__args [0] = new JniArgumentValue (document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
+				__args [1] = new JniArgumentValue (saveOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) saveOptions).Handle);
 				// The return sits inside try, so the finally still runs and both arguments stay
 				// alive until Java has returned.
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
@@ -480,7 +480,7 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentSaveCancelled.(Lcom/evvira/document/PdfDocument;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object?) document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
+				__args [0] = new JniArgumentValue (document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (document);
@@ -514,9 +514,9 @@ namespace EvviRa.UI {
 			const string __id = "onDocumentSaveFailed.(Lcom/evvira/document/PdfDocument;Ljava/lang/Throwable;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object?) document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
+				__args [0] = new JniArgumentValue (document == null ? IntPtr.Zero : ((global::Java.Lang.Object) document).Handle);
 				// A null exception is sent as IntPtr.Zero, the same as a null document.
-				__args [1] = new JniArgumentValue ((object?) exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
+				__args [1] = new JniArgumentValue (exception == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (document);

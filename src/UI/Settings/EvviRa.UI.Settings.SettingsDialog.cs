@@ -110,7 +110,7 @@ namespace EvviRa.UI.Settings {
 				// A null listener is passed as a JNI null reference, and no exception is raised on
 				// the managed side.
 				__args [0] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-				__args [1] = new JniArgumentValue ((object) options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [1] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				// This signature string must match the Java constructor exactly, parameter order
 				// included. A mismatch only fails at run time, when the method is looked up.
 				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/evvira/ui/settings/SettingsDialogListener;Lcom/evvira/ui/settings/SettingsOptions;)V", GetType (), __args);
@@ -134,7 +134,7 @@ namespace EvviRa.UI.Settings {
 			// is null when Java returns null.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((object) fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
+				__args [0] = new JniArgumentValue (fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
 				__args [1] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("restore.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/ui/settings/SettingsDialogListener;)Lcom/evvira/ui/settings/SettingsDialog;", __args);
 				// A zero handle comes back as a null wrapper. A non-null result is wrapped, and
@@ -154,9 +154,9 @@ namespace EvviRa.UI.Settings {
 			// JNI null, with no managed-side check.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((object) fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
+				__args [0] = new JniArgumentValue (fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
 				__args [1] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-				__args [2] = new JniArgumentValue ((object) options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+				__args [2] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/ui/settings/SettingsDialogListener;Lcom/evvira/ui/settings/SettingsOptions;)Lcom/evvira/ui/settings/SettingsDialog;", __args);
 				return global::Java.Lang.Object.GetObject<global::EvviRa.UI.Settings.SettingsDialog> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -242,7 +242,7 @@ namespace EvviRa.UI.Settings {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// The marker parameter only gives this Kotlin constructor a distinct JVM
 					// signature. A null marker is passed as a JNI null.
-					__args [0] = new JniArgumentValue ((object) _constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
 					JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType (), __args);
 					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
@@ -257,7 +257,7 @@ namespace EvviRa.UI.Settings {
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object) resources == null ? IntPtr.Zero : ((global::Java.Lang.Object) resources).Handle);
+					__args [0] = new JniArgumentValue (resources == null ? IntPtr.Zero : ((global::Java.Lang.Object) resources).Handle);
 					// The JNI boolean result is returned unchanged, and a null resources argument
 					// reaches Java as a JNI null.
 					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod ("isFullscreen.(Landroid/content/res/Resources;)Z", this, __args);
@@ -272,7 +272,7 @@ namespace EvviRa.UI.Settings {
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue ((object) fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
+					__args [0] = new JniArgumentValue (fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
 					__args [1] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
 					// This is an instance call on the companion object, not a static call on the
 					// SettingsDialog class.
@@ -290,9 +290,9 @@ namespace EvviRa.UI.Settings {
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-					__args [0] = new JniArgumentValue ((object) fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
+					__args [0] = new JniArgumentValue (fragmentManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) fragmentManager).Handle);
 					__args [1] = new JniArgumentValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-					__args [2] = new JniArgumentValue ((object) options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+					__args [2] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("show.(Landroidx/fragment/app/FragmentManager;Lcom/evvira/ui/settings/SettingsDialogListener;Lcom/evvira/ui/settings/SettingsOptions;)Lcom/evvira/ui/settings/SettingsDialog;", this, __args);
 					return global::Java.Lang.Object.GetObject<global::EvviRa.UI.Settings.SettingsDialog> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

@@ -60,14 +60,14 @@ namespace EvviRa.UI.Settings {
 				// objects, a long, an EnumSet and three booleans. Reordering these lines would
 				// silently pass values to the wrong parameters.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [9];
-				__args [0] = new JniArgumentValue ((object) scrollDirection == null ? IntPtr.Zero : ((global::Java.Lang.Object) scrollDirection).Handle);
-				__args [1] = new JniArgumentValue ((object) scrollMode == null ? IntPtr.Zero : ((global::Java.Lang.Object) scrollMode).Handle);
-				__args [2] = new JniArgumentValue ((object) layoutMode == null ? IntPtr.Zero : ((global::Java.Lang.Object) layoutMode).Handle);
-				__args [3] = new JniArgumentValue ((object) themeMode == null ? IntPtr.Zero : ((global::Java.Lang.Object) themeMode).Handle);
+				__args [0] = new JniArgumentValue (scrollDirection == null ? IntPtr.Zero : ((global::Java.Lang.Object) scrollDirection).Handle);
+				__args [1] = new JniArgumentValue (scrollMode == null ? IntPtr.Zero : ((global::Java.Lang.Object) scrollMode).Handle);
+				__args [2] = new JniArgumentValue (layoutMode == null ? IntPtr.Zero : ((global::Java.Lang.Object) layoutMode).Handle);
+				__args [3] = new JniArgumentValue (themeMode == null ? IntPtr.Zero : ((global::Java.Lang.Object) themeMode).Handle);
 				// The timeout is passed as a 64-bit JNI long (J) in milliseconds, so a 30-second
 				// timeout is 30000.
 				__args [4] = new JniArgumentValue (screenTimeoutMillis);
-				__args [5] = new JniArgumentValue ((object) visibleItems == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibleItems).Handle);
+				__args [5] = new JniArgumentValue (visibleItems == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibleItems).Handle);
 				// Primitive arguments are copied into their slots by value. That is why only the
 				// five object parameters are kept alive in the finally block.
 				__args [6] = new JniArgumentValue (snapToPoint);
@@ -100,7 +100,7 @@ namespace EvviRa.UI.Settings {
 			[Register ("setLayoutMode", "(Lcom/evvira/configuration/page/PageLayoutMode;)V", "")] set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setLayoutMode.(Lcom/evvira/configuration/page/PageLayoutMode;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -136,7 +136,7 @@ namespace EvviRa.UI.Settings {
 			[Register ("setScrollDirection", "(Lcom/evvira/configuration/page/PageScrollDirection;)V", "")] set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setScrollDirection.(Lcom/evvira/configuration/page/PageScrollDirection;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -154,7 +154,7 @@ namespace EvviRa.UI.Settings {
 			[Register ("setScrollMode", "(Lcom/evvira/configuration/page/PageScrollMode;)V", "")] set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setScrollMode.(Lcom/evvira/configuration/page/PageScrollMode;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -214,7 +214,7 @@ namespace EvviRa.UI.Settings {
 			[Register ("setThemeMode", "(Lcom/evvira/configuration/theming/ThemeMode;)V", "")] set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue ((object) value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setThemeMode.(Lcom/evvira/configuration/theming/ThemeMode;)V", this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -244,7 +244,7 @@ namespace EvviRa.UI.Settings {
 			const string __id = "compare.(Lcom/evvira/ui/settings/SettingsOptions;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((object) other == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
+				__args [0] = new JniArgumentValue (other == null ? IntPtr.Zero : ((global::Java.Lang.Object) other).Handle);
 				// This is a non-virtual call, so Java's SettingsOptions.compare runs even in a
 				// managed subclass.
 				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, __args);
