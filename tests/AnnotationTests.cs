@@ -74,8 +74,6 @@ namespace EvviRa.Tests
 			public override bool ShouldUseGeneratorForAnnotation (Annotation annotation) { Asked = annotation; return true; }
 		}
 
-		static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
-
 		// --- J6 ---
 
 		[Fact]

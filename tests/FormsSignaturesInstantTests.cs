@@ -79,8 +79,6 @@ namespace EvviRa.Tests
 			public void OnBookmarkAdded (Bookmark? bookmark) => Added = bookmark;
 		}
 
-		static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
-
 		// --- J12 ---
 
 		[Fact]

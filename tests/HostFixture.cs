@@ -17,7 +17,10 @@ namespace EvviRa.Tests
 
 		/// <summary>A peer of a new Java-side object of the given Java class.</summary>
 		protected static T JavaObject<T> (string javaClass) where T : class, IJavaObject
-			=> JavaHost.Peer<T> (JavaHost.NewJavaObject (javaClass))!;
+			=> JavaHost.Peer<T> (NewJavaObject (javaClass))!;
+
+		/// <summary>The handle of a new Java-side object of the given Java class.</summary>
+		protected static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
 
 		protected static Android.Content.Context Context () => JavaObject<Android.Content.Context> ("android/content/Context");
 

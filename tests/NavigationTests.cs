@@ -20,8 +20,6 @@ namespace EvviRa.Tests
 	/// <summary>J18 (outline, bookmarks, thumbnails and scroll bar views), J17 (search views and their listeners), the note hinter drawables of J6.</summary>
 	public class NavigationTests : HostTest
 	{
-		static IntPtr NewJavaObject (string javaClass) => JavaHost.NewJavaObject (javaClass);
-
 		sealed class OutlineListener : DefaultOutlineViewListener
 		{
 			public (PdfOutlineView? View, OutlineElement? Element)? Tapped;
