@@ -5,7 +5,6 @@ namespace EvviRa.UI.Inspector.Views;
 /// <summary>
 /// Can receive a <see cref="T:EvviRa.Annotations.Measurements.MeasurementValueConfiguration" /> that was picked by the user.
 /// </summary>
-[Register ("com/evvira/ui/inspector/views/MeasurementValueConfigurationPickerListener", "", "EvviRa.UI.Inspector.Views.IMeasurementValueConfigurationPickerListenerInvoker")]
 public partial interface IMeasurementValueConfigurationPickerListener : global::Android.Runtime.IJavaObject
 {
 

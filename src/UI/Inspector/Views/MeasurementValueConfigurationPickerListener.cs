@@ -7,10 +7,6 @@ namespace EvviRa.UI.Inspector.Views {
 	[Register ("com/evvira/ui/inspector/views/MeasurementValueConfigurationPickerListener", "", "EvviRa.UI.Inspector.Views.IMeasurementValueConfigurationPickerListenerInvoker")]
 	public partial interface IMeasurementValueConfigurationPickerListener : IJavaObject
 	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.evvira.ui.inspector.views']/interface[@name='MeasurementValueConfigurationPickerListener']/method[@name='onConfigurationPicked' and count(parameter)=1 and parameter[1][@type='com.evvira.annotations.measurements.MeasurementValueConfiguration']]"
-		[Register ("onConfigurationPicked", "(Lcom/evvira/annotations/measurements/MeasurementValueConfiguration;)V", "GetOnConfigurationPicked_Lcom_evvira_annotations_measurements_MeasurementValueConfiguration_Handler:EvviRa.UI.Inspector.Views.IMeasurementValueConfigurationPickerListenerInvoker, EvviRa.dotnet.Android")]
-		void OnConfigurationPicked (EvviRa.Annotations.Measurements.MeasurementValueConfiguration p0);
 	}
 
 	[global::Android.Runtime.Register ("com/evvira/ui/inspector/views/MeasurementValueConfigurationPickerListener", DoNotGenerateAcw=true)]
